@@ -331,16 +331,16 @@ namespace MELMENEX.toolB.ProductDatabase
                                                                 Pag_Kanal1.Par_Anzahl_Kommastellen.Create(this),
                                                                 Pag_Kanal1.Par_Beschreibung.Create(this),
                                                                 Pag_Kanal1.Par_SymbolAuswahl.Create(this),
-                                                                Pag_Kanal1.Par_OffsetText1BeiStatisch.Create(this),
-                                                                Pag_Kanal1.Par_OffsetText1Bei1Bit.Create(this),
-                                                                Pag_Kanal1.Par_OffsetText1.Create(this),
-                                                                Pag_Kanal1.Par_Text2.Create(this),
-                                                                Pag_Kanal1.Par_OffsetText2.Create(this),
-                                                                Pag_Kanal1.Par_OffsetText2Bei1bit.Create(this),
-                                                                Pag_Kanal1.Par_AusgabeWochentag.Create(this),
-                                                                Pag_Kanal1.Par_Zeitformat.Create(this),
-                                                                Pag_Kanal1.Par_Datumsformat.Create(this),
-                                                                Pag_Kanal1.Pag_TextdarstellungKanal1.Create(this)
+                                                                App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal1.Par_OffsetText1BeiStatisch.Create(this),
+                                                                App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal1.Par_OffsetText1Bei1Bit.Create(this),
+                                                                App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal1.Par_OffsetText1.Create(this),
+                                                                App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal1.Par_Text2.Create(this),
+                                                                App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal1.Par_OffsetText2.Create(this),
+                                                                App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal1.Par_OffsetText2Bei1bit.Create(this),
+                                                                App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal1.Par_AusgabeWochentag.Create(this),
+                                                                App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal1.Par_Zeitformat.Create(this),
+                                                                App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal1.Par_Datumsformat.Create(this),
+                                                                App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal1.Pag_TextdarstellungKanal1.Create(this)
                                                               };
           }
           return parameters;
@@ -550,6 +550,10 @@ namespace MELMENEX.toolB.ProductDatabase
               _options[""] = 1017; 
               _options[""] = 1021; 
             Initialize(_options);
+          }
+          public static Var_SymbolAuswahl Create()
+          {
+            return new Var_SymbolAuswahl();
           }
         }
       }

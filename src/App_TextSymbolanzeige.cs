@@ -85,9 +85,9 @@ public partial class App_TextSymbolanzeige : GenericApplication
 					Obj_AnzeigeKanal3.Create(this), 
 					Obj_AnzeigeKanal4.Create(this), 
 					Obj_AnzeigeKanal5.Create(this), 
-					Obj_AnzeigeKanal6.Create(this), 
-					Obj_AnzeigeKanal7.Create(this), 
-					Obj_AnzeigeKanal8.Create(this)
+					App_TextSymbolanzeigeSoloUniRtc.Obj_AnzeigeKanal6.Create(this), 
+					App_TextSymbolanzeigeSoloUniRtc.Obj_AnzeigeKanal7.Create(this), 
+					App_TextSymbolanzeigeSoloUniRtc.Obj_AnzeigeKanal8.Create(this)
 				};
 			}
 			return communicationObjects;
@@ -109,11 +109,11 @@ public partial class App_TextSymbolanzeige : GenericApplication
 				// inserting or reordering entries here changes which page each object consults.
 				parameters = new MELMENEX.toolB.ProductData.Parameter[20]
 				{
-					Par_DataPointEntries.Create(this), 
-					Par_SizeOfConfigBlock.Create(this), 
-					Par_DataPoint_AnzeigeKanal1.Create(this), 
-					Par_DataPoint_AnzeigeKanal2.Create(this), 
-					Par_DataPoint_AnzeigeKanal3.Create(this), 
+					App_TextSymbolanzeigeSoloUniRtc.Par_DataPointEntries.Create(this), 
+					App_TextSymbolanzeigeSoloUniRtc.Par_SizeOfConfigBlock.Create(this), 
+					App_TextSymbolanzeigeSoloUniRtc.Par_DataPoint_AnzeigeKanal1.Create(this), 
+					App_TextSymbolanzeigeSoloUniRtc.Par_DataPoint_AnzeigeKanal2.Create(this), 
+					App_TextSymbolanzeigeSoloUniRtc.Par_DataPoint_AnzeigeKanal3.Create(this), 
 					Par_DataPoint_AnzeigeKanal4.Create(this), 
 					Par_DataPoint_AnzeigeKanal5.Create(this), 
 					Par_DataPoint_AnzeigeKanal6.Create(this), 
@@ -122,13 +122,13 @@ public partial class App_TextSymbolanzeige : GenericApplication
 					Par_ApplicationID.Create(this), 
 					Pag_Allgemein.Create(this), 
 					Pag_Kanal1.Create(this), 
-					Pag_Kanal2.Create(this), 
-					Pag_Kanal3.Create(this), 
-					Pag_Kanal4.Create(this), 
-					Pag_Kanal5.Create(this), 
-					Pag_Kanal6.Create(this), 
-					Pag_Kanal7.Create(this), 
-					Pag_Kanal8.Create(this)
+					App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal2.Create(this), 
+					App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal3.Create(this), 
+					App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal4.Create(this), 
+					App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal5.Create(this), 
+					App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal6.Create(this), 
+					App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal7.Create(this), 
+					App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal8.Create(this)
 				};
 			}
 			return parameters;

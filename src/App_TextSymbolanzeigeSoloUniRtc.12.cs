@@ -11,6 +11,7 @@ namespace MELMENEX.toolB.ProductDatabase
 {
     using System;
     using MELMENEX.toolB.ProductData;
+    using MELMENEX.toolB.PDBEnums;
 
     public partial class App_TextSymbolanzeigeSoloUniRtc : GenericApplication
     {

@@ -1,0 +1,30 @@
+/*
+ * Describes a whole-rocker application.
+ * Nothing in this repository tells its parameters or objects, so it has none, and its
+ * constructor computes its block size with CalcParamBlockSize.
+ */
+using MELMENEX.toolB.ProductData;
+using MELMENEX.toolB.PDBEnums;
+
+namespace MELMENEX.toolB.ProductDatabase
+{
+    public class App_DimmenWippe : Application
+    {
+        private App_DimmenWippe(Channel channel)
+        {
+            Channel = channel;
+            base.Initialize(
+                0x00000001,
+                AppType.Comob,
+                0x0000,
+                (ushort)CalcParamBlockSize(),
+                "Text_DimmenWippe",null);
+        }
+
+        public static App_DimmenWippe Create(Channel channel)
+        {
+            App_DimmenWippe application = new App_DimmenWippe(channel);
+            return application;
+        }
+    }
+}

@@ -1,0 +1,30 @@
+/*
+ * Describes a whole-rocker application.
+ * Nothing in this repository tells its parameters or objects, so it has none, and its
+ * constructor computes its block size with CalcParamBlockSize.
+ */
+using MELMENEX.toolB.ProductData;
+using MELMENEX.toolB.PDBEnums;
+
+namespace MELMENEX.toolB.ProductDatabase
+{
+    public class App_DimmenWippeCMC : Application
+    {
+        private App_DimmenWippeCMC(Channel channel)
+        {
+            Channel = channel;
+            base.Initialize(
+                0x00000001,
+                AppType.Comob,
+                0x0000,
+                (ushort)CalcParamBlockSize(),
+                "Text_DimmenWippeCMC",null);
+        }
+
+        public static App_DimmenWippeCMC Create(Channel channel)
+        {
+            App_DimmenWippeCMC application = new App_DimmenWippeCMC(channel);
+            return application;
+        }
+    }
+}

@@ -1,0 +1,30 @@
+/*
+ * Describes a whole-rocker application.
+ * Nothing in this repository tells its parameters or objects, so it has none, and its
+ * constructor computes its block size with CalcParamBlockSize.
+ */
+using MELMENEX.toolB.ProductData;
+using MELMENEX.toolB.PDBEnums;
+
+namespace MELMENEX.toolB.ProductDatabase
+{
+    public class App_JalousieWippe : Application
+    {
+        private App_JalousieWippe(Channel channel)
+        {
+            Channel = channel;
+            base.Initialize(
+                0x00000001,
+                AppType.Comob,
+                0x0000,
+                (ushort)CalcParamBlockSize(),
+                "Text_JalousieWippe",null);
+        }
+
+        public static App_JalousieWippe Create(Channel channel)
+        {
+            App_JalousieWippe application = new App_JalousieWippe(channel);
+            return application;
+        }
+    }
+}

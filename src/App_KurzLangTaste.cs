@@ -1,0 +1,30 @@
+/*
+ * Describes a single-button application, one of the ten a right rocker half follows.
+ * Nothing in this repository tells its parameters or objects, so it has none, and its
+ * constructor computes its block size with CalcParamBlockSize.
+ */
+using MELMENEX.toolB.ProductData;
+using MELMENEX.toolB.PDBEnums;
+
+namespace MELMENEX.toolB.ProductDatabase
+{
+    public class App_KurzLangTaste : Application
+    {
+        private App_KurzLangTaste(Channel channel)
+        {
+            Channel = channel;
+            base.Initialize(
+                0x00000001,
+                AppType.Comob,
+                0x0000,
+                (ushort)CalcParamBlockSize(),
+                "Text_KurzLangTaste",null);
+        }
+
+        public static App_KurzLangTaste Create(Channel channel)
+        {
+            App_KurzLangTaste application = new App_KurzLangTaste(channel);
+            return application;
+        }
+    }
+}

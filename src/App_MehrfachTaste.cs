@@ -1,0 +1,30 @@
+/*
+ * Describes a single-button application, one of the ten a right rocker half follows.
+ * Nothing in this repository tells its parameters or objects, so it has none, and its
+ * constructor computes its block size with CalcParamBlockSize.
+ */
+using MELMENEX.toolB.ProductData;
+using MELMENEX.toolB.PDBEnums;
+
+namespace MELMENEX.toolB.ProductDatabase
+{
+    public class App_MehrfachTaste : Application
+    {
+        private App_MehrfachTaste(Channel channel)
+        {
+            Channel = channel;
+            base.Initialize(
+                0x00000001,
+                AppType.Comob,
+                0x0000,
+                (ushort)CalcParamBlockSize(),
+                "Text_MehrfachTaste",null);
+        }
+
+        public static App_MehrfachTaste Create(Channel channel)
+        {
+            App_MehrfachTaste application = new App_MehrfachTaste(channel);
+            return application;
+        }
+    }
+}

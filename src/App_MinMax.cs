@@ -1,0 +1,30 @@
+/*
+ * Describes a general-function application.
+ * Nothing in this repository tells its parameters or objects, so it has none, and its
+ * constructor computes its block size with CalcParamBlockSize.
+ */
+using MELMENEX.toolB.ProductData;
+using MELMENEX.toolB.PDBEnums;
+
+namespace MELMENEX.toolB.ProductDatabase
+{
+    public class App_MinMax : Application
+    {
+        private App_MinMax(Channel channel)
+        {
+            Channel = channel;
+            base.Initialize(
+                0x00000001,
+                AppType.Comob,
+                0x0000,
+                (ushort)CalcParamBlockSize(),
+                "Text_MinMax",null);
+        }
+
+        public static App_MinMax Create(Channel channel)
+        {
+            App_MinMax application = new App_MinMax(channel);
+            return application;
+        }
+    }
+}

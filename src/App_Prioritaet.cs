@@ -1,0 +1,30 @@
+/*
+ * Describes a general-function application.
+ * Nothing in this repository tells its parameters or objects, so it has none, and its
+ * constructor computes its block size with CalcParamBlockSize.
+ */
+using MELMENEX.toolB.ProductData;
+using MELMENEX.toolB.PDBEnums;
+
+namespace MELMENEX.toolB.ProductDatabase
+{
+    public class App_Prioritaet : Application
+    {
+        private App_Prioritaet(Channel channel)
+        {
+            Channel = channel;
+            base.Initialize(
+                0x00000001,
+                AppType.Comob,
+                0x0000,
+                (ushort)CalcParamBlockSize(),
+                "Text_Prioritaet",null);
+        }
+
+        public static App_Prioritaet Create(Channel channel)
+        {
+            App_Prioritaet application = new App_Prioritaet(channel);
+            return application;
+        }
+    }
+}

@@ -1,0 +1,30 @@
+/*
+ * Describes a whole-rocker application.
+ * Nothing in this repository tells its parameters or objects, so it has none, and its
+ * constructor computes its block size with CalcParamBlockSize.
+ */
+using MELMENEX.toolB.ProductData;
+using MELMENEX.toolB.PDBEnums;
+
+namespace MELMENEX.toolB.ProductDatabase
+{
+    public class App_SchaltenWippeCMC : Application
+    {
+        private App_SchaltenWippeCMC(Channel channel)
+        {
+            Channel = channel;
+            base.Initialize(
+                0x00000001,
+                AppType.Comob,
+                0x0000,
+                (ushort)CalcParamBlockSize(),
+                "Text_SchaltenWippeCMC",null);
+        }
+
+        public static App_SchaltenWippeCMC Create(Channel channel)
+        {
+            App_SchaltenWippeCMC application = new App_SchaltenWippeCMC(channel);
+            return application;
+        }
+    }
+}

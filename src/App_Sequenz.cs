@@ -1,0 +1,30 @@
+/*
+ * Describes a general-function application.
+ * Nothing in this repository tells its parameters or objects, so it has none, and its
+ * constructor computes its block size with CalcParamBlockSize.
+ */
+using MELMENEX.toolB.ProductData;
+using MELMENEX.toolB.PDBEnums;
+
+namespace MELMENEX.toolB.ProductDatabase
+{
+    public class App_Sequenz : Application
+    {
+        private App_Sequenz(Channel channel)
+        {
+            Channel = channel;
+            base.Initialize(
+                0x00000001,
+                AppType.Comob,
+                0x0000,
+                (ushort)CalcParamBlockSize(),
+                "Text_Sequenz",null);
+        }
+
+        public static App_Sequenz Create(Channel channel)
+        {
+            App_Sequenz application = new App_Sequenz(channel);
+            return application;
+        }
+    }
+}

@@ -1,0 +1,30 @@
+/*
+ * Describes a general-function application.
+ * Nothing in this repository tells its parameters or objects, so it has none, and its
+ * constructor computes its block size with CalcParamBlockSize.
+ */
+using MELMENEX.toolB.ProductData;
+using MELMENEX.toolB.PDBEnums;
+
+namespace MELMENEX.toolB.ProductDatabase
+{
+    public class App_Treppenhauslicht : Application
+    {
+        private App_Treppenhauslicht(Channel channel)
+        {
+            Channel = channel;
+            base.Initialize(
+                0x00000001,
+                AppType.Comob,
+                0x0000,
+                (ushort)CalcParamBlockSize(),
+                "Text_Treppenhauslicht",null);
+        }
+
+        public static App_Treppenhauslicht Create(Channel channel)
+        {
+            App_Treppenhauslicht application = new App_Treppenhauslicht(channel);
+            return application;
+        }
+    }
+}

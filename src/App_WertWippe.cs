@@ -1,0 +1,30 @@
+/*
+ * Describes a whole-rocker application.
+ * Nothing in this repository tells its parameters or objects, so it has none, and its
+ * constructor computes its block size with CalcParamBlockSize.
+ */
+using MELMENEX.toolB.ProductData;
+using MELMENEX.toolB.PDBEnums;
+
+namespace MELMENEX.toolB.ProductDatabase
+{
+    public class App_WertWippe : Application
+    {
+        private App_WertWippe(Channel channel)
+        {
+            Channel = channel;
+            base.Initialize(
+                0x00000001,
+                AppType.Comob,
+                0x0000,
+                (ushort)CalcParamBlockSize(),
+                "Text_WertWippe",null);
+        }
+
+        public static App_WertWippe Create(Channel channel)
+        {
+            App_WertWippe application = new App_WertWippe(channel);
+            return application;
+        }
+    }
+}

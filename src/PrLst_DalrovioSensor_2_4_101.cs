@@ -1,0 +1,61 @@
+/*
+ * Describes a selection list whose ProductList holds the push-button element Pr_BAUB_6126_05 and the bus coupler Pr_BAUB_6120_101. The list is built on first read and
+ * then cached.
+ */
+using MELMENEX.toolB.PDBEnums;
+using MELMENEX.toolB.ProductData;
+
+namespace MELMENEX.toolB.ProductDatabase
+{
+public class PrLst_DalrovioSensor_2_4_101 : Product
+{
+	private PrLst_DalrovioSensor_2_4_101()
+	{
+		Initialize(
+			null,
+			1,
+			null,
+			0,
+			0,
+			0,
+			"Text_Bedienelement2_4_fach",
+			null
+		);
+
+		AreaType = AreaType.Sensor;
+	}
+
+	public static PrLst_DalrovioSensor_2_4_101 Create()
+	{
+		return new PrLst_DalrovioSensor_2_4_101();
+	}
+
+	public static PrLst_DalrovioSensor_2_4_101 Create(
+		byte address,
+		AreaType areaType,
+		bool visible
+	){
+		PrLst_DalrovioSensor_2_4_101 itemObj = new PrLst_DalrovioSensor_2_4_101();
+		itemObj.Address = address;
+		itemObj.AreaType = areaType;
+		itemObj.Visible = visible;
+		return itemObj;
+	}
+
+	public override Product[] ProductList
+	{
+		get
+		{
+			if (productList == null)
+			{
+				productList = new Product[]
+				{
+					Pr_BAUB_6126_05.Create(190, AreaType.Sensor, true),
+					Pr_BAUB_6120_101.Create(),
+				};
+			}
+			return productList;
+		}
+	}
+}
+}
