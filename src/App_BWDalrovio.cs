@@ -713,8 +713,8 @@ namespace MELMENEX.toolB.ProductDatabase
                     // Two parts must both hold. First, Par_OperationMode_TSS (Pag_Common index 1)
                     // holds 0, or Par_OperationMode_SOO (index 0) holds 0 to 3. Second,
                     // Pag_ExternalSwitch index 0 holds 1. Example: with Par_OutputSelect 0, SOO is
-                    // shown; SOO 2 with the switch at 1 gives true, while SOO 4 fails the first
-                    // part because TSS is then hidden.
+                    // shown; SOO 2 with the switch at 1 gives true, while the switch at 0 fails
+                    // the second part.
                     if (
                         (
                         (this.Application.Parameters[0].Parameters[1].Exists &&
@@ -780,7 +780,7 @@ namespace MELMENEX.toolB.ProductDatabase
                 {
                     // Either condition is enough: Par_OperationMode_SOO at 1, 2 or 3, or the
                     // toggle on Pag_ExternalSwitch at 1. So SOO 3 shows the object with the toggle
-                    // off, and SOO 4 shows it only with the toggle on. Par_ExternalSwitchLogic
+                    // off, and SOO 0 shows it only with the toggle on. Par_ExternalSwitchLogic
                     // uses the same expression, keeping the object and its logic setting together.
                     if (
                         ((this.Application.Parameters[0].Parameters[0].Exists &&
@@ -1008,10 +1008,9 @@ namespace MELMENEX.toolB.ProductDatabase
 
                 #region --- Variables ---
                 /// <summary>
-                /// Offers four choices stored as 1 to 4, all within the three-bit mask, whose
+                /// Offers four choices stored as 0 to 3, all within the three-bit mask, whose
                 /// largest value is 7. Several Exists checks test this parameter against 0, 1, 2
-                /// and 3. None of them accepts 4, so choosing Text_Automatik drops every object and
-                /// setting that depends only on those values.
+                /// and 3.
                 /// </summary>
                 public class Var_OperationMode_SOO : MELMENEX.toolB.ProductData.VariableEnum
                 {
@@ -1019,10 +1018,10 @@ namespace MELMENEX.toolB.ProductDatabase
                     {
                         MELMENEX.toolB.ProductData.Options options = new MELMENEX.toolB.ProductData.Options();
 
-                        options["Text_Melder"] = 1;
-                        options["Text_Zeitautomatik"] = 2;
-                        options["Text_Halbautomatik"] = 3;
-                        options["Text_Automatik"] = 4;
+                        options["Text_Melder"] = 0;
+                        options["Text_Zeitautomatik"] = 1;
+                        options["Text_Halbautomatik"] = 2;
+                        options["Text_Automatik"] = 3;
 
                         this.Initialize(options);
                     }
@@ -1077,8 +1076,8 @@ namespace MELMENEX.toolB.ProductDatabase
 
                 #region --- Variables ---
                 /// <summary>
-                /// Only one choice, stored as 1, so while this parameter is shown the shared mode
-                /// bits can be set only to 1.
+                /// Only one choice, stored as 0, so while this parameter is shown the shared mode
+                /// bits can be set only to 0.
                 /// </summary>
                 public class Var_OperationMode_TSS : MELMENEX.toolB.ProductData.VariableEnum
                 {
@@ -1086,7 +1085,7 @@ namespace MELMENEX.toolB.ProductDatabase
                     {
                         MELMENEX.toolB.ProductData.Options options = new MELMENEX.toolB.ProductData.Options();
 
-                        options["Text_Melder"] = 1;
+                        options["Text_Melder"] = 0;
 
                         this.Initialize(options);
                     }
@@ -2830,7 +2829,7 @@ namespace MELMENEX.toolB.ProductDatabase
                     {
                         // Shown when Par_OperationMode_SOO is 1, 2 or 3. It is also shown when the
                         // Pag_ExternalSwitch toggle is 1 and either Par_OperationMode_TSS or
-                        // Par_OperationMode_SOO holds 0. Example: SOO 4 with the toggle off hides
+                        // Par_OperationMode_SOO holds 0. Example: SOO 0 with the toggle off hides
                         // it, while SOO 2 shows it whatever the toggle says.
                         if (
                             (this.Application.Parameters[0].Parameters[0].Exists

@@ -778,9 +778,9 @@ namespace MELMENEX.toolB.ProductDatabase
 						// The zone 1 colour entries compare this entry's value with 0 to 3, and
 						// the extended page treats any non-zero value as a chosen colour.
 						options["Text_aus_0"] = 0;
-						options["Text_rot"] = 0;
-						options["Text_gruen"] = 0;
-						options["Text_blau"] = 0;
+						options["Text_rot"] = 1;
+						options["Text_gruen"] = 2;
+						options["Text_blau"] = 3;
 						
 						Initialize( options );
 					}
@@ -831,9 +831,9 @@ namespace MELMENEX.toolB.ProductDatabase
 						Options options = new Options();
 						options["Text_aus_0"] = 0;
 						
-						options["Text_rot"] = 0;
-						options["Text_gruen"] = 0;
-						options["Text_blau"] = 0;
+						options["Text_rot"] = 1;
+						options["Text_gruen"] = 2;
+						options["Text_blau"] = 3;
 						
 						Initialize( options );
 					}
@@ -1718,9 +1718,9 @@ namespace MELMENEX.toolB.ProductDatabase
 						Options options = new Options();
 						options["Text_aus_0"] = 0;
 						
-						options["Text_rot"] = 0;
-						options["Text_gruen"] = 0;
-						options["Text_blau"] = 0;
+						options["Text_rot"] = 1;
+						options["Text_gruen"] = 2;
+						options["Text_blau"] = 3;
 						
 						Initialize( options );
 					}
@@ -2582,9 +2582,9 @@ namespace MELMENEX.toolB.ProductDatabase
 						// non-zero value counts as a chosen colour on the extended page.
 						options["Text_aus_0"] = 0;
 						
-						options["Text_rot"] = 0;
-						options["Text_gruen"] = 0;
-						options["Text_blau"] = 0;
+						options["Text_rot"] = 1;
+						options["Text_gruen"] = 2;
+						options["Text_blau"] = 3;
 						
 						Initialize( options );
 					}
@@ -2632,9 +2632,9 @@ namespace MELMENEX.toolB.ProductDatabase
 						Options options = new Options();
 						options["Text_aus_0"] = 0;
 						
-						options["Text_rot"] = 0;
-						options["Text_gruen"] = 0;
-						options["Text_blau"] = 0;
+						options["Text_rot"] = 1;
+						options["Text_gruen"] = 2;
+						options["Text_blau"] = 3;
 						
 						Initialize( options );
 					}
@@ -3069,9 +3069,9 @@ namespace MELMENEX.toolB.ProductDatabase
 						Options options = new Options();
 						options["Text_aus_0"] = 0;
 						
-						options["Text_rot"] = 0;
-						options["Text_gruen"] = 0;
-						options["Text_blau"] = 0;
+						options["Text_rot"] = 1;
+						options["Text_gruen"] = 2;
+						options["Text_blau"] = 3;
 						
 						Initialize( options );
 					}

@@ -1,0 +1,68 @@
+using System;
+using MELMENEX.toolB.PDBEnums;
+using MELMENEX.toolB.ProductData;
+using MELMENEX.toolB.ProductDatabase;
+using Xunit;
+using Index = MELMENEX.toolB.ProductDatabase.App_TextSymbolanzeigeSoloUniRtc.ParameterIndex;
+
+namespace ProductDatabase.Tests
+{
+    public class DisplayTests
+    {
+        static App_TextSymbolanzeigeSoloUniRtc Display()
+        {
+            Pr_BAUB_6128_52 product = Host.Product<Pr_BAUB_6128_52>("DalrovioRTR2");
+            return Host.Select<App_TextSymbolanzeigeSoloUniRtc>(
+                product.Channels[(int)Pr_BAUB_6128_52.ChannelIndex.Channel_Textanzeige]);
+        }
+
+        static Parameter ObjectTypeOf(Application display, int channel)
+        {
+            return display.Parameters[(int)Index.Pag_Kanal1 + channel].Parameters[0];
+        }
+
+        [Fact]
+        public void ObjectsFollowTheChannelCount()
+        {
+            App_TextSymbolanzeigeSoloUniRtc display = Display();
+            display.Parameters[(int)Index.Pag_Allgemein].Parameters[
+                (int)App_TextSymbolanzeigeSoloUniRtc.Pag_Allgemein.ParameterIndex.Par_AnzahlKanaele].ParameterValue = 2L;
+            CommunicationObject[] objects = display.CommunicationObjects;
+            Assert.True(objects[0].Exists);
+            Assert.True(objects[1].Exists);
+            Assert.False(objects[2].Exists);
+        }
+
+        [Fact]
+        public void EveryChannelsObjectFollowsItsCountThresholdAndObjectType()
+        {
+            App_TextSymbolanzeigeSoloUniRtc display = Display();
+            Parameter count = display.Parameters[(int)Index.Pag_Allgemein].Parameters[0];
+            CommunicationObject[] objects = display.CommunicationObjects;
+            for (int channel = 0; channel < 8; channel++)
+            {
+                count.ParameterValue = (long)channel;
+                Assert.False(objects[channel].Exists, "object " + channel + " with count " + channel);
+                count.ParameterValue = (long)channel + 1;
+                Assert.True(objects[channel].Exists, "object " + channel + " with count " + (channel + 1));
+
+                Parameter objectType = ObjectTypeOf(display, channel);
+                objectType.ParameterValue = 4L;
+                Assert.Equal(channel < 4 ? DataPointType.DPT_Scaling : ObjectType.OT_4BIT, objects[channel].Type);
+                objectType.ParameterValue = 12L;
+                Assert.Equal(channel < 4 ? DataPointType.DPT_Value_4_Count : ObjectType.OT_14BYTE, objects[channel].Type);
+                objectType.ParameterValue = 0L;
+                Assert.False(objects[channel].Exists, "object " + channel + " with object type 0");
+            }
+        }
+
+        [Fact]
+        public void TheImageHoldsTheConfigBlockSize()
+        {
+            App_TextSymbolanzeigeSoloUniRtc display = Display();
+            byte[] image = Host.Image(display.Channel);
+            Assert.Equal(109, image.Length);
+            Assert.Equal(new byte[] { 0, 77 }, image[6..8]);
+        }
+    }
+}
