@@ -47,15 +47,16 @@ static class Program
         }
     }
 
+    /// <summary>A starter's product lists, then a list's products.</summary>
+    static IEnumerable<Product> Children(Product product)
+    {
+        StarterProduct starter = product as StarterProduct;
+        return starter == null ? product.ProductList : starter.Products.Concat(product.ProductList);
+    }
+
     static IEnumerable<Product> Products(Product product)
     {
-        yield return product;
-        IEnumerable<Product> children = product.ProductList;
-        if (product is StarterProduct)
-            children = children.Concat(((StarterProduct)product).Products);
-        foreach (Product child in children)
-            foreach (Product p in Products(child))
-                yield return p;
+        return new[] { product }.Concat(Children(product).SelectMany(Products));
     }
 
     static IEnumerable<Channel> Channels(Channel[] channels)
@@ -121,10 +122,7 @@ static class Program
         PrintParameters(product.Parameters, indent + "  ");
         foreach (Channel channel in product.Channels)
             Print(channel, indent + "  ");
-        IEnumerable<Product> children = product.ProductList;
-        if (product is StarterProduct)
-            children = ((StarterProduct)product).Products.Concat(children);
-        foreach (Product child in children)
+        foreach (Product child in Children(product))
             Print(child, indent + "  ");
     }
 
