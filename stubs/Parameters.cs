@@ -247,12 +247,19 @@ namespace MELMENEX.toolB.ProductData
             }
         }
 
+        /// <summary>
+        /// Keeps the text's position in the image in the 2 bytes at the offset and appends the
+        /// text there: its characters up to length, then a 0.
+        /// </summary>
         private static void WriteText(ref byte[] image, int offset, int length, string text)
         {
-            Grow(ref image, offset + length);
+            Grow(ref image, offset + 2);
+            int position = image.Length;
+            Merge(ref image, offset, 2, 0xFFFF, (ulong)position);
             byte[] characters = Encoding.Latin1.GetBytes(text);
-            for (int i = 0; i < length; i++)
-                image[offset + i] = i < characters.Length ? characters[i] : (byte)0;
+            int count = Math.Min(characters.Length, length);
+            Grow(ref image, position + count + 1);
+            Array.Copy(characters, 0, image, position, count);
         }
 
         private static void Grow(ref byte[] image, int size)

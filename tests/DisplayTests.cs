@@ -1,4 +1,5 @@
 using System;
+using System.Text;
 using MELMENEX.toolB.PDBEnums;
 using MELMENEX.toolB.ProductData;
 using MELMENEX.toolB.ProductDatabase;
@@ -60,9 +61,14 @@ namespace ProductDatabase.Tests
         public void TheImageHoldsTheConfigBlockSize()
         {
             App_TextSymbolanzeigeSoloUniRtc display = Display();
+            display.Parameters[(int)Index.Pag_Allgemein].Parameters[0].ParameterValue = 2L;
+            ObjectTypeOf(display, 1).ParameterValue = 4L;
             byte[] image = Host.Image(display.Channel);
-            Assert.Equal(109, image.Length);
             Assert.Equal(new byte[] { 0, 77 }, image[6..8]);
+            Assert.Equal(new byte[] { 0xC4, 0x10 }, image[46..48]);
+            int text = image[40] << 8 | image[41];
+            Assert.True(text >= 109, "text at " + text);
+            Assert.Equal("Text_ausgeschaltet\0", Encoding.Latin1.GetString(image, text, 19));
         }
     }
 }
