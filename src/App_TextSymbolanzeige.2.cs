@@ -366,23 +366,22 @@ namespace MELMENEX.toolB.ProductDatabase
         {
           private Var_Objekttyp()
           {
-            // Stored values do not follow list order and leave gaps: 2-byte float stores 5 while
-            // 2-byte unsigned stores 4, and no label maps to 8, so code must compare stored
-            // numbers, not positions.
+            // Stored values follow list order without gaps: 2-byte float stores 4 and 2-byte
+            // unsigned stores 6.
             MELMENEX.toolB.ProductData.Options _options = new MELMENEX.toolB.ProductData.Options();
               _options["Text_statischerText"] = 0; 
               _options["Text_1Bit"] = 1; 
               _options["Text_1Byte0100Prozent"] = 2; 
               _options["Text_1Byte0255"] = 3; 
-              _options["Text_2ByteFloat"] = 5; 
-              _options["Text_2ByteSigned"] = 10; 
-              _options["Text_2ByteUnsigned"] = 4; 
-              _options["Text_4ByteFloat"] = 13; 
-              _options["Text_4ByteSigned"] = 12; 
-              _options["Text_4ByteUnsigned"] = 11; 
-              _options["Text_Datum"] = 6; 
-              _options["Text_Uhrzeit"] = 7; 
-              _options["Text_14ByteText"] = 9; 
+              _options["Text_2ByteFloat"] = 4; 
+              _options["Text_2ByteSigned"] = 5; 
+              _options["Text_2ByteUnsigned"] = 6; 
+              _options["Text_4ByteFloat"] = 7; 
+              _options["Text_4ByteSigned"] = 8; 
+              _options["Text_4ByteUnsigned"] = 9; 
+              _options["Text_Datum"] = 10; 
+              _options["Text_Uhrzeit"] = 11; 
+              _options["Text_14ByteText"] = 12; 
             Initialize(_options);
           }
 

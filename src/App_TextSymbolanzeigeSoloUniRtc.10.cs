@@ -490,10 +490,10 @@ namespace MELMENEX.toolB.ProductDatabase
 				#endregion
 
 				/// <summary>
-				/// The stored numbers do not follow the order of the labels. For example,
-				/// Text_2ByteUnsigned stores 4 while Text_2ByteFloat stores 5, and
-				/// Text_4ByteUnsigned stores 11. Every Exists condition compares these stored
-				/// numbers, so changing one changes which dependent settings appear.
+				/// The stored numbers follow the order of the labels. For example,
+				/// Text_2ByteFloat stores 4, Text_2ByteUnsigned 6 and Text_4ByteUnsigned 9.
+				/// Every Exists condition compares these stored numbers, so changing one
+				/// changes which dependent settings appear.
 				/// </summary>
 				public class Var_Objekttyp : VariableEnum
 				{
@@ -504,15 +504,15 @@ namespace MELMENEX.toolB.ProductDatabase
 						options["Text_1Bit"] = 1L;
 						options["Text_1Byte0100Prozent"] = 2L;
 						options["Text_1Byte0255"] = 3L;
-						options["Text_2ByteFloat"] = 5L;
-						options["Text_2ByteSigned"] = 10L;
-						options["Text_2ByteUnsigned"] = 4L;
-						options["Text_4ByteFloat"] = 13L;
-						options["Text_4ByteSigned"] = 12L;
-						options["Text_4ByteUnsigned"] = 11L;
-						options["Text_Datum"] = 6L;
-						options["Text_Uhrzeit"] = 7L;
-						options["Text_14ByteText"] = 9L;
+						options["Text_2ByteFloat"] = 4L;
+						options["Text_2ByteSigned"] = 5L;
+						options["Text_2ByteUnsigned"] = 6L;
+						options["Text_4ByteFloat"] = 7L;
+						options["Text_4ByteSigned"] = 8L;
+						options["Text_4ByteUnsigned"] = 9L;
+						options["Text_Datum"] = 10L;
+						options["Text_Uhrzeit"] = 11L;
+						options["Text_14ByteText"] = 12L;
 						base.Initialize(options);
 					}
 					public static Var_Objekttyp Create()
@@ -586,9 +586,9 @@ namespace MELMENEX.toolB.ProductDatabase
 				{
 					get {
 						// The nested ORs reduce to one test: Objekttyp is visible and stores 2, 3,
-						// 4, 5, 6, 7, 8 or 9. A traced case: Text_Datum stores 6, so the choice
-						// between title and symbol appears. Text_statischerText (0), Text_1Bit (1)
-						// and the values 10 to 13 hide it.
+						// 4, 5, 6, 7, 8 or 9. A traced case: Text_2ByteUnsigned stores 6, so the
+						// choice between title and symbol appears. Text_statischerText (0),
+						// Text_1Bit (1) and the values 10 to 12 hide it.
 						if (this.Application.Parameters[18].Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal7.ParameterIndex.Par_Objekttyp].Exists && Convert.ToInt64(this.Application.Parameters[18].Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal7.ParameterIndex.Par_Objekttyp].ParameterValue) == 2 || (this.Application.Parameters[18].Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal7.ParameterIndex.Par_Objekttyp].Exists && Convert.ToInt64(this.Application.Parameters[18].Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal7.ParameterIndex.Par_Objekttyp].ParameterValue) == 3 || (this.Application.Parameters[18].Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal7.ParameterIndex.Par_Objekttyp].Exists && Convert.ToInt64(this.Application.Parameters[18].Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal7.ParameterIndex.Par_Objekttyp].ParameterValue) == 5 || (this.Application.Parameters[18].Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal7.ParameterIndex.Par_Objekttyp].Exists && Convert.ToInt64(this.Application.Parameters[18].Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal7.ParameterIndex.Par_Objekttyp].ParameterValue) == 6 || (this.Application.Parameters[18].Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal7.ParameterIndex.Par_Objekttyp].Exists && Convert.ToInt64(this.Application.Parameters[18].Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal7.ParameterIndex.Par_Objekttyp].ParameterValue) == 4 || (this.Application.Parameters[18].Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal7.ParameterIndex.Par_Objekttyp].Exists && Convert.ToInt64(this.Application.Parameters[18].Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal7.ParameterIndex.Par_Objekttyp].ParameterValue) == 7 || (this.Application.Parameters[18].Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal7.ParameterIndex.Par_Objekttyp].Exists && Convert.ToInt64(this.Application.Parameters[18].Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal7.ParameterIndex.Par_Objekttyp].ParameterValue) == 8 || this.Application.Parameters[18].Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal7.ParameterIndex.Par_Objekttyp].Exists && Convert.ToInt64(this.Application.Parameters[18].Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal7.ParameterIndex.Par_Objekttyp].ParameterValue) == 9)))))))
 						{
 							return true;

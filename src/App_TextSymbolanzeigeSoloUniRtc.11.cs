@@ -1059,40 +1059,39 @@ namespace MELMENEX.toolB.ProductDatabase
 				/// <item><term><code>Text_1Bit*</code></term> <description><b>-></b> <code>0x01</code>; <b>internally</b> <code>VariableByte</code>; <b>bytes::<i>address</i>:<i>byte</i></b> <code>$0001-$0B64:$3F</code>; <b>bits::<i>address</i>:<i>mask</i></b> <code>$0001-$0B64:$3F.0 .. $3F.5</code></description></item>
 				/// <item><term><code>Text_1Byte0100Prozent</code></term> <description><b>-></b> <code>0x02</code>; <b>internally</b> <code>VariableByte</code>; <b>bytes::<i>address</i>:<i>byte</i></b> <code>$0001-$0B64:$3F</code>; <b>bits::<i>address</i>:<i>mask</i></b> <code>$0001-$0B64:$3F.0 .. $3F.5</code></description></item>
 				/// <item><term><code>Text_1Byte0255</code></term> <description><b>-></b> <code>0x03</code>; <b>internally</b> <code>VariableByte</code>; <b>bytes::<i>address</i>:<i>byte</i></b> <code>$0001-$0B64:$3F</code>; <b>bits::<i>address</i>:<i>mask</i></b> <code>$0001-$0B64:$3F.0 .. $3F.5</code></description></item>
-				/// <item><term><code>Text_2ByteFloat</code></term> <description><b>-></b> <code>0x05</code>; <b>internally</b> <code>VariableByte</code>; <b>bytes::<i>address</i>:<i>byte</i></b> <code>$0001-$0B64:$3F</code>; <b>bits::<i>address</i>:<i>mask</i></b> <code>$0001-$0B64:$3F.0 .. $3F.5</code></description></item>
-				/// <item><term><code>Text_2ByteSigned</code></term> <description><b>-></b> <code>0x0A</code>; <b>internally</b> <code>VariableByte</code>; <b>bytes::<i>address</i>:<i>byte</i></b> <code>$0001-$0B64:$3F</code>; <b>bits::<i>address</i>:<i>mask</i></b> <code>$0001-$0B64:$3F.0 .. $3F.5</code></description></item>
-				/// <item><term><code>Text_2ByteUnsigned</code></term> <description><b>-></b> <code>0x04</code>; <b>internally</b> <code>VariableByte</code>; <b>bytes::<i>address</i>:<i>byte</i></b> <code>$0001-$0B64:$3F</code>; <b>bits::<i>address</i>:<i>mask</i></b> <code>$0001-$0B64:$3F.0 .. $3F.5</code></description></item>
-				/// <item><term><code>Text_4ByteFloat</code></term> <description><b>-></b> <code>0x0D</code>; <b>internally</b> <code>VariableByte</code>; <b>bytes::<i>address</i>:<i>byte</i></b> <code>$0001-$0B64:$3F</code>; <b>bits::<i>address</i>:<i>mask</i></b> <code>$0001-$0B64:$3F.0 .. $3F.5</code></description></item>
-				/// <item><term><code>Text_4ByteSigned</code></term> <description><b>-></b> <code>0x0C</code>; <b>internally</b> <code>VariableByte</code>; <b>bytes::<i>address</i>:<i>byte</i></b> <code>$0001-$0B64:$3F</code>; <b>bits::<i>address</i>:<i>mask</i></b> <code>$0001-$0B64:$3F.0 .. $3F.5</code></description></item>
-				/// <item><term><code>Text_4ByteUnsigned</code></term> <description><b>-></b> <code>0x0B</code>; <b>internally</b> <code>VariableByte</code>; <b>bytes::<i>address</i>:<i>byte</i></b> <code>$0001-$0B64:$3F</code>; <b>bits::<i>address</i>:<i>mask</i></b> <code>$0001-$0B64:$3F.0 .. $3F.5</code></description></item>
-				/// <item><term><code>Text_Datum</code></term> <description><b>-></b> <code>0x06</code>; <b>internally</b> <code>VariableByte</code>; <b>bytes::<i>address</i>:<i>byte</i></b> <code>$0001-$0B64:$3F</code>; <b>bits::<i>address</i>:<i>mask</i></b> <code>$0001-$0B64:$3F.0 .. $3F.5</code></description></item>
-				/// <item><term><code>Text_Uhrzeit</code></term> <description><b>-></b> <code>0x07</code>; <b>internally</b> <code>VariableByte</code>; <b>bytes::<i>address</i>:<i>byte</i></b> <code>$0001-$0B64:$3F</code>; <b>bits::<i>address</i>:<i>mask</i></b> <code>$0001-$0B64:$3F.0 .. $3F.5</code></description></item>
-				/// <item><term><code>Text_14ByteText</code></term> <description><b>-></b> <code>0x09</code>; <b>internally</b> <code>VariableByte</code>; <b>bytes::<i>address</i>:<i>byte</i></b> <code>$0001-$0B64:$3F</code>; <b>bits::<i>address</i>:<i>mask</i></b> <code>$0001-$0B64:$3F.0 .. $3F.5</code></description></item>
+				/// <item><term><code>Text_2ByteFloat</code></term> <description><b>-></b> <code>0x04</code>; <b>internally</b> <code>VariableByte</code>; <b>bytes::<i>address</i>:<i>byte</i></b> <code>$0001-$0B64:$3F</code>; <b>bits::<i>address</i>:<i>mask</i></b> <code>$0001-$0B64:$3F.0 .. $3F.5</code></description></item>
+				/// <item><term><code>Text_2ByteSigned</code></term> <description><b>-></b> <code>0x05</code>; <b>internally</b> <code>VariableByte</code>; <b>bytes::<i>address</i>:<i>byte</i></b> <code>$0001-$0B64:$3F</code>; <b>bits::<i>address</i>:<i>mask</i></b> <code>$0001-$0B64:$3F.0 .. $3F.5</code></description></item>
+				/// <item><term><code>Text_2ByteUnsigned</code></term> <description><b>-></b> <code>0x06</code>; <b>internally</b> <code>VariableByte</code>; <b>bytes::<i>address</i>:<i>byte</i></b> <code>$0001-$0B64:$3F</code>; <b>bits::<i>address</i>:<i>mask</i></b> <code>$0001-$0B64:$3F.0 .. $3F.5</code></description></item>
+				/// <item><term><code>Text_4ByteFloat</code></term> <description><b>-></b> <code>0x07</code>; <b>internally</b> <code>VariableByte</code>; <b>bytes::<i>address</i>:<i>byte</i></b> <code>$0001-$0B64:$3F</code>; <b>bits::<i>address</i>:<i>mask</i></b> <code>$0001-$0B64:$3F.0 .. $3F.5</code></description></item>
+				/// <item><term><code>Text_4ByteSigned</code></term> <description><b>-></b> <code>0x08</code>; <b>internally</b> <code>VariableByte</code>; <b>bytes::<i>address</i>:<i>byte</i></b> <code>$0001-$0B64:$3F</code>; <b>bits::<i>address</i>:<i>mask</i></b> <code>$0001-$0B64:$3F.0 .. $3F.5</code></description></item>
+				/// <item><term><code>Text_4ByteUnsigned</code></term> <description><b>-></b> <code>0x09</code>; <b>internally</b> <code>VariableByte</code>; <b>bytes::<i>address</i>:<i>byte</i></b> <code>$0001-$0B64:$3F</code>; <b>bits::<i>address</i>:<i>mask</i></b> <code>$0001-$0B64:$3F.0 .. $3F.5</code></description></item>
+				/// <item><term><code>Text_Datum</code></term> <description><b>-></b> <code>0x0A</code>; <b>internally</b> <code>VariableByte</code>; <b>bytes::<i>address</i>:<i>byte</i></b> <code>$0001-$0B64:$3F</code>; <b>bits::<i>address</i>:<i>mask</i></b> <code>$0001-$0B64:$3F.0 .. $3F.5</code></description></item>
+				/// <item><term><code>Text_Uhrzeit</code></term> <description><b>-></b> <code>0x0B</code>; <b>internally</b> <code>VariableByte</code>; <b>bytes::<i>address</i>:<i>byte</i></b> <code>$0001-$0B64:$3F</code>; <b>bits::<i>address</i>:<i>mask</i></b> <code>$0001-$0B64:$3F.0 .. $3F.5</code></description></item>
+				/// <item><term><code>Text_14ByteText</code></term> <description><b>-></b> <code>0x0C</code>; <b>internally</b> <code>VariableByte</code>; <b>bytes::<i>address</i>:<i>byte</i></b> <code>$0001-$0B64:$3F</code>; <b>bits::<i>address</i>:<i>mask</i></b> <code>$0001-$0B64:$3F.0 .. $3F.5</code></description></item>
 				/// </list>
 				/// </summary>
 				public class Var_Objekttyp : VariableEnum
 				{
 					private Var_Objekttyp() : base()
 					{
-						// Each name maps to a code that is neither consecutive nor sorted. For
-						// example, Text_2ByteFloat is 0x05 while Text_2ByteUnsigned is 0x04, and
-						// Text_4ByteUnsigned is 0x0B while Text_4ByteFloat is 0x0D. The numeric
-						// comparisons in the Exists rules use these codes, not the order of the
-						// list.
+						// Each name maps to its place in the list, 0x00 to 0x0C. The numeric
+						// comparisons in the Exists rules and the object's type use these codes;
+						// for example, Text_2ByteFloat (0x04) and Text_4ByteFloat (0x07) show the
+						// decimal places.
 						Options options = new Options();
 						options["Text_statischerText"] = 0x00;
 						options["Text_1Bit"] = 0x01;
 						options["Text_1Byte0100Prozent"] = 0x02;
 						options["Text_1Byte0255"] = 0x03;
-						options["Text_2ByteFloat"] = 0x05;
-						options["Text_2ByteSigned"] = 0x0A;
-						options["Text_2ByteUnsigned"] = 0x04;
-						options["Text_4ByteFloat"] = 0x0D;
-						options["Text_4ByteSigned"] = 0x0C;
-						options["Text_4ByteUnsigned"] = 0x0B;
-						options["Text_Datum"] = 0x06;
-						options["Text_Uhrzeit"] = 0x07;
-						options["Text_14ByteText"] = 0x09;
+						options["Text_2ByteFloat"] = 0x04;
+						options["Text_2ByteSigned"] = 0x05;
+						options["Text_2ByteUnsigned"] = 0x06;
+						options["Text_4ByteFloat"] = 0x07;
+						options["Text_4ByteSigned"] = 0x08;
+						options["Text_4ByteUnsigned"] = 0x09;
+						options["Text_Datum"] = 0x0A;
+						options["Text_Uhrzeit"] = 0x0B;
+						options["Text_14ByteText"] = 0x0C;
 						// Initialize runs once, after all thirteen choices are present.
 						Initialize(options);
 					}

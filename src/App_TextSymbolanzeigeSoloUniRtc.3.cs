@@ -1249,24 +1249,23 @@ namespace MELMENEX.toolB.ProductDatabase
 
                     private Var_Objekttyp()
                     {
-                        // Codes are not in list order. For example, 2-byte float stores 0x05 while
-                        // 2-byte unsigned stores 0x04, 4-byte float stores 0x0d, and 0x08 is not
-                        // used. Settings that depend on this choice compare against these codes,
-                        // not against list positions.
+                        // Codes follow list order, 0x00 to 0x0c. For example, 2-byte float stores
+                        // 0x04 and 4-byte float 0x07. Settings that depend on this choice compare
+                        // against these codes.
                         Options vOptions = new Options();
                         vOptions["Text_statischerText"] = (int) 0x00;
                         vOptions["Text_1Bit"] = (int) 0x01;
                         vOptions["Text_1Byte0100Prozent"] = (int) 0x02;
                         vOptions["Text_1Byte0255"] = (int) 0x03;
-                        vOptions["Text_2ByteFloat"] = (int) 0x05;
-                        vOptions["Text_2ByteSigned"] = (int) 0x0a;
-                        vOptions["Text_2ByteUnsigned"] = (int) 0x04;
-                        vOptions["Text_4ByteFloat"] = (int) 0x0d;
-                        vOptions["Text_4ByteSigned"] = (int) 0x0c;
-                        vOptions["Text_4ByteUnsigned"] = (int) 0x0b;
-                        vOptions["Text_Datum"] = (int) 0x06;
-                        vOptions["Text_Uhrzeit"] = (int) 0x07;
-                        vOptions["Text_14ByteText"] = (int) 0x09;
+                        vOptions["Text_2ByteFloat"] = (int) 0x04;
+                        vOptions["Text_2ByteSigned"] = (int) 0x05;
+                        vOptions["Text_2ByteUnsigned"] = (int) 0x06;
+                        vOptions["Text_4ByteFloat"] = (int) 0x07;
+                        vOptions["Text_4ByteSigned"] = (int) 0x08;
+                        vOptions["Text_4ByteUnsigned"] = (int) 0x09;
+                        vOptions["Text_Datum"] = (int) 0x0a;
+                        vOptions["Text_Uhrzeit"] = (int) 0x0b;
+                        vOptions["Text_14ByteText"] = (int) 0x0c;
                         // Passes the thirteen key-to-code pairs to the value type.
                         Initialize(vOptions);
                     }

@@ -22,9 +22,8 @@ namespace MELMENEX.toolB.ProductDatabase
             {
                 /// <summary>
                 /// Value set for the channel's object type: each option key is paired with the
-                /// number that the Exists checks below compare against. The numbers are not in key
-                /// order and 8 has no option here, so look up a type by its number rather than by
-                /// its position in the list.
+                /// number that the Exists checks below compare against. The numbers follow the
+                /// key order, 0 to 12.
                 /// </summary>
                 public class Var_Objekttyp : VariableEnum
                 {
@@ -37,15 +36,15 @@ namespace MELMENEX.toolB.ProductDatabase
                         options["Text_1Bit"] = 1L;
                         options["Text_1Byte0100Prozent"] = 2L;
                         options["Text_1Byte0255"] = 3L;
-                        options["Text_2ByteFloat"] = 5L;
-                        options["Text_2ByteSigned"] = 10L;
-                        options["Text_2ByteUnsigned"] = 4L;
-                        options["Text_4ByteFloat"] = 13L;
-                        options["Text_4ByteSigned"] = 12L;
-                        options["Text_4ByteUnsigned"] = 11L;
-                        options["Text_Datum"] = 6L;
-                        options["Text_Uhrzeit"] = 7L;
-                        options["Text_14ByteText"] = 9L;
+                        options["Text_2ByteFloat"] = 4L;
+                        options["Text_2ByteSigned"] = 5L;
+                        options["Text_2ByteUnsigned"] = 6L;
+                        options["Text_4ByteFloat"] = 7L;
+                        options["Text_4ByteSigned"] = 8L;
+                        options["Text_4ByteUnsigned"] = 9L;
+                        options["Text_Datum"] = 10L;
+                        options["Text_Uhrzeit"] = 11L;
+                        options["Text_14ByteText"] = 12L;
                         Initialize(options);
                     }
 

@@ -93,10 +93,8 @@ namespace MELMENEX.toolB.ProductDatabase
         public static Par_Objekttyp Create(Parameter parameter) { return new Par_Objekttyp(parameter); }
 
         /// <summary>
-        /// Maps option keys to stored numbers. The numbers do not follow list order and 8 is
-        /// unused, so any comparison against this setting's value must use these numbers, not an
-        /// option's place in the list. For example, Text_2ByteUnsigned is listed seventh but stores
-        /// 4.
+        /// Maps option keys to stored numbers, which follow list order from 0 to 12. For example,
+        /// Text_2ByteUnsigned is listed seventh and stores 6.
         /// </summary>
         public class Var_Objekttyp : VariableEnum
         {
@@ -107,15 +105,15 @@ namespace MELMENEX.toolB.ProductDatabase
             options["Text_1Bit"] = 1;
             options["Text_1Byte0100Prozent"] = 2;
             options["Text_1Byte0255"] = 3;
-            options["Text_2ByteFloat"] = 5;
-            options["Text_2ByteSigned"] = 10;
-            options["Text_2ByteUnsigned"] = 4;
-            options["Text_4ByteFloat"] = 13;
-            options["Text_4ByteSigned"] = 12;
-            options["Text_4ByteUnsigned"] = 11;
-            options["Text_Datum"] = 6;
-            options["Text_Uhrzeit"] = 7;
-            options["Text_14ByteText"] = 9;
+            options["Text_2ByteFloat"] = 4;
+            options["Text_2ByteSigned"] = 5;
+            options["Text_2ByteUnsigned"] = 6;
+            options["Text_4ByteFloat"] = 7;
+            options["Text_4ByteSigned"] = 8;
+            options["Text_4ByteUnsigned"] = 9;
+            options["Text_Datum"] = 10;
+            options["Text_Uhrzeit"] = 11;
+            options["Text_14ByteText"] = 12;
 
             Initialize(options);
           }

@@ -112,22 +112,22 @@ namespace MELMENEX.toolB.ProductDatabase
                     private Var_Objekttyp()
                     {
                         Options options = new Options();
-                        // The stored numbers do not follow list order; for example Text_2ByteFloat
-                        // stores 5 and Text_2ByteUnsigned stores 4. Every Exists check in this
-                        // page compares against these stored numbers, not against list positions.
+                        // The stored numbers follow list order; for example Text_2ByteFloat
+                        // stores 4 and Text_2ByteUnsigned stores 6. Every Exists check in this
+                        // page compares against these stored numbers.
                         options["Text_statischerText"] = 0;
                         options["Text_1Bit"] = 1;
                         options["Text_1Byte0100Prozent"] = 2;
                         options["Text_1Byte0255"] = 3;
-                        options["Text_2ByteFloat"] = 5;
-                        options["Text_2ByteSigned"] = 10;
-                        options["Text_2ByteUnsigned"] = 4;
-                        options["Text_4ByteFloat"] = 13;
-                        options["Text_4ByteSigned"] = 12;
-                        options["Text_4ByteUnsigned"] = 11;
-                        options["Text_Datum"] = 6;
-                        options["Text_Uhrzeit"] = 7;
-                        options["Text_14ByteText"] = 9;
+                        options["Text_2ByteFloat"] = 4;
+                        options["Text_2ByteSigned"] = 5;
+                        options["Text_2ByteUnsigned"] = 6;
+                        options["Text_4ByteFloat"] = 7;
+                        options["Text_4ByteSigned"] = 8;
+                        options["Text_4ByteUnsigned"] = 9;
+                        options["Text_Datum"] = 10;
+                        options["Text_Uhrzeit"] = 11;
+                        options["Text_14ByteText"] = 12;
                         Initialize(options);
                     }
                     public static Var_Objekttyp Create()

@@ -441,25 +441,24 @@ namespace MELMENEX.toolB.ProductDatabase
                 {
                     private Var_Objekttyp()
                     {
-                        // The stored numbers do not follow list order, and the Exists checks
-                        // compare against these numbers, not against positions. For example,
-                        // Text_2ByteUnsigned stores 4 and Text_2ByteSigned stores 10, even though
-                        // 10 is listed first. Changing a number here changes which text, unit,
-                        // decimal and weekday parameters appear for that type.
+                        // The stored numbers follow list order, and the Exists checks compare
+                        // against these numbers. For example, Text_2ByteSigned stores 5 and
+                        // Text_2ByteUnsigned stores 6. Changing a number here changes which text,
+                        // unit, decimal and weekday parameters appear for that type.
                         Options options = new Options();
                         options["Text_statischerText"] = 0;
                         options["Text_1Bit"] = 1;
                         options["Text_1Byte0100Prozent"] = 2;
                         options["Text_1Byte0255"] = 3;
-                        options["Text_2ByteFloat"] = 5;
-                        options["Text_2ByteSigned"] = 10;
-                        options["Text_2ByteUnsigned"] = 4;
-                        options["Text_4ByteFloat"] = 13;
-                        options["Text_4ByteSigned"] = 12;
-                        options["Text_4ByteUnsigned"] = 11;
-                        options["Text_Datum"] = 6;
-                        options["Text_Uhrzeit"] = 7;
-                        options["Text_14ByteText"] = 9;
+                        options["Text_2ByteFloat"] = 4;
+                        options["Text_2ByteSigned"] = 5;
+                        options["Text_2ByteUnsigned"] = 6;
+                        options["Text_4ByteFloat"] = 7;
+                        options["Text_4ByteSigned"] = 8;
+                        options["Text_4ByteUnsigned"] = 9;
+                        options["Text_Datum"] = 10;
+                        options["Text_Uhrzeit"] = 11;
+                        options["Text_14ByteText"] = 12;
 
                         this.Initialize(options);
                     }

@@ -36,9 +36,8 @@ namespace MELMENEX.toolB.ProductDatabase
 					return new Par_Objekttyp(parameter);
 				}
 				/// <summary>
-				/// Maps text keys to stored numbers that do not follow listing order, for example
-				/// Text_2ByteUnsigned stores 4 although it is listed seventh, so any test on this
-				/// choice must compare stored numbers, not list positions.
+				/// Maps text keys to stored numbers that follow listing order, for example
+				/// Text_2ByteUnsigned stores 6 and is listed seventh.
 				/// </summary>
 				public class Var_Objekttyp : VariableEnum
 				{
@@ -49,15 +48,15 @@ namespace MELMENEX.toolB.ProductDatabase
 						options[@"Text_1Bit"] = 1;
 						options[@"Text_1Byte0100Prozent"] = 2;
 						options[@"Text_1Byte0255"] = 3;
-						options[@"Text_2ByteFloat"] = 5;
-						options[@"Text_2ByteSigned"] = 10;
-						options[@"Text_2ByteUnsigned"] = 4;
-						options[@"Text_4ByteFloat"] = 13;
-						options[@"Text_4ByteSigned"] = 12;
-						options[@"Text_4ByteUnsigned"] = 11;
-						options[@"Text_Datum"] = 6;
-						options[@"Text_Uhrzeit"] = 7;
-						options[@"Text_14ByteText"] = 9;
+						options[@"Text_2ByteFloat"] = 4;
+						options[@"Text_2ByteSigned"] = 5;
+						options[@"Text_2ByteUnsigned"] = 6;
+						options[@"Text_4ByteFloat"] = 7;
+						options[@"Text_4ByteSigned"] = 8;
+						options[@"Text_4ByteUnsigned"] = 9;
+						options[@"Text_Datum"] = 10;
+						options[@"Text_Uhrzeit"] = 11;
+						options[@"Text_14ByteText"] = 12;
 
 						this.Initialize(options);
 					}

@@ -27,6 +27,7 @@ namespace MELMENEX.toolB.ProductDatabase
             }
 
             // A bare prefix leaves nothing, so size is 0 and the result is a zero-length array.
+            // An odd digit count rounds up: the last byte takes the one digit left.
             int size = (hexText.Length + 1) / 2;
 
             byte[] result = new byte[size];
@@ -37,7 +38,7 @@ namespace MELMENEX.toolB.ProductDatabase
                 // throw a FormatException.
                 result[i] =
                     System.Convert.ToByte(
-                        hexText.Substring((int) (2 * i), 2), 16);
+                        hexText.Substring((int) (2 * i), Math.Min(2, hexText.Length - (int) (2 * i))), 16);
             }
 
             return result;

@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Text;
 using MELMENEX.toolB.PDBEnums;
 using MELMENEX.toolB.ProductData;
@@ -54,6 +55,34 @@ namespace ProductDatabase.Tests
                 Assert.Equal(channel < 4 ? DataPointType.DPT_Value_4_Count : ObjectType.OT_14BYTE, objects[channel].Type);
                 objectType.ParameterValue = 0L;
                 Assert.False(objects[channel].Exists, "object " + channel + " with object type 0");
+            }
+        }
+
+        static bool Shows(Parameter parameter, string name)
+        {
+            return parameter.GetType().Name == name ? parameter.Exists : parameter.Parameters.Any(p => Shows(p, name));
+        }
+
+        [Fact]
+        public void EveryChannelsObjectTypeShowsItsOwnFormatSettingsAndObject()
+        {
+            App_TextSymbolanzeigeSoloUniRtc display = Display();
+            CommunicationObject[] objects = display.CommunicationObjects;
+            for (int channel = 0; channel < 8; channel++)
+            {
+                Parameter page = display.Parameters[(int)Index.Pag_Kanal1 + channel];
+                Parameter objectType = ObjectTypeOf(display, channel);
+                objectType.ParameterValue = 1L;
+                ObjectType oneBit = objects[channel].Type;
+                foreach (var option in ((VariableEnum)objectType.Variable).Options.Entries)
+                {
+                    objectType.ParameterValue = option.Value;
+                    string type = option.Key + " on channel " + (channel + 1);
+                    Assert.True(option.Key.EndsWith("Float") == Shows(page, "Par_Anzahl_Kommastellen"), type);
+                    Assert.True((option.Key == "Text_Datum") == Shows(page, "Par_Datumsformat"), type);
+                    Assert.True((option.Key == "Text_Uhrzeit") == Shows(page, "Par_AusgabeWochentag"), type);
+                    Assert.True((option.Value > 1) == (objects[channel].Type != oneBit), type);
+                }
             }
         }
 
