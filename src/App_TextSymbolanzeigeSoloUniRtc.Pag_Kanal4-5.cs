@@ -1,6 +1,7 @@
 /*
  * Describes two display channels of the Text/Symbolanzeige_SoloUniRtc application for the product
- * database: a text-display group nested under Kanal_4, and the full Kanal_5 channel group. Each
+ * database: a text-display group nested under Pag_Kanal4, and the Pag_Kanal5 channel group up to
+ * its weekday output (the rest of Pag_Kanal5 follows in App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal5.cs). Each
  * parameter class is built through a static Create factory and gets its parent. Its private
  * constructor then calls Initialize once with fixed arguments: where the value sits, its type, its
  * default, its label key and, where there is one, a VariableEnum or VariableUnSigned holding the
@@ -22,12 +23,12 @@ namespace MELMENEX.toolB.ProductDatabase
     public partial class App_TextSymbolanzeigeSoloUniRtc : GenericApplication
     {
         ///<summary>
-        ///Class for the parameter Kanal_4
+        ///Class for the parameter Pag_Kanal4
         ///</summary>
         public partial class Pag_Kanal4 : Parameter
         {
             ///<summary>
-            ///Enum for the ParameterIndex clas
+            ///Enum for the ParameterIndex class
             ///</summary>
             public enum ParameterIndex : int
             {
@@ -73,7 +74,7 @@ namespace MELMENEX.toolB.ProductDatabase
                     // Has no default value and no variable, and its type is
                     // ParameterType.Undefined, so the group holds no setting of its own. Apart
                     // from the two children in Parameters, only the number 520 and its label key
-                    // set it apart. The Kanal_5 group header uses the same form.
+                    // set it apart. The Pag_Kanal5 group header uses the same form.
                     this.Initialize(0, AddressAttribute.Reserved, 1, 255, 0, null, ParameterType.Undefined, null, 0, true, 520, "Text_Textdarstellung");
                 }
 
@@ -84,7 +85,7 @@ namespace MELMENEX.toolB.ProductDatabase
                 ///<returns>The instance</returns>
                 ///<example>
                 ///<code>
-                    ///App_TextSymbolanzeigeSoloUniRtc.Kanal_4.Pag_TextdarstellungKanal4.Create(App_TextSymbolanzeigeSoloUniRtc.Kanal_4.ParameterValue);
+                    ///App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal4.Pag_TextdarstellungKanal4.Create(App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal4.ParameterValue);
                 ///</code>
                 ///</example>
                 public static Pag_TextdarstellungKanal4 Create(Parameter parameter)
@@ -163,7 +164,7 @@ namespace MELMENEX.toolB.ProductDatabase
                     ///<returns>The instance</returns>
                     ///<example>
                     ///<code>
-                        ///App_TextSymbolanzeigeSoloUniRtc.Kanal_4.Par_TextScrollen.Create(App_TextSymbolanzeigeSoloUniRtc.Kanal_4.Pag_TextdarstellungKanal4.ParameterValue);
+                        ///App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal4.Pag_TextdarstellungKanal4.Par_TextScrollen.Create(App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal4.Pag_TextdarstellungKanal4.ParameterValue);
                     ///</code>
                     ///</example>
                     public static Par_TextScrollen Create(Parameter parameter)
@@ -175,7 +176,7 @@ namespace MELMENEX.toolB.ProductDatabase
                     }
 
                     ///<summary>
-                    ///Class for the variable Var_Text_Scrollen_Text
+                    ///Class for the variable Var_TextScrollen
                     ///</summary>
                     public class Var_TextScrollen : VariableEnum
                     {
@@ -199,7 +200,7 @@ namespace MELMENEX.toolB.ProductDatabase
                         ///<returns>The instance</returns>
                         ///<example>
                         ///<code>
-                            ///App_TextSymbolanzeigeSoloUniRtc.Kanal_4.Par_TextScrollen.Var_Text_Scrollen_Text.Create();
+                            ///App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal4.Pag_TextdarstellungKanal4.Par_TextScrollen.Var_TextScrollen.Create();
                         ///</code>
                         ///</example>
                         public static Var_TextScrollen Create()
@@ -236,7 +237,7 @@ namespace MELMENEX.toolB.ProductDatabase
                     ///<returns>The instance</returns>
                     ///<example>
                     ///<code>
-                        ///App_TextSymbolanzeigeSoloUniRtc.Kanal_4.Par_TextBeiDPUpdate.Create(App_TextSymbolanzeigeSoloUniRtc.Kanal_4.Pag_TextdarstellungKanal4.ParameterValue);
+                        ///App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal4.Pag_TextdarstellungKanal4.Par_TextBeiDPUpdate.Create(App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal4.Pag_TextdarstellungKanal4.ParameterValue);
                     ///</code>
                     ///</example>
                     public static Par_TextBeiDPUpdate Create(Parameter parameter)
@@ -273,7 +274,7 @@ namespace MELMENEX.toolB.ProductDatabase
                     }
 
                     ///<summary>
-                    ///Class for the variable Var_Text_bei_DP_Update
+                    ///Class for the variable Var_TextBeiDPUpdate
                     ///</summary>
                     public class Var_TextBeiDPUpdate : VariableEnum
                     {
@@ -295,7 +296,7 @@ namespace MELMENEX.toolB.ProductDatabase
                         ///<returns>The instance</returns>
                         ///<example>
                         ///<code>
-                            ///App_TextSymbolanzeigeSoloUniRtc.Kanal_4.Par_TextBeiDPUpdate.Var_Text_bei_DP_Update.Create();
+                            ///App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal4.Pag_TextdarstellungKanal4.Par_TextBeiDPUpdate.Var_TextBeiDPUpdate.Create();
                         ///</code>
                         ///</example>
                         public static Var_TextBeiDPUpdate Create()
@@ -308,7 +309,7 @@ namespace MELMENEX.toolB.ProductDatabase
         }
 
         ///<summary>
-        ///Class for the parameter Kanal_5
+        ///Class for the parameter Pag_Kanal5
         ///</summary>
         public partial class Pag_Kanal5 : Parameter
         {
@@ -320,7 +321,7 @@ namespace MELMENEX.toolB.ProductDatabase
             {
                 this.Application = application;
 
-                // Same group header form as the Kanal_4 text group: no default, no variable and
+                // Same group header form as the Pag_Kanal4 text group: no default, no variable and
                 // type Undefined, with its own number 600 and label key.
                 this.Initialize(0, AddressAttribute.Reserved, 1, 255, 0, null, ParameterType.Undefined, null, 0, true, 600, "Text_Kanal5");
             }
@@ -332,7 +333,7 @@ namespace MELMENEX.toolB.ProductDatabase
             ///<returns>The instance</returns>
             ///<example>
             ///<code>
-                ///App_TextSymbolanzeigeSoloUniRtc.Application.Kanal_5.Create(App_TextSymbolanzeigeSoloUniRtc.ApplicationValue);
+                ///App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal5.Create(App_TextSymbolanzeigeSoloUniRtc.ApplicationValue);
             ///</code>
             ///</example>
             public static Pag_Kanal5 Create(Application application)
@@ -352,7 +353,7 @@ namespace MELMENEX.toolB.ProductDatabase
                     // Shows the channel only when position 0 of application entry 11 exists and
                     // its raw value is greater than 4 shifted left by that parameter's own Shift.
                     // Shifting the threshold puts it in the same bit position as the unshifted raw
-                    // value. For example, with Shift 0 the threshold is 4, so 5 shows Kanal_5 and
+                    // value. For example, with Shift 0 the threshold is 4, so 5 shows Pag_Kanal5 and
                     // 4 hides it; with Shift 2 the threshold is 16. A null value converts to 0 and
                     // hides the channel.
                     if (this.Application.Parameters[11].Parameters[0].Exists == true && Convert.ToInt64(this.Application.Parameters[11].Parameters[0].ParameterValue) > (4  << this.Application.Parameters[11].Parameters[0].Shift))
@@ -426,7 +427,7 @@ namespace MELMENEX.toolB.ProductDatabase
                 ///<returns>The instance</returns>
                 ///<example>
                 ///<code>
-                    ///App_TextSymbolanzeigeSoloUniRtc.Kanal_5.Par_Objekttyp.Create(App_TextSymbolanzeigeSoloUniRtc.Kanal_5.ParameterValue);
+                    ///App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal5.Par_Objekttyp.Create(App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal5.ParameterValue);
                 ///</code>
                 ///</example>
                 public static Par_Objekttyp Create(Parameter parameter)
@@ -469,7 +470,7 @@ namespace MELMENEX.toolB.ProductDatabase
                     ///<returns>The instance</returns>
                     ///<example>
                     ///<code>
-                        ///App_TextSymbolanzeigeSoloUniRtc.Kanal_5.Par_Objekttyp.Var_Objekttyp.Create();
+                        ///App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal5.Par_Objekttyp.Var_Objekttyp.Create();
                     ///</code>
                     ///</example>
                     public static Var_Objekttyp Create()
@@ -506,7 +507,7 @@ namespace MELMENEX.toolB.ProductDatabase
                 ///<returns>The instance</returns>
                 ///<example>
                 ///<code>
-                    ///App_TextSymbolanzeigeSoloUniRtc.Kanal_5.Par_Anzahl_Kommastellen.Create(App_TextSymbolanzeigeSoloUniRtc.Kanal_5.ParameterValue);
+                    ///App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal5.Par_Anzahl_Kommastellen.Create(App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal5.ParameterValue);
                 ///</code>
                 ///</example>
                 public static Par_Anzahl_Kommastellen Create(Parameter parameter)
@@ -553,7 +554,7 @@ namespace MELMENEX.toolB.ProductDatabase
                     ///<returns>The instance</returns>
                     ///<example>
                     ///<code>
-                        ///App_TextSymbolanzeigeSoloUniRtc.Kanal_5.Par_Anzahl_Kommastellen.Var_Anzahl_Kommastellen.Create();
+                        ///App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal5.Par_Anzahl_Kommastellen.Var_Anzahl_Kommastellen.Create();
                     ///</code>
                     ///</example>
                     public static Var_Anzahl_Kommastellen Create()
@@ -590,7 +591,7 @@ namespace MELMENEX.toolB.ProductDatabase
                 ///<returns>The instance</returns>
                 ///<example>
                 ///<code>
-                    ///App_TextSymbolanzeigeSoloUniRtc.Kanal_5.Par_Beschreibung.Create(App_TextSymbolanzeigeSoloUniRtc.Kanal_5.ParameterValue);
+                    ///App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal5.Par_Beschreibung.Create(App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal5.ParameterValue);
                 ///</code>
                 ///</example>
                 public static Par_Beschreibung Create(Parameter parameter)
@@ -641,7 +642,7 @@ namespace MELMENEX.toolB.ProductDatabase
                     ///<returns>The instance</returns>
                     ///<example>
                     ///<code>
-                        ///App_TextSymbolanzeigeSoloUniRtc.Kanal_5.Par_Beschreibung.Var_Beschreibung.Create();
+                        ///App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal5.Par_Beschreibung.Var_Beschreibung.Create();
                     ///</code>
                     ///</example>
                     public static Var_Beschreibung Create()
@@ -677,7 +678,7 @@ namespace MELMENEX.toolB.ProductDatabase
                 ///<returns>The instance</returns>
                 ///<example>
                 ///<code>
-                    ///App_TextSymbolanzeigeSoloUniRtc.Kanal_5.Par_SymbolAuswahl.Create(App_TextSymbolanzeigeSoloUniRtc.Kanal_5.ParameterValue);
+                    ///App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal5.Par_SymbolAuswahl.Create(App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal5.ParameterValue);
                 ///</code>
                 ///</example>
                 public static Par_SymbolAuswahl Create(Parameter parameter)
@@ -705,7 +706,7 @@ namespace MELMENEX.toolB.ProductDatabase
                 }
 
                 ///<summary>
-                ///Class for the variable Var_Symbol_Auswahl
+                ///Class for the variable Var_SymbolAuswahl
                 ///</summary>
                 public class Var_SymbolAuswahl : VariableEnum
                 {
@@ -730,7 +731,7 @@ namespace MELMENEX.toolB.ProductDatabase
                     ///<returns>The instance</returns>
                     ///<example>
                     ///<code>
-                        ///App_TextSymbolanzeigeSoloUniRtc.Kanal_5.Par_SymbolAuswahl.Var_Symbol_Auswahl.Create();
+                        ///App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal5.Par_SymbolAuswahl.Var_SymbolAuswahl.Create();
                     ///</code>
                     ///</example>
                     public static Var_SymbolAuswahl Create()
@@ -767,7 +768,7 @@ namespace MELMENEX.toolB.ProductDatabase
                 ///<returns>The instance</returns>
                 ///<example>
                 ///<code>
-                    ///App_TextSymbolanzeigeSoloUniRtc.Kanal_5.Par_OffsetText1BeiStatisch.Create(App_TextSymbolanzeigeSoloUniRtc.Kanal_5.ParameterValue);
+                    ///App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal5.Par_OffsetText1BeiStatisch.Create(App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal5.ParameterValue);
                 ///</code>
                 ///</example>
                 public static Par_OffsetText1BeiStatisch Create(Parameter parameter)
@@ -819,7 +820,7 @@ namespace MELMENEX.toolB.ProductDatabase
                 ///<returns>The instance</returns>
                 ///<example>
                 ///<code>
-                    ///App_TextSymbolanzeigeSoloUniRtc.Kanal_5.Par_OffsetText1Bei1Bit.Create(App_TextSymbolanzeigeSoloUniRtc.Kanal_5.ParameterValue);
+                    ///App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal5.Par_OffsetText1Bei1Bit.Create(App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal5.ParameterValue);
                 ///</code>
                 ///</example>
                 public static Par_OffsetText1Bei1Bit Create(Parameter parameter)
@@ -871,7 +872,7 @@ namespace MELMENEX.toolB.ProductDatabase
                 ///<returns>The instance</returns>
                 ///<example>
                 ///<code>
-                    ///App_TextSymbolanzeigeSoloUniRtc.Kanal_5.Par_OffsetText1.Create(App_TextSymbolanzeigeSoloUniRtc.Kanal_5.ParameterValue);
+                    ///App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal5.Par_OffsetText1.Create(App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal5.ParameterValue);
                 ///</code>
                 ///</example>
                 public static Par_OffsetText1 Create(Parameter parameter)
@@ -925,7 +926,7 @@ namespace MELMENEX.toolB.ProductDatabase
                 ///<returns>The instance</returns>
                 ///<example>
                 ///<code>
-                    ///App_TextSymbolanzeigeSoloUniRtc.Kanal_5.Par_Text2.Create(App_TextSymbolanzeigeSoloUniRtc.Kanal_5.ParameterValue);
+                    ///App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal5.Par_Text2.Create(App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal5.ParameterValue);
                 ///</code>
                 ///</example>
                 public static Par_Text2 Create(Parameter parameter)
@@ -952,7 +953,7 @@ namespace MELMENEX.toolB.ProductDatabase
                 }
 
                 ///<summary>
-                ///Class for the variable Var_Text_2
+                ///Class for the variable Var_Text2
                 ///</summary>
                 public class Var_Text2 : VariableEnum
                 {
@@ -973,7 +974,7 @@ namespace MELMENEX.toolB.ProductDatabase
                     ///<returns>The instance</returns>
                     ///<example>
                     ///<code>
-                        ///App_TextSymbolanzeigeSoloUniRtc.Kanal_5.Par_Text2.Var_Text2.Create();
+                        ///App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal5.Par_Text2.Var_Text2.Create();
                     ///</code>
                     ///</example>
                     public static Var_Text2 Create()
@@ -1010,7 +1011,7 @@ namespace MELMENEX.toolB.ProductDatabase
                 ///<returns>The instance</returns>
                 ///<example>
                 ///<code>
-                    ///App_TextSymbolanzeigeSoloUniRtc.Kanal_5.Par_OffsetText2.Create(App_TextSymbolanzeigeSoloUniRtc.Kanal_5.ParameterValue);
+                    ///App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal5.Par_OffsetText2.Create(App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal5.ParameterValue);
                 ///</code>
                 ///</example>
                 public static Par_OffsetText2 Create(Parameter parameter)
@@ -1062,7 +1063,7 @@ namespace MELMENEX.toolB.ProductDatabase
                 ///<returns>The instance</returns>
                 ///<example>
                 ///<code>
-                    ///App_TextSymbolanzeigeSoloUniRtc.Kanal_5.Par_OffsetText2Bei1bit.Create(App_TextSymbolanzeigeSoloUniRtc.Kanal_5.ParameterValue);
+                    ///App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal5.Par_OffsetText2Bei1bit.Create(App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal5.ParameterValue);
                 ///</code>
                 ///</example>
                 public static Par_OffsetText2Bei1bit Create(Parameter parameter)
@@ -1114,7 +1115,7 @@ namespace MELMENEX.toolB.ProductDatabase
                 ///<returns>The instance</returns>
                 ///<example>
                 ///<code>
-                    ///App_TextSymbolanzeigeSoloUniRtc.Kanal_5.Par_AusgabeWochentag.Create(App_TextSymbolanzeigeSoloUniRtc.Kanal_5.ParameterValue);
+                    ///App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal5.Par_AusgabeWochentag.Create(App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal5.ParameterValue);
                 ///</code>
                 ///</example>
                 public static Par_AusgabeWochentag Create(Parameter parameter)
@@ -1141,7 +1142,7 @@ namespace MELMENEX.toolB.ProductDatabase
                 }
 
                 ///<summary>
-                ///Class for the variable Var_Ausgabe_Wochentag
+                ///Class for the variable Var_AusgabeWochentag
                 ///</summary>
                 public class Var_AusgabeWochentag : VariableEnum
                 {
@@ -1162,7 +1163,7 @@ namespace MELMENEX.toolB.ProductDatabase
                     ///<returns>The instance</returns>
                     ///<example>
                     ///<code>
-                        ///App_TextSymbolanzeigeSoloUniRtc.Kanal_5.Par_AusgabeWochentag.Var_Ausgabe_Wochentag.Create();
+                        ///App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal5.Par_AusgabeWochentag.Var_AusgabeWochentag.Create();
                     ///</code>
                     ///</example>
                     public static Var_AusgabeWochentag Create()
