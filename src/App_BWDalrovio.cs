@@ -376,7 +376,7 @@ namespace MELMENEX.toolB.ProductDatabase
                 this.Application = application;
 
                 // ObjectType.twoByteFloatValue is shared with the two threshold objects, numbers 6
-                // and 7. It matches the two-byte floatingPoint parameters that hold the threshold
+                // and 7. It matches the two-byte Float parameters that hold the threshold
                 // values at memory positions 13 and 15.
                 this.Initialize((uint)5,
                                 true, true, false,
@@ -892,8 +892,8 @@ namespace MELMENEX.toolB.ProductDatabase
             }
 
             /// <summary>
-            /// A page acts as a container. It is initialised with AddressAttribute.NONE,
-            /// ParameterType.none and a null variable, so it binds no memory of its own; its child
+            /// A page acts as a container. It is initialised with AddressAttribute.None,
+            /// ParameterType.Page and a null variable, so it binds no memory of its own; its child
             /// parameters carry the memory positions. All six pages use this same pattern and
             /// differ only in text and help keys.
             /// </summary>
@@ -904,8 +904,8 @@ namespace MELMENEX.toolB.ProductDatabase
 
                 // Perform basic initializiation
                 this.Initialize((uint)0,
-                                MELMENEX.toolB.PDBEnums.AddressAttribute.NONE, 1, 0xff, 0,
-                                null, MELMENEX.toolB.PDBEnums.ParameterType.none, null,
+                                MELMENEX.toolB.PDBEnums.AddressAttribute.None, 1, 0xff, 0,
+                                null, MELMENEX.toolB.PDBEnums.ParameterType.Page, null,
                                 0, true, 0,
                                 "Text_AllgemeineParameter", "hlpTxt$App_BWSoloKomfort$Pag_Common");
             }
@@ -970,9 +970,9 @@ namespace MELMENEX.toolB.ProductDatabase
 
                     // Perform basic initializiation
                     this.Initialize((uint)17,
-                                    AddressAttribute.MEMORY, 1,
+                                    AddressAttribute.None, 1,
                                     0x07, 0 /*mask,shift*/,
-                                    0, ParameterType.indexed, Var_OperationMode_SOO.Create(),
+                                    0, ParameterType.Enum, Var_OperationMode_SOO.Create(),
                                     0, true, 0,
                                     "Text_Betriebsart", "hlpTxt$App_BWSoloKomfort$Par_OperationMode");
                 }
@@ -1046,9 +1046,9 @@ namespace MELMENEX.toolB.ProductDatabase
 
                     // Perform basic initializiation
                     this.Initialize((uint)17,
-                                    AddressAttribute.MEMORY, 1,
+                                    AddressAttribute.None, 1,
                                     0x07, 0 /*mask,shift*/,
-                                    0, ParameterType.indexed, Var_OperationMode_TSS.Create(),
+                                    0, ParameterType.Enum, Var_OperationMode_TSS.Create(),
                                     0, true, 0,
                                     "Text_Betriebsart", "hlpTxt$App_BWSoloKomfort$Par_OperationMode");
                 }
@@ -1111,9 +1111,9 @@ namespace MELMENEX.toolB.ProductDatabase
 
                     // Perform basic initializiation
                     this.Initialize((uint)17,
-                                    AddressAttribute.MEMORY, 1,
+                                    AddressAttribute.None, 1,
                                     0x10, 4 /*mask,shift*/,
-                                    0, ParameterType.indexed, Var_OutputSelect.Create(),
+                                    0, ParameterType.Enum, Var_OutputSelect.Create(),
                                     0, true, 0,
                                     "Text_ArtdesAusgangs", "hlpTxt$App_BWSoloKomfort$Par_OutputSelect");
                 }
@@ -1158,9 +1158,9 @@ namespace MELMENEX.toolB.ProductDatabase
 
                     // Perform basic initializiation
                     this.Initialize((uint)17,
-                                    AddressAttribute.MEMORY, 1,
+                                    AddressAttribute.None, 1,
                                     0x60, 5 /*mask,shift*/,
-                                    0, ParameterType.indexed, Var_OutputType.Create(),
+                                    0, ParameterType.Enum, Var_OutputType.Create(),
                                     0, true, 0,
                                     "Text_Ausgangsobjekt", "hlpTxt$App_BWSoloKomfort$Par_OutputType");
                 }
@@ -1224,9 +1224,9 @@ namespace MELMENEX.toolB.ProductDatabase
 
                     // Perform basic initializiation
                     this.Initialize((uint)20,
-                                    AddressAttribute.MEMORY, 1,
+                                    AddressAttribute.None, 1,
                                     0x80, 7 /*mask,shift*/,
-                                    1, ParameterType.indexed, Var_SendValueOn.Create(),
+                                    1, ParameterType.Enum, Var_SendValueOn.Create(),
                                     0, true, 0,
                                     "Text_WertfuerEinschaltensenden", "hlpTxt$App_BWSoloKomfort$Par_SendValueOn");
                 }
@@ -1288,9 +1288,9 @@ namespace MELMENEX.toolB.ProductDatabase
 
                     // Perform basic initializiation
                     this.Initialize((uint)18,
-                                    AddressAttribute.MEMORY, 1,
+                                    AddressAttribute.None, 1,
                                     0xff, 0 /*mask,shift*/,
-                                    1, ParameterType.indexed, Var_ValueOn_1Bit.Create(),
+                                    1, ParameterType.Enum, Var_ValueOn_1Bit.Create(),
                                     0, true, 0,
                                     "Text_ZustandfuerEinschalten", "hlpTxt$App_BWSoloKomfort$Par_ValueOn_1Bit");
                 }
@@ -1346,7 +1346,7 @@ namespace MELMENEX.toolB.ProductDatabase
             }
 
             /// <summary>
-            /// Percent editor for the byte at position 18, with ParameterType.unSigned and value
+            /// Percent editor for the byte at position 18, with ParameterType.Unsigned and value
             /// argument 100, the top of the 0 to 100 range its variable declares.
             /// </summary>
             public class Par_ValueOn_1ByteProzent : MELMENEX.toolB.ProductData.Parameter
@@ -1357,9 +1357,9 @@ namespace MELMENEX.toolB.ProductDatabase
 
                     // Perform basic initializiation
                     this.Initialize((uint)18,
-                                    AddressAttribute.MEMORY, 1,
+                                    AddressAttribute.None, 1,
                                     0xff, 0 /*mask,shift*/,
-                                    100, ParameterType.unSigned, Var_ValueOn_1ByteProzent.Create(),
+                                    100, ParameterType.Unsigned, Var_ValueOn_1ByteProzent.Create(),
                                     0, true, 0,
                                     "Text_WertfuerEinschaltenProzent", "hlpTxt$App_BWSoloKomfort$Par_ValueOn_1ByteProzent");
                 }
@@ -1425,9 +1425,9 @@ namespace MELMENEX.toolB.ProductDatabase
 
                     // Perform basic initializiation
                     this.Initialize((uint)18,
-                                    AddressAttribute.MEMORY, 1,
+                                    AddressAttribute.None, 1,
                                     0xff, 0 /*mask,shift*/,
-                                    255, ParameterType.unSigned, Var_ValueOn_1Byte0_255.Create(),
+                                    255, ParameterType.Unsigned, Var_ValueOn_1Byte0_255.Create(),
                                     0, true, 0,
                                     "Text_WertfuerEinschalten", "hlpTxt$App_BWSoloKomfort$Par_ValueOn_1Byte0_255");
                 }
@@ -1490,9 +1490,9 @@ namespace MELMENEX.toolB.ProductDatabase
 
                     // Perform basic initializiation
                     this.Initialize((uint)20,
-                                    AddressAttribute.MEMORY, 1,
+                                    AddressAttribute.None, 1,
                                     0x40, 6 /*mask,shift*/,
-                                    1, ParameterType.indexed, Var_SendValueOff.Create(),
+                                    1, ParameterType.Enum, Var_SendValueOff.Create(),
                                     0, true, 0,
                                     "Text_WertfuerAusschaltensenden", "hlpTxt$App_BWSoloKomfort$Par_SendValueOff");
                 }
@@ -1554,9 +1554,9 @@ namespace MELMENEX.toolB.ProductDatabase
 
                     // Perform basic initializiation
                     this.Initialize((uint)19,
-                                    AddressAttribute.MEMORY, 1,
+                                    AddressAttribute.None, 1,
                                     0xff, 0 /*mask,shift*/,
-                                    0, ParameterType.indexed, Var_ValueOFF_1Bit.Create(),
+                                    0, ParameterType.Enum, Var_ValueOFF_1Bit.Create(),
                                     0, true, 0,
                                     "Text_ZustandfuerAusschalten", "hlpTxt$App_BWSoloKomfort$Par_ValueOFF_1Bit");
                 }
@@ -1621,9 +1621,9 @@ namespace MELMENEX.toolB.ProductDatabase
 
                     // Perform basic initializiation
                     this.Initialize((uint)19,
-                                    AddressAttribute.MEMORY, 1,
+                                    AddressAttribute.None, 1,
                                     0xff, 0 /*mask,shift*/,
-                                    0, ParameterType.unSigned, Var_ValueOFF_1ByteProzent.Create(),
+                                    0, ParameterType.Unsigned, Var_ValueOFF_1ByteProzent.Create(),
                                     0, true, 0,
                                     "Text_WertfuerAusschaltenProzent", "hlpTxt$App_BWSoloKomfort$Par_ValueOFF_1ByteProzent");
                 }
@@ -1688,9 +1688,9 @@ namespace MELMENEX.toolB.ProductDatabase
 
                     // Perform basic initializiation
                     this.Initialize((uint)19,
-                                    AddressAttribute.MEMORY, 1,
+                                    AddressAttribute.None, 1,
                                     0xff, 0 /*mask,shift*/,
-                                    0, ParameterType.unSigned, Var_ValueOFF_1Byte0_255.Create(),
+                                    0, ParameterType.Unsigned, Var_ValueOFF_1Byte0_255.Create(),
                                     0, true, 0,
                                     "Text_WertfuerAusschalten", "hlpTxt$App_BWSoloKomfort$Par_ValueOFF_1Byte0_255");
                 }
@@ -1755,9 +1755,9 @@ namespace MELMENEX.toolB.ProductDatabase
 
                     // Perform basic initializiation
                     this.Initialize((uint)8,
-                                    AddressAttribute.MEMORY, 1,
+                                    AddressAttribute.None, 1,
                                     0x0f, 0 /*mask,shift*/,
-                                    1, ParameterType.unSigned, Var_NumberOfSensors.Create(),
+                                    1, ParameterType.Unsigned, Var_NumberOfSensors.Create(),
                                     0, false, 0,
                                     "Text_AnzahlderSensoren", null);
                 }
@@ -1800,9 +1800,9 @@ namespace MELMENEX.toolB.ProductDatabase
 
                     // Perform basic initializiation
                     this.Initialize((uint)9,
-                                    AddressAttribute.MEMORY, 1,
+                                    AddressAttribute.None, 1,
                                     0x01, 0 /*mask,shift*/,
-                                    1, ParameterType.indexed, Var_SensorSelect0.Create(),
+                                    1, ParameterType.Enum, Var_SensorSelect0.Create(),
                                     0, false, 0,
                                     "Text_Sensorlinks", "hlpTxt$App_BWSoloKomfort$Par_SensorSelect0");
                 }
@@ -1863,9 +1863,9 @@ namespace MELMENEX.toolB.ProductDatabase
 
                     // Perform basic initializiation
                     this.Initialize((uint)9,
-                                    AddressAttribute.MEMORY, 1,
+                                    AddressAttribute.None, 1,
                                     0x02, 1 /*mask,shift*/,
-                                    0, ParameterType.indexed, Var_SensorSelect1.Create(),
+                                    0, ParameterType.Enum, Var_SensorSelect1.Create(),
                                     0, false, 0,
                                     "Text_Sensorrechts", "hlpTxt$App_BWSoloKomfort$Par_SensorSelect1");
                 }
@@ -1926,9 +1926,9 @@ namespace MELMENEX.toolB.ProductDatabase
 
                     // Perform basic initializiation
                     this.Initialize((uint)5,
-                                    AddressAttribute.MEMORY, 1,
+                                    AddressAttribute.None, 1,
                                     0x01, 0 /*mask,shift*/,
-                                    1, ParameterType.indexed, Var_OverwriteSettingsAfterDownload.Create(),
+                                    1, ParameterType.Enum, Var_OverwriteSettingsAfterDownload.Create(),
                                     0, true, 0,
                                     "Text_EinstellungenbeiDownloadueberschreiben", "hlpTxt$App_BWSoloKomfort$Par_OverwriteSettingsAfterDownload");
                 }
@@ -1971,9 +1971,9 @@ namespace MELMENEX.toolB.ProductDatabase
 
                     // Perform basic initializiation
                     this.Initialize((uint)21,
-                                    AddressAttribute.MEMORY, 1,
+                                    AddressAttribute.None, 1,
                                     0x04, 2 /*mask,shift*/,
-                                    0, ParameterType.indexed, Var_EnableModeSlideSwitchObj.Create(),
+                                    0, ParameterType.Enum, Var_EnableModeSlideSwitchObj.Create(),
                                     0, true, 0,
                                     "Text_ObjektfuerModusumschaltungautoanausaktivieren", "hlpTxt$App_BWSoloKomfort$Par_EnableModeSlideSwitchObj_Dalrovio");
                 }
@@ -2015,9 +2015,9 @@ namespace MELMENEX.toolB.ProductDatabase
 
                     // Perform basic initializiation
                     this.Initialize((uint)21,
-                                    AddressAttribute.MEMORY, 1,
+                                    AddressAttribute.None, 1,
                                     0x38, 3 /*mask,shift*/,
-                                    1, ParameterType.indexed, Var_MotionDetectorType.Create(),
+                                    1, ParameterType.Enum, Var_MotionDetectorType.Create(),
                                     0, false, 0,
                                     "Text_Waechter_Typ", null);
                 }
@@ -2084,8 +2084,8 @@ namespace MELMENEX.toolB.ProductDatabase
 
                 // Perform basic initializiation
                 this.Initialize((uint)0,
-                                MELMENEX.toolB.PDBEnums.AddressAttribute.NONE, 1, 0xff, 0,
-                                null, MELMENEX.toolB.PDBEnums.ParameterType.none, null,
+                                MELMENEX.toolB.PDBEnums.AddressAttribute.None, 1, 0xff, 0,
+                                null, MELMENEX.toolB.PDBEnums.ParameterType.Page, null,
                                 0, true, 0,
                                 "Text_ErweiterteParameter", "hlpTxt$App_BWSoloKomfort$Pag_Advanced");
             }
@@ -2137,9 +2137,9 @@ namespace MELMENEX.toolB.ProductDatabase
 
                     // Perform basic initializiation
                     this.Initialize((uint)5,
-                                    AddressAttribute.MEMORY, 1,
+                                    AddressAttribute.None, 1,
                                     0x02, 1 /*mask,shift*/,
-                                    0, ParameterType.indexed, Var_EnableEnableObj.Create(),
+                                    0, ParameterType.Enum, Var_EnableEnableObj.Create(),
                                     0, true, 0,
                                     "Text_AktivierungFreigabeobjekt", "hlpTxt$App_BWSoloKomfort$Par_EnableEnableObj");
                 }
@@ -2179,9 +2179,9 @@ namespace MELMENEX.toolB.ProductDatabase
 
                     // Perform basic initializiation
                     this.Initialize((uint)5,
-                                    AddressAttribute.MEMORY, 1,
+                                    AddressAttribute.None, 1,
                                     0x04, 2 /*mask,shift*/,
-                                    0, ParameterType.indexed, Var_EnableLogic.Create(),
+                                    0, ParameterType.Enum, Var_EnableLogic.Create(),
                                     0, true, 0,
                                     "Text_LogikderFreigabe", "hlpTxt$App_BWSoloKomfort$Par_EnableLogic");
                 }
@@ -2242,9 +2242,9 @@ namespace MELMENEX.toolB.ProductDatabase
 
                     // Perform basic initializiation
                     this.Initialize((uint)5,
-                                    AddressAttribute.MEMORY, 1,
+                                    AddressAttribute.None, 1,
                                     0x08, 3 /*mask,shift*/,
-                                    0, ParameterType.indexed, Var_Enable.Create(),
+                                    0, ParameterType.Enum, Var_Enable.Create(),
                                     0, true, 0,
                                     "Text_FreigabenachBusspannungswiederkehr", "hlpTxt$App_BWSoloKomfort$Par_EnableDefault");
                 }
@@ -2303,9 +2303,9 @@ namespace MELMENEX.toolB.ProductDatabase
 
                     // Perform basic initializiation
                     this.Initialize((uint)5,
-                                    AddressAttribute.MEMORY, 1,
+                                    AddressAttribute.None, 1,
                                     0x30, 4 /*mask,shift*/,
-                                    1, ParameterType.indexed, Var_Enable.Create(),
+                                    1, ParameterType.Enum, Var_Enable.Create(),
                                     0, true, 0,
                                     "Text_VerhaltendesAusgangsbeiEntzugderFreigabe", "hlpTxt$App_BWSoloKomfort$Par_EnableConfig");
                 }
@@ -2372,9 +2372,9 @@ namespace MELMENEX.toolB.ProductDatabase
 
                     // Perform basic initializiation
                     this.Initialize((uint)5,
-                                    AddressAttribute.MEMORY, 1,
+                                    AddressAttribute.None, 1,
                                     0x80, 7 /*mask,shift*/,
-                                    0, ParameterType.indexed, Var_EnableOutputControlTimeObj.Create(),
+                                    0, ParameterType.Enum, Var_EnableOutputControlTimeObj.Create(),
                                     0, true, 0,
                                     "Text_AktivierungObjektfuerNachlaufzeit", "hlpTxt$App_BWSoloKomfort$Par_EnableOutputControlTimeObj");
                 }
@@ -2436,9 +2436,9 @@ namespace MELMENEX.toolB.ProductDatabase
 
                     // Perform basic initializiation
                     this.Initialize((uint)6,
-                                    AddressAttribute.MEMORY, 2,
+                                    AddressAttribute.None, 2,
                                     0xffff, 0 /*mask,shift*/,
-                                    300, ParameterType.unSigned, Var_OutputControlTimeElapse.Create(),
+                                    300, ParameterType.Unsigned, Var_OutputControlTimeElapse.Create(),
                                     0, true, 0,
                                     "Text_Nachlaufzeits", "hlpTxt$App_BWSoloKomfort$Par_OutputControlTimeElapse");
                 }
@@ -2497,9 +2497,9 @@ namespace MELMENEX.toolB.ProductDatabase
 
                     // Perform basic initializiation
                     this.Initialize((uint)6,
-                                    AddressAttribute.MEMORY, 2,
+                                    AddressAttribute.None, 2,
                                     0xffff, 0 /*mask,shift*/,
-                                    10, ParameterType.unSigned, Var_OutputControlTimeRepeat.Create(),
+                                    10, ParameterType.Unsigned, Var_OutputControlTimeRepeat.Create(),
                                     0, true, 0,
                                     "Text_zyklischeWiederholzeits", "hlpTxt$App_BWSoloKomfort$Par_OutputControlTimeRepeat");
                 }
@@ -2556,9 +2556,9 @@ namespace MELMENEX.toolB.ProductDatabase
 
                     // Perform basic initializiation
                     this.Initialize((uint)8,
-                                    AddressAttribute.MEMORY, 1,
+                                    AddressAttribute.None, 1,
                                     0x20, 5 /*mask,shift*/,
-                                    0, ParameterType.indexed, Var_EnableMovementTriggerObj.Create(),
+                                    0, ParameterType.Enum, Var_EnableMovementTriggerObj.Create(),
                                     0, true, 0,
                                     "Text_Nebenstelleneingang", "hlpTxt$App_BWSoloKomfort$Par_EnableMovementTriggerObj");
                 }
@@ -2597,9 +2597,9 @@ namespace MELMENEX.toolB.ProductDatabase
 
                     // Perform basic initializiation
                     this.Initialize((uint)8,
-                                    AddressAttribute.MEMORY, 1,
+                                    AddressAttribute.None, 1,
                                     0x40, 6 /*mask,shift*/,
-                                    1, ParameterType.indexed, Var_MovementTriggerEvaluation.Create(),
+                                    1, ParameterType.Enum, Var_MovementTriggerEvaluation.Create(),
                                     0, true, 0,
                                     "Text_NebenstelleneingangberuecksichtigtHelligkeit", "hlpTxt$App_BWSoloKomfort$Par_MovementTriggerEvaluation");
                 }
@@ -2683,8 +2683,8 @@ namespace MELMENEX.toolB.ProductDatabase
 
                 // Perform basic initializiation
                 this.Initialize((uint)0,
-                                MELMENEX.toolB.PDBEnums.AddressAttribute.NONE, 1, 0xff, 0,
-                                null, MELMENEX.toolB.PDBEnums.ParameterType.none, null,
+                                MELMENEX.toolB.PDBEnums.AddressAttribute.None, 1, 0xff, 0,
+                                null, MELMENEX.toolB.PDBEnums.ParameterType.Page, null,
                                 0, true, 0,
                                 "Text_ParameterStatusanzeige", "hlpTxt$App_BWSoloKomfort$Pag_StateDisplay");
             }
@@ -2726,9 +2726,9 @@ namespace MELMENEX.toolB.ProductDatabase
 
                     // Perform basic initializiation
                     this.Initialize((uint)8,
-                                    AddressAttribute.MEMORY, 1,
+                                    AddressAttribute.None, 1,
                                     0x80, 7 /*mask,shift*/,
-                                    0, ParameterType.indexed, Var_EnableInfoOnOffObj.Create(),
+                                    0, ParameterType.Enum, Var_EnableInfoOnOffObj.Create(),
                                     0, true, 0,
                                     "Text_AktivierungEingangfuerAktorstatus", "hlpTxt$App_BWSoloKomfort$Par_EnableInfoOnOffObj");
                 }
@@ -2768,9 +2768,9 @@ namespace MELMENEX.toolB.ProductDatabase
                     this.ParentParameter = parameter;
                     // Perform basic initializiation
                     this.Initialize((uint)10,
-                                    AddressAttribute.MEMORY, 2,
+                                    AddressAttribute.None, 2,
                                     0xffff, 0 /*mask,shift*/,
-                                    1250, ParameterType.unSigned, Var_MovementSensorPauseTime.Create(),
+                                    1250, ParameterType.Unsigned, Var_MovementSensorPauseTime.Create(),
                                     0, true, 0,
                                     "Text_Totzeitms", "hlpTxt$App_BWSoloKomfort$Par_MovementSensorPauseTime");
                 }
@@ -2811,9 +2811,9 @@ namespace MELMENEX.toolB.ProductDatabase
 
                     // Perform basic initializiation
                     this.Initialize((uint)17,
-                                    AddressAttribute.MEMORY, 1,
+                                    AddressAttribute.None, 1,
                                     0x08, 3 /*mask,shift*/,
-                                    0, ParameterType.indexed, Var_EnableLEDObj.Create(),
+                                    0, ParameterType.Enum, Var_EnableLEDObj.Create(),
                                     0, true, 0,
                                     "Text_StatusLED", "hlpTxt$App_BWSoloKomfort$Par_EnableLEDObj");
                 }
@@ -2915,8 +2915,8 @@ namespace MELMENEX.toolB.ProductDatabase
                 this.Application = application;
                 // Perform basic initializiation
                 this.Initialize((uint)0,
-                                MELMENEX.toolB.PDBEnums.AddressAttribute.NONE, 1, 0xff, 0,
-                                null, MELMENEX.toolB.PDBEnums.ParameterType.none, null,
+                                MELMENEX.toolB.PDBEnums.AddressAttribute.None, 1, 0xff, 0,
+                                null, MELMENEX.toolB.PDBEnums.ParameterType.Page, null,
                                 0, true, 0,
                                 "Text_ParameterHelligkeit", "hlpTxt$App_BWSoloKomfort$Pag_Brightness");
             }
@@ -2966,9 +2966,9 @@ namespace MELMENEX.toolB.ProductDatabase
 
                     // Perform basic initializiation
                     this.Initialize((uint)12,
-                                    AddressAttribute.MEMORY, 1,
+                                    AddressAttribute.None, 1,
                                     0x01, 0 /*mask,shift*/,
-                                    0, ParameterType.indexed, Var_EnableEnableBrightnessIndependencyObj.Create(),
+                                    0, ParameterType.Enum, Var_EnableEnableBrightnessIndependencyObj.Create(),
                                     0, true, 0,
                                     "Text_ObjektfuerhelligkeitsunabhaengigeErfassung", "hlpTxt$App_BWSoloKomfort$Par_EnableEnableBrightnessIndependencyObj");
                 }
@@ -3027,9 +3027,9 @@ namespace MELMENEX.toolB.ProductDatabase
                     this.ParentParameter = parameter;
                     // Perform basic initializiation
                     this.Initialize((uint)12,
-                                    AddressAttribute.MEMORY, 1,
+                                    AddressAttribute.None, 1,
                                     0x02, 1 /*mask,shift*/,
-                                    0, ParameterType.indexed, Var_EnableBrightnessIndependencyLogic.Create(),
+                                    0, ParameterType.Enum, Var_EnableBrightnessIndependencyLogic.Create(),
                                     0, true, 0,
                                     "Text_LogikfuerhelligkeitsunabhaengigeErfassung", "hlpTxt$App_BWSoloKomfort$Par_EnableBrightnessIndependencyLogic");
                 }
@@ -3087,9 +3087,9 @@ namespace MELMENEX.toolB.ProductDatabase
                     this.ParentParameter = parameter;
                     // Perform basic initializiation
                     this.Initialize((uint)12,
-                                    AddressAttribute.MEMORY, 1,
+                                    AddressAttribute.None, 1,
                                     0x04, 2 /*mask,shift*/,
-                                    1, ParameterType.indexed, Var_EnableBrightnessIndependencyDefault.Create(),
+                                    1, ParameterType.Enum, Var_EnableBrightnessIndependencyDefault.Create(),
                                     0, true, 0,
                                     "Text_HelligkeitsunabhaengigeErfassungnachBusspannungswiederkehr", "hlpTxt$App_BWSoloKomfort$Par_EnableBrightnessIndependencyDefault");
                 }
@@ -3144,9 +3144,9 @@ namespace MELMENEX.toolB.ProductDatabase
                     this.ParentParameter = parameter;
                     // Perform basic initializiation
                     this.Initialize((uint)12,
-                                    AddressAttribute.MEMORY, 1,
+                                    AddressAttribute.None, 1,
                                     0x30, 4 /*mask,shift*/,
-                                    1, ParameterType.indexed, Var_BrightnessConfig.Create(),
+                                    1, ParameterType.Enum, Var_BrightnessConfig.Create(),
                                     0, true, 0,
                                     "Text_AktivierungVerknuepfungintoextHelligkeitsauswertung", "hlpTxt$App_BWSoloKomfort$Par_BrightnessConfig");
                 }
@@ -3194,9 +3194,9 @@ namespace MELMENEX.toolB.ProductDatabase
                     this.ParentParameter = parameter;
                     // Perform basic initializiation
                     this.Initialize((uint)12,
-                                    AddressAttribute.MEMORY, 1,
+                                    AddressAttribute.None, 1,
                                     0x40, 6 /*mask,shift*/,
-                                    0, ParameterType.indexed, Var_EnableBrightnessThresholdExternObj.Create(),
+                                    0, ParameterType.Enum, Var_EnableBrightnessThresholdExternObj.Create(),
                                     0, true, 0,
                                     "Text_ObjektfuerexterneHelligkeitsschwelle", "hlpTxt$App_BWSoloKomfort$Par_EnableBrightnessThresholdExternObj");
                 }
@@ -3257,9 +3257,9 @@ namespace MELMENEX.toolB.ProductDatabase
                     this.ParentParameter = parameter;
                     // Perform basic initializiation
                     this.Initialize((uint)12,
-                                    AddressAttribute.MEMORY, 1,
+                                    AddressAttribute.None, 1,
                                     0x80, 7 /*mask,shift*/,
-                                    0, ParameterType.indexed, Var_EnableBrightnessThresholdInternObj.Create(),
+                                    0, ParameterType.Enum, Var_EnableBrightnessThresholdInternObj.Create(),
                                     0, true, 0,
                                     "Text_ObjektfuerinterneHelligkeitsschwelle", "hlpTxt$App_BWSoloKomfort$Par_EnableBrightnessThresholdInternObj");
                 }
@@ -3313,7 +3313,7 @@ namespace MELMENEX.toolB.ProductDatabase
 
             /// <summary>
             /// Two bytes starting at position 13, so it covers positions 13 and 14 and ends just
-            /// before Par_BrightnessThresholdIntern at 15. It uses ParameterType.floatingPoint with
+            /// before Par_BrightnessThresholdIntern at 15. It uses ParameterType.Float with
             /// value argument 500.
             /// </summary>
             public class Par_BrightnessThresholdExtern : MELMENEX.toolB.ProductData.Parameter
@@ -3323,9 +3323,9 @@ namespace MELMENEX.toolB.ProductDatabase
                     this.ParentParameter = parameter;
                     // Perform basic initializiation
                     this.Initialize((uint)13,
-                                    AddressAttribute.MEMORY, 2,
+                                    AddressAttribute.None, 2,
                                     0xffff, 0 /*mask,shift*/,
-                                    500, ParameterType.floatingPoint, Var_BrightnessThresholdExtern.Create(),
+                                    500, ParameterType.Float, Var_BrightnessThresholdExtern.Create(),
                                     0, true, 0,
                                     "Text_SchwelleexterneHelligkeitLux", "hlpTxt$App_BWSoloKomfort$Par_BrightnessThresholdExtern");
                 }
@@ -3377,7 +3377,7 @@ namespace MELMENEX.toolB.ProductDatabase
             }
             /// <summary>
             /// Two bytes at positions 15 and 16, directly after the external threshold. It also
-            /// uses ParameterType.floatingPoint with value argument 500.
+            /// uses ParameterType.Float with value argument 500.
             /// </summary>
             public class Par_BrightnessThresholdIntern : MELMENEX.toolB.ProductData.Parameter
             {
@@ -3386,9 +3386,9 @@ namespace MELMENEX.toolB.ProductDatabase
                     this.ParentParameter = parameter;
                     // Perform basic initializiation
                     this.Initialize((uint)15,
-                                    AddressAttribute.MEMORY, 2,
+                                    AddressAttribute.None, 2,
                                     0xffff, 0 /*mask,shift*/,
-                                    500, ParameterType.floatingPoint, Var_BrightnessThresholdIntern.Create(),
+                                    500, ParameterType.Float, Var_BrightnessThresholdIntern.Create(),
                                     0, true, 0,
                                     "Text_SchwelleinterneHelligkeitLux", "hlpTxt$App_BWSoloKomfort$Par_BrightnessThresholdIntern");
                 }
@@ -3466,8 +3466,8 @@ namespace MELMENEX.toolB.ProductDatabase
 
                 // Perform basic initializiation
                 this.Initialize((uint)0,
-                                MELMENEX.toolB.PDBEnums.AddressAttribute.NONE, 1, 0xff, 0,
-                                null, MELMENEX.toolB.PDBEnums.ParameterType.none, null,
+                                MELMENEX.toolB.PDBEnums.AddressAttribute.None, 1, 0xff, 0,
+                                null, MELMENEX.toolB.PDBEnums.ParameterType.Page, null,
                                 0, true, 0,
                                 "Text_ParameterExternerTaster", "hlpTxt$App_BWSoloKomfort$Pag_ExternalSwitch");
             }
@@ -3512,9 +3512,9 @@ namespace MELMENEX.toolB.ProductDatabase
 
                     // Perform basic initializiation
                     this.Initialize((uint)20,
-                                    AddressAttribute.MEMORY, 1,
+                                    AddressAttribute.None, 1,
                                     0x01, 0 /*mask,shift*/,
-                                    0, ParameterType.indexed, Var_EnableToggleDeviceContextLogicObj.Create(),
+                                    0, ParameterType.Enum, Var_EnableToggleDeviceContextLogicObj.Create(),
                                     0, true, 0,
                                     "Text_ObjektfuerUmschaltungaufdenextTastereingang", "hlpTxt$App_BWSoloKomfort$Par_EnableToggleDeviceContextObj");
                 }
@@ -3585,9 +3585,9 @@ namespace MELMENEX.toolB.ProductDatabase
                     this.ParentParameter = parameter;
                     // Perform basic initializiation
                     this.Initialize((uint)20,
-                                    AddressAttribute.MEMORY, 1,
+                                    AddressAttribute.None, 1,
                                     0x02, 1 /*mask,shift*/,
-                                    0, ParameterType.indexed, Var_ToggleDeviceContextLogic.Create(),
+                                    0, ParameterType.Enum, Var_ToggleDeviceContextLogic.Create(),
                                     0, true, 0,
                                     "Text_LogikfuerUmschaltungdesextTastereinganges", "hlpTxt$App_BWSoloKomfort$Par_ToggleDeviceContextLogic");
                 }
@@ -3647,9 +3647,9 @@ namespace MELMENEX.toolB.ProductDatabase
                     this.ParentParameter = parameter;
                     // Perform basic initializiation
                     this.Initialize((uint)20,
-                                    AddressAttribute.MEMORY, 1,
+                                    AddressAttribute.None, 1,
                                     0x04, 2 /*mask,shift*/,
-                                    0, ParameterType.indexed, Var_ExternalSwitchLogic.Create(),
+                                    0, ParameterType.Enum, Var_ExternalSwitchLogic.Create(),
                                     0, true, 0,
                                     "Text_LogikfuerextTastereingang", "hlpTxt$App_BWSoloKomfort$Par_ExternalSwitchLogic");
                 }
@@ -3733,8 +3733,8 @@ namespace MELMENEX.toolB.ProductDatabase
 
                 // Perform basic initializiation
                 this.Initialize((uint)0,
-                                MELMENEX.toolB.PDBEnums.AddressAttribute.NONE, 1, 0xff, 0,
-                                null, MELMENEX.toolB.PDBEnums.ParameterType.none, null,
+                                MELMENEX.toolB.PDBEnums.AddressAttribute.None, 1, 0xff, 0,
+                                null, MELMENEX.toolB.PDBEnums.ParameterType.Page, null,
                                 0, true, 0,
                                 "Text_ParameterGeraetebedienelemente", null);
             }
@@ -3794,9 +3794,9 @@ namespace MELMENEX.toolB.ProductDatabase
 
                     // Perform basic initializiation
                     this.Initialize((uint)21,
-                                    AddressAttribute.MEMORY, 1,
+                                    AddressAttribute.None, 1,
                                     0x01, 0 /*mask,shift*/,
-                                    0, ParameterType.indexed, Var_EnableBrightnessThresholdPoti.Create(),
+                                    0, ParameterType.Enum, Var_EnableBrightnessThresholdPoti.Create(),
                                     0, true, 0,
                                     "Text_PotifuerEinschaltschwelleHelligkeitaktivieren", "hlpTxt$App_BWSoloKomfort$Par_EnableBrightnessThresholdPoti");
                 }
@@ -3854,9 +3854,9 @@ namespace MELMENEX.toolB.ProductDatabase
 
                     // Perform basic initializiation
                     this.Initialize((uint)21,
-                                    AddressAttribute.MEMORY, 1,
+                                    AddressAttribute.None, 1,
                                     0x02, 1 /*mask,shift*/,
-                                    0, ParameterType.indexed, Var_EnableOutputControlTimePoti.Create(),
+                                    0, ParameterType.Enum, Var_EnableOutputControlTimePoti.Create(),
                                     0, true, 0,
                                     "Text_PotifuerEinstellungderNachlaufzeitaktivieren", "hlpTxt$App_BWSoloKomfort$Par_EnableOutputControlTimePoti");
                 }

@@ -204,7 +204,7 @@ namespace MELMENEX.toolB.ProductDatabase
         }
         #region Par_DataPointEntries Anzahl der Objekte 2116
 		/// <summary>
-		/// Hidden RAMFlags parameter whose MaxValue 0xff matches the 0 to 0xff range of its
+		/// Hidden unsigned parameter whose MaxValue 0xff matches the 0 to 0xff range of its
 		/// variable. It has no Exists override, so nothing in this class hides it.
 		/// </summary>
 		public class Par_DataPointEntries : Parameter
@@ -220,7 +220,7 @@ namespace MELMENEX.toolB.ProductDatabase
                       0x000000ff,  // MaxValue
                       0x00,  // BitMask
                       1, 
-                      ParameterType.RAMFlags,  // Type
+                      ParameterType.Unsigned,  // Type
                       Var_DataPointEntries.Create(), // Variable
                       0,  // ExtFlags
                       false,  // Visible
@@ -260,7 +260,7 @@ namespace MELMENEX.toolB.ProductDatabase
 		#endregion Par_DataPointEntries
         #region Par_SizeOfConfigBlock Anzahl der Daten, die an das Display gesendet werden 2117
 		/// <summary>
-		/// Hidden RAMFlags parameter whose MaxValue 0xffff matches its 0 to 65535 range. Its
+		/// Hidden unsigned parameter whose MaxValue 0xffff matches its 0 to 65535 range. Its
 		/// unlabeled argument 0x0e is the same as in Par_LengthParameterSet.
 		/// </summary>
 		public class Par_SizeOfConfigBlock : Parameter
@@ -276,7 +276,7 @@ namespace MELMENEX.toolB.ProductDatabase
                       0x0000ffff,  // MaxValue
                       0x00,  // BitMask
 					  0x0000000e, 
-                      ParameterType.RAMFlags,  // Type
+                      ParameterType.Unsigned,  // Type
                       Var_SizeOfConfigBlock.Create(), // Variable
                       0,  // ExtFlags
                       false,  // Visible
@@ -315,7 +315,7 @@ namespace MELMENEX.toolB.ProductDatabase
 		#endregion Par_SizeOfConfigBlock
         #region Par_DataPoint_Displayhinterleuchtung  2119
 		/// <summary>
-		/// Hidden RAMFlags parameter with the widest range here, 0 to 0xffffff (24 bits). Its text
+		/// Hidden unsigned parameter with the widest range here, 0 to 0xffffff (24 bits). Its text
 		/// key Text_ has no suffix, the same key Par_ApplicationID uses.
 		/// </summary>
 		public class Par_DataPoint_Displayhinterleuchtung : Parameter
@@ -331,7 +331,7 @@ namespace MELMENEX.toolB.ProductDatabase
                       0x00ffffff,  // MaxValue
                       0x00,  // BitMask
                       1, 
-                      ParameterType.RAMFlags,  // Type
+                      ParameterType.Unsigned,  // Type
                       Var_DataPoint_Displayhinterleuchtung.Create(), // Variable
                       0,  // ExtFlags
                       false,  // Visible
@@ -371,7 +371,7 @@ namespace MELMENEX.toolB.ProductDatabase
 		#endregion Par_DataPoint_Displayhinterleuchtung
         #region Par_ApplicationID  2120
 		/// <summary>
-		/// Hidden RAMFlags parameter with range 0 to 0xffff. Its Baggage 0x0B is the same number
+		/// Hidden unsigned parameter with range 0 to 0xffff. Its Baggage 0x0B is the same number
 		/// that ConfigBlockOffset returns.
 		/// </summary>
 		public class Par_ApplicationID : Parameter
@@ -387,7 +387,7 @@ namespace MELMENEX.toolB.ProductDatabase
                       0x0000ffff,  // MaxValue
                       0x00,  // BitMask
 					  0x0000c01f, 
-                      ParameterType.RAMFlags,  // Type
+                      ParameterType.Unsigned,  // Type
                       Var_ApplicationID.Create(), // Variable
                       0,  // ExtFlags
                       false,  // Visible
@@ -426,7 +426,7 @@ namespace MELMENEX.toolB.ProductDatabase
 		#endregion Par_ApplicationID
         #region Par_LengthParameterSet Laenge des Parametersatzes 2121
 		/// <summary>
-		/// Hidden RAMFlags parameter with the same MemoryFlags, MaxValue and unlabeled argument
+		/// Hidden unsigned parameter with the same MemoryFlags, MaxValue and unlabeled argument
 		/// 0x0e as Par_SizeOfConfigBlock, but with its own Baggage 0x0D.
 		/// </summary>
 		public class Par_LengthParameterSet : Parameter
@@ -442,7 +442,7 @@ namespace MELMENEX.toolB.ProductDatabase
                       0x0000ffff,  // MaxValue
                       0x00,  // BitMask
 					  0x0000000e, 
-                      ParameterType.RAMFlags,  // Type
+                      ParameterType.Unsigned,  // Type
                       Var_LengthParameterSet.Create(), // Variable
                       0,  // ExtFlags
                       false,  // Visible
@@ -481,7 +481,7 @@ namespace MELMENEX.toolB.ProductDatabase
 		#endregion Par_LengthParameterSet
         #region Par_BeiDownloadUeberschreiben Einstellungen bei Download ueberschreiben 2122
 		/// <summary>
-		/// First parameter of type EEPROMFlags, and still hidden. Its Baggage 0x0F is shared with
+		/// First enum parameter, and still hidden. Its Baggage 0x0F is shared with
 		/// Par_Displaykontrast and Par_ShowCurrentTemp, which differ from it in MaxValue and
 		/// BitMask. The pair MaxValue 0x80 with BitMask 0x07 recurs in Par_RTC_menue_button.
 		/// </summary>
@@ -498,7 +498,7 @@ namespace MELMENEX.toolB.ProductDatabase
                       0x00000080,  // MaxValue
                       0x07,  // BitMask
                       1, 
-                      ParameterType.EEPROMFlags,  // Type
+                      ParameterType.Enum,  // Type
                       Var_BeiDownloadUeberschreiben.Create(), // Variable
                       0,  // ExtFlags
                       false,  // Visible
@@ -555,7 +555,7 @@ namespace MELMENEX.toolB.ProductDatabase
                       0x00000007,  // MaxValue
                       0x00,  // BitMask
                       1, 
-                      ParameterType.EEPROMFlags,  // Type
+                      ParameterType.Enum,  // Type
                       Var_Displaykontrast.Create(), // Variable
                       0,  // ExtFlags
                       true,  // Visible
@@ -612,7 +612,7 @@ namespace MELMENEX.toolB.ProductDatabase
                       0x000000ff,  // MaxValue
                       0x00,  // BitMask
                       1, 
-                      ParameterType.EEPROMFlags,  // Type
+                      ParameterType.Enum,  // Type
                       Var_Ruecksprungzeit.Create(), // Variable
                       0,  // ExtFlags
                       true,  // Visible
@@ -677,7 +677,7 @@ namespace MELMENEX.toolB.ProductDatabase
                       0x00000007,  // MaxValue
                       0x00,  // BitMask
                       2, 
-                      ParameterType.EEPROMFlags,  // Type
+                      ParameterType.Enum,  // Type
                       Var_Displayhinterleuchtung.Create(), // Variable
                       0,  // ExtFlags
                       true,  // Visible
@@ -739,7 +739,7 @@ namespace MELMENEX.toolB.ProductDatabase
                       0x00000008,  // MaxValue
                       0x03,  // BitMask
                       0, 
-                      ParameterType.EEPROMFlags,  // Type
+                      ParameterType.Enum,  // Type
                       Var_HinterleuchtungNachReset.Create(), // Variable
                       0,  // ExtFlags
                       true,  // Visible
@@ -815,7 +815,7 @@ namespace MELMENEX.toolB.ProductDatabase
                       0x00000080,  // MaxValue
                       0x07,  // BitMask
                       1, 
-                      ParameterType.EEPROMFlags,  // Type
+                      ParameterType.Enum,  // Type
                       Var_RTC_menue_button.Create(), // Variable
                       0,  // ExtFlags
                       true,  // Visible
@@ -872,7 +872,7 @@ namespace MELMENEX.toolB.ProductDatabase
                       0x00000040,  // MaxValue
                       0x06,  // BitMask
                       0, 
-                      ParameterType.EEPROMFlags,  // Type
+                      ParameterType.Enum,  // Type
                       Var_ShowCurrentTemp.Create(), // Variable
                       0,  // ExtFlags
                       true,  // Visible
@@ -928,7 +928,7 @@ namespace MELMENEX.toolB.ProductDatabase
                       0x000000ff,  // MaxValue
                       0x00,  // BitMask
                       1, 
-                      ParameterType.EEPROMFlags,  // Type
+                      ParameterType.Enum,  // Type
                       Var_DelayShowCurrentTemp.Create(), // Variable
                       0,  // ExtFlags
                       true,  // Visible

@@ -397,10 +397,10 @@ namespace MELMENEX.toolB.ProductDatabase
 			private Pag_Allgemein( Application application )
 			{
 				Application = application;
-				// Unlike the entries, the page passes ParameterType.Data and null where the
+				// Unlike the entries, the page passes ParameterType.Page and null where the
 				// entries pass their option objects. It offers no choice of its own and serves as
 				// the container whose Parameters array the entries read.
-				Initialize( 0, AddressAttribute.Unaddresed, 1, 255, 0, null, ParameterType.Data, null, 0, true, 100, "Text_AllgemeineParameter", null );
+				Initialize( 0, AddressAttribute.NoAddress, 1, 255, 0, null, ParameterType.Page, null, 0, true, 100, "Text_AllgemeineParameter", null );
 			}
 			
 			/// <summary>
@@ -516,7 +516,7 @@ namespace MELMENEX.toolB.ProductDatabase
 					// (status type, colour brightness, day/night, proximity, logic, scene storage
 					// and alarm). The two numbers after 1 differ between these eight entries (128
 					// and 7 here), and in each case the first is two raised to the second.
-					Initialize( 21, AddressAttribute.FirstWords, 1, 128, 7, 0, ParameterType.Enumeration, Var_Betriebsart.Create(), 0, true, 1, "Text_Betriebsart", null );
+					Initialize( 21, AddressAttribute.None, 1, 128, 7, 0, ParameterType.Enum, Var_Betriebsart.Create(), 0, true, 1, "Text_Betriebsart", null );
 				}
 				
 				/// <summary>
@@ -560,7 +560,7 @@ namespace MELMENEX.toolB.ProductDatabase
 				private Par_StatusObjekttyp( Parameter parameter )
 				{
 					ParentParameter = parameter;
-					Initialize( 21, AddressAttribute.FirstWords, 1, 64, 6, 0, ParameterType.Enumeration, Var_StatusObjekttyp.Create(), 0, true, 5, "Text_ObjekttypfuerStatus_Objekt", null );
+					Initialize( 21, AddressAttribute.None, 1, 64, 6, 0, ParameterType.Enum, Var_StatusObjekttyp.Create(), 0, true, 5, "Text_ObjekttypfuerStatus_Objekt", null );
 				}
 				
 				public static Par_StatusObjekttyp Create( Parameter parameter )
@@ -614,7 +614,7 @@ namespace MELMENEX.toolB.ProductDatabase
 				private Par_FarbHelligkeit( Parameter parameter )
 				{
 					ParentParameter = parameter;
-					Initialize( 21, AddressAttribute.FirstWords, 1, 16, 4, 1, ParameterType.Enumeration, Var_FarbHelligkeit.Create(), 0, true, 8, "Text_HelligkeitderFarben", null );
+					Initialize( 21, AddressAttribute.None, 1, 16, 4, 1, ParameterType.Enum, Var_FarbHelligkeit.Create(), 0, true, 8, "Text_HelligkeitderFarben", null );
 				}
 				
 				public static Par_FarbHelligkeit Create( Parameter parameter )
@@ -678,7 +678,7 @@ namespace MELMENEX.toolB.ProductDatabase
 				private Par_FarbeOrientierungAusDunkel( Parameter parameter )
 				{
 					ParentParameter = parameter;
-					Initialize( 5, AddressAttribute.FirstWords, 1, 255, 0, 0, ParameterType.Enumeration, Var_FarbeOrientierungAusDunkel.Create(), 0, false, 11, "Text_FarbederOrientierungsbeleuchtung", null );
+					Initialize( 5, AddressAttribute.None, 1, 255, 0, 0, ParameterType.Enum, Var_FarbeOrientierungAusDunkel.Create(), 0, false, 11, "Text_FarbederOrientierungsbeleuchtung", null );
 				}
 				
 				public static Par_FarbeOrientierungAusDunkel Create( Parameter parameter )
@@ -713,7 +713,7 @@ namespace MELMENEX.toolB.ProductDatabase
 				private Par_FarbeOrientierungAusHell( Parameter parameter )
 				{
 					ParentParameter = parameter;
-					Initialize( 6, AddressAttribute.FirstWords, 1, 255, 0, 0, ParameterType.Enumeration, Var_FarbeOrientierungAusHell.Create(), 0, false, 14, "Text_FarbederOrientierungsbeleuchtung", null );
+					Initialize( 6, AddressAttribute.None, 1, 255, 0, 0, ParameterType.Enum, Var_FarbeOrientierungAusHell.Create(), 0, false, 14, "Text_FarbederOrientierungsbeleuchtung", null );
 				}
 				
 				public static Par_FarbeOrientierungAusHell Create( Parameter parameter )
@@ -747,7 +747,7 @@ namespace MELMENEX.toolB.ProductDatabase
 				private Par_FarbeBereich1_1Bit( Parameter parameter )
 				{
 					ParentParameter = parameter;
-					Initialize( 0, AddressAttribute.Unaddresed, 1, 255, 0, 2, ParameterType.Enumeration, Var_FarbeBereich1_1Bit.Create(), 0, true, 211, "Text_FarbefuerAus", null );
+					Initialize( 0, AddressAttribute.NoAddress, 1, 255, 0, 2, ParameterType.Enum, Var_FarbeBereich1_1Bit.Create(), 0, true, 211, "Text_FarbefuerAus", null );
 				}
 				
 				public static Par_FarbeBereich1_1Bit Create( Parameter parameter )
@@ -801,7 +801,7 @@ namespace MELMENEX.toolB.ProductDatabase
 				private Par_FarbeBereich1_1Byte( Parameter parameter )
 				{
 					ParentParameter = parameter;
-					Initialize( 0, AddressAttribute.Unaddresed, 1, 255, 0, 2, ParameterType.Enumeration, Var_FarbeBereich1_1Byte.Create(), 0, true, 212, "Text_FarbefuerunterenBereich", null );
+					Initialize( 0, AddressAttribute.NoAddress, 1, 255, 0, 2, ParameterType.Enum, Var_FarbeBereich1_1Byte.Create(), 0, true, 212, "Text_FarbefuerunterenBereich", null );
 				}
 				
 				public static Par_FarbeBereich1_1Byte Create( Parameter parameter )
@@ -856,7 +856,7 @@ namespace MELMENEX.toolB.ProductDatabase
 					ParentParameter = parameter;
 					// Passes false in the position where the choice entries pass true, as all the
 					// single-colour entries do.
-					Initialize( 7, AddressAttribute.FirstWords, 1, 255, 0, 0, ParameterType.Enumeration, Var_FarbeBereich1AusDunkel.Create(), 0, false, 24, "Text_FarbefuerBereich1", null );
+					Initialize( 7, AddressAttribute.None, 1, 255, 0, 0, ParameterType.Enum, Var_FarbeBereich1AusDunkel.Create(), 0, false, 24, "Text_FarbefuerBereich1", null );
 				}
 				
 				public static Par_FarbeBereich1AusDunkel Create( Parameter parameter )
@@ -909,7 +909,7 @@ namespace MELMENEX.toolB.ProductDatabase
 				private Par_FarbeBereich1RotDunkel( Parameter parameter )
 				{
 					ParentParameter = parameter;
-					Initialize( 7, AddressAttribute.FirstWords, 1, 255, 0, 0, ParameterType.Enumeration, Var_FarbeBereich1RotDunkel.Create(), 0, false, 23, "Text_FarbefuerBereich1", null );
+					Initialize( 7, AddressAttribute.None, 1, 255, 0, 0, ParameterType.Enum, Var_FarbeBereich1RotDunkel.Create(), 0, false, 23, "Text_FarbefuerBereich1", null );
 				}
 				
 				public static Par_FarbeBereich1RotDunkel Create( Parameter parameter )
@@ -959,7 +959,7 @@ namespace MELMENEX.toolB.ProductDatabase
 				private Par_FarbeBereich1GruenDunkel( Parameter parameter )
 				{
 					ParentParameter = parameter;
-					Initialize( 7, AddressAttribute.FirstWords, 1, 255, 0, 0, ParameterType.Enumeration, Var_FarbeBereich1GruenDunkel.Create(), 0, false, 22, "Text_FarbefuerBereich1", null );
+					Initialize( 7, AddressAttribute.None, 1, 255, 0, 0, ParameterType.Enum, Var_FarbeBereich1GruenDunkel.Create(), 0, false, 22, "Text_FarbefuerBereich1", null );
 				}
 				
 				public static Par_FarbeBereich1GruenDunkel Create( Parameter parameter )
@@ -1007,7 +1007,7 @@ namespace MELMENEX.toolB.ProductDatabase
 				private Par_FarbeBereich1BlauDunkel( Parameter parameter )
 				{
 					ParentParameter = parameter;
-					Initialize( 7, AddressAttribute.FirstWords, 1, 255, 0, 0, ParameterType.Enumeration, Var_FarbeBereich1BlauDunkel.Create(), 0, false, 22, "Text_FarbefuerBereich1", null );
+					Initialize( 7, AddressAttribute.None, 1, 255, 0, 0, ParameterType.Enum, Var_FarbeBereich1BlauDunkel.Create(), 0, false, 22, "Text_FarbefuerBereich1", null );
 				}
 				
 				public static Par_FarbeBereich1BlauDunkel Create( Parameter parameter )
@@ -1056,7 +1056,7 @@ namespace MELMENEX.toolB.ProductDatabase
 				private Par_FarbeBereich1AusHell( Parameter parameter )
 				{
 					ParentParameter = parameter;
-					Initialize( 8, AddressAttribute.FirstWords, 1, 255, 0, 0, ParameterType.Enumeration, Var_FarbeBereich1AusHell.Create(), 0, false, 24, "Text_FarbefuerBereich1", null );
+					Initialize( 8, AddressAttribute.None, 1, 255, 0, 0, ParameterType.Enum, Var_FarbeBereich1AusHell.Create(), 0, false, 24, "Text_FarbefuerBereich1", null );
 				}
 				
 				public static Par_FarbeBereich1AusHell Create( Parameter parameter )
@@ -1104,7 +1104,7 @@ namespace MELMENEX.toolB.ProductDatabase
 				private Par_FarbeBereich1RotHell( Parameter parameter )
 				{
 					ParentParameter = parameter;
-					Initialize( 8, AddressAttribute.FirstWords, 1, 255, 0, 0, ParameterType.Enumeration, Var_FarbeBereich1RotHell.Create(), 0, false, 25, "Text_FarbefuerBereich1", null );
+					Initialize( 8, AddressAttribute.None, 1, 255, 0, 0, ParameterType.Enum, Var_FarbeBereich1RotHell.Create(), 0, false, 25, "Text_FarbefuerBereich1", null );
 				}
 				
 				public static Par_FarbeBereich1RotHell Create( Parameter parameter )
@@ -1151,7 +1151,7 @@ namespace MELMENEX.toolB.ProductDatabase
 				private Par_FarbeBereich1GruenHell( Parameter parameter )
 				{
 					ParentParameter = parameter;
-					Initialize( 8, AddressAttribute.FirstWords, 1, 255, 0, 0, ParameterType.Enumeration, Var_FarbeBereich1GruenHell.Create(), 0, false, 24, "Text_FarbefuerBereich1", null );
+					Initialize( 8, AddressAttribute.None, 1, 255, 0, 0, ParameterType.Enum, Var_FarbeBereich1GruenHell.Create(), 0, false, 24, "Text_FarbefuerBereich1", null );
 				}
 				
 				public static Par_FarbeBereich1GruenHell Create( Parameter parameter )
@@ -1198,7 +1198,7 @@ namespace MELMENEX.toolB.ProductDatabase
 				private Par_FarbeBereich1BlauHell( Parameter parameter )
 				{
 					ParentParameter = parameter;
-					Initialize( 8, AddressAttribute.FirstWords, 1, 255, 0, 0, ParameterType.Enumeration, Var_FarbeBereich1BlauHell.Create(), 0, false, 24, "Text_FarbefuerBereich1", null );
+					Initialize( 8, AddressAttribute.None, 1, 255, 0, 0, ParameterType.Enum, Var_FarbeBereich1BlauHell.Create(), 0, false, 24, "Text_FarbefuerBereich1", null );
 				}
 				
 				public static Par_FarbeBereich1BlauHell Create( Parameter parameter )
@@ -1250,7 +1250,7 @@ namespace MELMENEX.toolB.ProductDatabase
 					ParentParameter = parameter;
 					// The dark zone 2 alternatives share the first argument 9, and the bright ones
 					// share 10.
-					Initialize( 9, AddressAttribute.FirstWords, 1, 255, 0, 0, ParameterType.Enumeration, Var_FarbeBereich2AusDunkel.Create(), 0, false, 32, "Text_FarbefuerBereich2", null );
+					Initialize( 9, AddressAttribute.None, 1, 255, 0, 0, ParameterType.Enum, Var_FarbeBereich2AusDunkel.Create(), 0, false, 32, "Text_FarbefuerBereich2", null );
 				}
 				
 				public static Par_FarbeBereich2AusDunkel Create( Parameter parameter )
@@ -1299,7 +1299,7 @@ namespace MELMENEX.toolB.ProductDatabase
 				private Par_FarbeBereich2RotDunkel( Parameter parameter )
 				{
 					ParentParameter = parameter;
-					Initialize( 9, AddressAttribute.FirstWords, 1, 255, 0, 0, ParameterType.Enumeration, Var_FarbeBereich2RotDunkel.Create(), 0, false, 34, "Text_FarbefuerBereich2", null );
+					Initialize( 9, AddressAttribute.None, 1, 255, 0, 0, ParameterType.Enum, Var_FarbeBereich2RotDunkel.Create(), 0, false, 34, "Text_FarbefuerBereich2", null );
 				}
 				
 				public static Par_FarbeBereich2RotDunkel Create( Parameter parameter )
@@ -1347,7 +1347,7 @@ namespace MELMENEX.toolB.ProductDatabase
 				private Par_FarbeBereich2GruenDunkel( Parameter parameter )
 				{
 					ParentParameter = parameter;
-					Initialize( 9, AddressAttribute.FirstWords, 1, 255, 0, 0, ParameterType.Enumeration, Var_FarbeBereich2GruenDunkel.Create(), 0, false, 35, "Text_FarbefuerBereich2", null );
+					Initialize( 9, AddressAttribute.None, 1, 255, 0, 0, ParameterType.Enum, Var_FarbeBereich2GruenDunkel.Create(), 0, false, 35, "Text_FarbefuerBereich2", null );
 				}
 				
 				public static Par_FarbeBereich2GruenDunkel Create( Parameter parameter )
@@ -1395,7 +1395,7 @@ namespace MELMENEX.toolB.ProductDatabase
 				private Par_FarbeBereich2BlauDunkel( Parameter parameter )
 				{
 					ParentParameter = parameter;
-					Initialize( 9, AddressAttribute.FirstWords, 1, 255, 0, 0, ParameterType.Enumeration, Var_FarbeBereich2BlauDunkel.Create(), 0, false, 35, "Text_FarbefuerBereich2", null );
+					Initialize( 9, AddressAttribute.None, 1, 255, 0, 0, ParameterType.Enum, Var_FarbeBereich2BlauDunkel.Create(), 0, false, 35, "Text_FarbefuerBereich2", null );
 				}
 				
 				public static Par_FarbeBereich2BlauDunkel Create( Parameter parameter )
@@ -1442,7 +1442,7 @@ namespace MELMENEX.toolB.ProductDatabase
 				private Par_FarbeBereich2AusHell( Parameter parameter )
 				{
 					ParentParameter = parameter;
-					Initialize( 10, AddressAttribute.FirstWords, 1, 255, 0, 0, ParameterType.Enumeration, Var_FarbeBereich2AusHell.Create(), 0, false, 36, "Text_FarbefuerBereich2", null );
+					Initialize( 10, AddressAttribute.None, 1, 255, 0, 0, ParameterType.Enum, Var_FarbeBereich2AusHell.Create(), 0, false, 36, "Text_FarbefuerBereich2", null );
 				}
 				
 				public static Par_FarbeBereich2AusHell Create( Parameter parameter )
@@ -1490,7 +1490,7 @@ namespace MELMENEX.toolB.ProductDatabase
 				private Par_FarbeBereich2RotHell( Parameter parameter )
 				{
 					ParentParameter = parameter;
-					Initialize( 10, AddressAttribute.FirstWords, 1, 255, 0, 0, ParameterType.Enumeration, Var_FarbeBereich2RotHell.Create(), 0, false, 38, "Text_FarbefuerBereich2", null );
+					Initialize( 10, AddressAttribute.None, 1, 255, 0, 0, ParameterType.Enum, Var_FarbeBereich2RotHell.Create(), 0, false, 38, "Text_FarbefuerBereich2", null );
 				}
 				
 				public static Par_FarbeBereich2RotHell Create( Parameter parameter )
@@ -1537,7 +1537,7 @@ namespace MELMENEX.toolB.ProductDatabase
 				private Par_FarbeBereich2GruenHell( Parameter parameter )
 				{
 					ParentParameter = parameter;
-					Initialize( 10, AddressAttribute.FirstWords, 1, 255, 0, 0, ParameterType.Enumeration, Var_FarbeBereich2GruenHell.Create(), 0, false, 39, "Text_FarbefuerBereich2", null );
+					Initialize( 10, AddressAttribute.None, 1, 255, 0, 0, ParameterType.Enum, Var_FarbeBereich2GruenHell.Create(), 0, false, 39, "Text_FarbefuerBereich2", null );
 				}
 				
 				public static Par_FarbeBereich2GruenHell Create( Parameter parameter )
@@ -1584,7 +1584,7 @@ namespace MELMENEX.toolB.ProductDatabase
 				private Par_FarbeBereich2BlauHell( Parameter parameter )
 				{
 					ParentParameter = parameter;
-					Initialize( 10, AddressAttribute.FirstWords, 1, 255, 0, 0, ParameterType.Enumeration, Var_FarbeBereich2BlauHell.Create(), 0, false, 39, "Text_FarbefuerBereich2", null );
+					Initialize( 10, AddressAttribute.None, 1, 255, 0, 0, ParameterType.Enum, Var_FarbeBereich2BlauHell.Create(), 0, false, 39, "Text_FarbefuerBereich2", null );
 				}
 				
 				public static Par_FarbeBereich2BlauHell Create( Parameter parameter )
@@ -1634,8 +1634,8 @@ namespace MELMENEX.toolB.ProductDatabase
 				{
 					ParentParameter = parameter;
 					// Typed VariableUnSigned with Var_Schwelle1 as its variable, unlike the
-					// Enumeration entries around it.
-					Initialize( 19, AddressAttribute.FirstWords, 1, 255, 0, 0x21, ParameterType.VariableUnSigned, Var_Schwelle1.Create(), 0, true, 81, "Text_untereSchwelleProzent", null );
+					// Enum entries around it.
+					Initialize( 19, AddressAttribute.None, 1, 255, 0, 0x21, ParameterType.Unsigned, Var_Schwelle1.Create(), 0, true, 81, "Text_untereSchwelleProzent", null );
 				}
 				
 				public static Par_Schwelle1 Create( Parameter parameter )
@@ -1685,7 +1685,7 @@ namespace MELMENEX.toolB.ProductDatabase
 				private Par_FarbeBereich3( Parameter parameter )
 				{
 					ParentParameter = parameter;
-					Initialize( 0, AddressAttribute.Unaddresed, 1, 255, 0, 3, ParameterType.Enumeration, Var_FarbeBereich3.Create(), 0, true, 41, "Text_FarbefuermittlerenBereich", null );
+					Initialize( 0, AddressAttribute.NoAddress, 1, 255, 0, 3, ParameterType.Enum, Var_FarbeBereich3.Create(), 0, true, 41, "Text_FarbefuermittlerenBereich", null );
 				}
 				
 				public static Par_FarbeBereich3 Create( Parameter parameter )
@@ -1741,7 +1741,7 @@ namespace MELMENEX.toolB.ProductDatabase
 				private Par_FarbeBereich3AusDunkel( Parameter parameter )
 				{
 					ParentParameter = parameter;
-					Initialize( 11, AddressAttribute.FirstWords, 1, 255, 0, 0, ParameterType.Enumeration, Var_FarbeBereich3AusDunkel.Create(), 0, false, 42, "Text_FarbefuerBereich3", null );
+					Initialize( 11, AddressAttribute.None, 1, 255, 0, 0, ParameterType.Enum, Var_FarbeBereich3AusDunkel.Create(), 0, false, 42, "Text_FarbefuerBereich3", null );
 				}
 				
 				public static Par_FarbeBereich3AusDunkel Create( Parameter parameter )
@@ -1789,7 +1789,7 @@ namespace MELMENEX.toolB.ProductDatabase
 				private Par_FarbeBereich3RotDunkel( Parameter parameter )
 				{
 					ParentParameter = parameter;
-					Initialize( 11, AddressAttribute.FirstWords, 1, 255, 0, 0, ParameterType.Enumeration, Var_FarbeBereich3RotDunkel.Create(), 0, false, 43, "Text_FarbefuerBereich3", null );
+					Initialize( 11, AddressAttribute.None, 1, 255, 0, 0, ParameterType.Enum, Var_FarbeBereich3RotDunkel.Create(), 0, false, 43, "Text_FarbefuerBereich3", null );
 				}
 				
 				public static Par_FarbeBereich3RotDunkel Create( Parameter parameter )
@@ -1836,7 +1836,7 @@ namespace MELMENEX.toolB.ProductDatabase
 				private Par_FarbeBereich3GruenDunkel( Parameter parameter )
 				{
 					ParentParameter = parameter;
-					Initialize( 11, AddressAttribute.FirstWords, 1, 255, 0, 0, ParameterType.Enumeration, Var_FarbeBereich3GruenDunkel.Create(), 0, false, 44, "Text_FarbefuerBereich3", null );
+					Initialize( 11, AddressAttribute.None, 1, 255, 0, 0, ParameterType.Enum, Var_FarbeBereich3GruenDunkel.Create(), 0, false, 44, "Text_FarbefuerBereich3", null );
 				}
 				
 				public static Par_FarbeBereich3GruenDunkel Create( Parameter parameter )
@@ -1884,7 +1884,7 @@ namespace MELMENEX.toolB.ProductDatabase
 				private Par_FarbeBereich3BlauDunkel( Parameter parameter )
 				{
 					ParentParameter = parameter;
-					Initialize( 11, AddressAttribute.FirstWords, 1, 255, 0, 0, ParameterType.Enumeration, Var_FarbeBereich3BlauDunkel.Create(), 0, false, 45, "Text_FarbefuerBereich3", null );
+					Initialize( 11, AddressAttribute.None, 1, 255, 0, 0, ParameterType.Enum, Var_FarbeBereich3BlauDunkel.Create(), 0, false, 45, "Text_FarbefuerBereich3", null );
 				}
 				
 				public static Par_FarbeBereich3BlauDunkel Create( Parameter parameter )
@@ -1931,7 +1931,7 @@ namespace MELMENEX.toolB.ProductDatabase
 				private Par_FarbeBereich3AusHell( Parameter parameter )
 				{
 					ParentParameter = parameter;
-					Initialize( 12, AddressAttribute.FirstWords, 1, 255, 0, 0, ParameterType.Enumeration, Var_FarbeBereich3AusHell.Create(), 0, false, 46, "Text_FarbefuerBereich3", null );
+					Initialize( 12, AddressAttribute.None, 1, 255, 0, 0, ParameterType.Enum, Var_FarbeBereich3AusHell.Create(), 0, false, 46, "Text_FarbefuerBereich3", null );
 				}
 				
 				public static Par_FarbeBereich3AusHell Create( Parameter parameter )
@@ -1979,7 +1979,7 @@ namespace MELMENEX.toolB.ProductDatabase
 				private Par_FarbeBereich3RotHell( Parameter parameter )
 				{
 					ParentParameter = parameter;
-					Initialize( 12, AddressAttribute.FirstWords, 1, 255, 0, 0, ParameterType.Enumeration, Var_FarbeBereich3RotHell.Create(), 0, false, 48, "Text_FarbefuerBereich3", null );
+					Initialize( 12, AddressAttribute.None, 1, 255, 0, 0, ParameterType.Enum, Var_FarbeBereich3RotHell.Create(), 0, false, 48, "Text_FarbefuerBereich3", null );
 				}
 				
 				public static Par_FarbeBereich3RotHell Create( Parameter parameter )
@@ -2026,7 +2026,7 @@ namespace MELMENEX.toolB.ProductDatabase
 				private Par_FarbeBereich3GruenHell( Parameter parameter )
 				{
 					ParentParameter = parameter;
-					Initialize( 12, AddressAttribute.FirstWords, 1, 255, 0, 0, ParameterType.Enumeration, Var_FarbeBereich3GruenHell.Create(), 0, false, 49, "Text_FarbefuerBereich3", null );
+					Initialize( 12, AddressAttribute.None, 1, 255, 0, 0, ParameterType.Enum, Var_FarbeBereich3GruenHell.Create(), 0, false, 49, "Text_FarbefuerBereich3", null );
 				}
 				
 				public static Par_FarbeBereich3GruenHell Create( Parameter parameter )
@@ -2073,7 +2073,7 @@ namespace MELMENEX.toolB.ProductDatabase
 				private Par_FarbeBereich3BlauHell( Parameter parameter )
 				{
 					ParentParameter = parameter;
-					Initialize( 12, AddressAttribute.FirstWords, 1, 255, 0, 0, ParameterType.Enumeration, Var_FarbeBereich3BlauHell.Create(), 0, false, 49, "Text_FarbefuerBereich3", null );
+					Initialize( 12, AddressAttribute.None, 1, 255, 0, 0, ParameterType.Enum, Var_FarbeBereich3BlauHell.Create(), 0, false, 49, "Text_FarbefuerBereich3", null );
 				}
 				
 				public static Par_FarbeBereich3BlauHell Create( Parameter parameter )
@@ -2122,7 +2122,7 @@ namespace MELMENEX.toolB.ProductDatabase
 					ParentParameter = parameter;
 					// Paired with Par_Schwelle1: same type and factor, with its own first argument
 					// 20 against 19.
-					Initialize( 20, AddressAttribute.FirstWords, 1, 255, 0, 0x42, ParameterType.VariableUnSigned, Var_Schwelle2.Create(), 0, true, 82, "Text_obereSchwelleProzent", null );
+					Initialize( 20, AddressAttribute.None, 1, 255, 0, 0x42, ParameterType.Unsigned, Var_Schwelle2.Create(), 0, true, 82, "Text_obereSchwelleProzent", null );
 				}
 				
 				public static Par_Schwelle2 Create( Parameter parameter )
@@ -2171,7 +2171,7 @@ namespace MELMENEX.toolB.ProductDatabase
 					ParentParameter = parameter;
 					// The dark zone 4 alternatives share the first argument 13, and the bright
 					// ones share 14.
-					Initialize( 13, AddressAttribute.FirstWords, 1, 255, 0, 0, ParameterType.Enumeration, Var_FarbeBereich4AusDunkel.Create(), 0, false, 52, "Text_FarbefuerBereich4", null );
+					Initialize( 13, AddressAttribute.None, 1, 255, 0, 0, ParameterType.Enum, Var_FarbeBereich4AusDunkel.Create(), 0, false, 52, "Text_FarbefuerBereich4", null );
 				}
 				
 				public static Par_FarbeBereich4AusDunkel Create( Parameter parameter )
@@ -2218,7 +2218,7 @@ namespace MELMENEX.toolB.ProductDatabase
 				private Par_FarbeBereich4RotDunkel( Parameter parameter )
 				{
 					ParentParameter = parameter;
-					Initialize( 13, AddressAttribute.FirstWords, 1, 255, 0, 0, ParameterType.Enumeration, Var_FarbeBereich4RotDunkel.Create(), 0, false, 54, "Text_FarbefuerBereich4", null );
+					Initialize( 13, AddressAttribute.None, 1, 255, 0, 0, ParameterType.Enum, Var_FarbeBereich4RotDunkel.Create(), 0, false, 54, "Text_FarbefuerBereich4", null );
 				}
 				
 				public static Par_FarbeBereich4RotDunkel Create( Parameter parameter )
@@ -2266,7 +2266,7 @@ namespace MELMENEX.toolB.ProductDatabase
 				private Par_FarbeBereich4GruenDunkel( Parameter parameter )
 				{
 					ParentParameter = parameter;
-					Initialize( 13, AddressAttribute.FirstWords, 1, 255, 0, 0, ParameterType.Enumeration, Var_FarbeBereich4GruenDunkel.Create(), 0, false, 55, "Text_FarbefuerBereich4", null );
+					Initialize( 13, AddressAttribute.None, 1, 255, 0, 0, ParameterType.Enum, Var_FarbeBereich4GruenDunkel.Create(), 0, false, 55, "Text_FarbefuerBereich4", null );
 				}
 				
 				public static Par_FarbeBereich4GruenDunkel Create( Parameter parameter )
@@ -2313,7 +2313,7 @@ namespace MELMENEX.toolB.ProductDatabase
 				private Par_FarbeBereich4BlauDunkel( Parameter parameter )
 				{
 					ParentParameter = parameter;
-					Initialize( 13, AddressAttribute.FirstWords, 1, 255, 0, 0, ParameterType.Enumeration, Var_FarbeBereich4BlauDunkel.Create(), 0, false, 55, "Text_FarbefuerBereich4", null );
+					Initialize( 13, AddressAttribute.None, 1, 255, 0, 0, ParameterType.Enum, Var_FarbeBereich4BlauDunkel.Create(), 0, false, 55, "Text_FarbefuerBereich4", null );
 				}
 				
 				public static Par_FarbeBereich4BlauDunkel Create( Parameter parameter )
@@ -2360,7 +2360,7 @@ namespace MELMENEX.toolB.ProductDatabase
 				private Par_FarbeBereich4AusHell( Parameter parameter )
 				{
 					ParentParameter = parameter;
-					Initialize( 14, AddressAttribute.FirstWords, 1, 255, 0, 0, ParameterType.Enumeration, Var_FarbeBereich4AusHell.Create(), 0, false, 56, "Text_FarbefuerBereich4", null );
+					Initialize( 14, AddressAttribute.None, 1, 255, 0, 0, ParameterType.Enum, Var_FarbeBereich4AusHell.Create(), 0, false, 56, "Text_FarbefuerBereich4", null );
 				}
 				
 				public static Par_FarbeBereich4AusHell Create( Parameter parameter )
@@ -2408,7 +2408,7 @@ namespace MELMENEX.toolB.ProductDatabase
 				private Par_FarbeBereich4RotHell( Parameter parameter )
 				{
 					ParentParameter = parameter;
-					Initialize( 14, AddressAttribute.FirstWords, 1, 255, 0, 0, ParameterType.Enumeration, Var_FarbeBereich4RotHell.Create(), 0, false, 58, "Text_FarbefuerBereich4", null );
+					Initialize( 14, AddressAttribute.None, 1, 255, 0, 0, ParameterType.Enum, Var_FarbeBereich4RotHell.Create(), 0, false, 58, "Text_FarbefuerBereich4", null );
 				}
 				
 				public static Par_FarbeBereich4RotHell Create( Parameter parameter )
@@ -2455,7 +2455,7 @@ namespace MELMENEX.toolB.ProductDatabase
 				private Par_FarbeBereich4GruenHell( Parameter parameter )
 				{
 					ParentParameter = parameter;
-					Initialize( 14, AddressAttribute.FirstWords, 1, 255, 0, 0, ParameterType.Enumeration, Var_FarbeBereich4GruenHell.Create(), 0, false, 59, "Text_FarbefuerBereich4", null );
+					Initialize( 14, AddressAttribute.None, 1, 255, 0, 0, ParameterType.Enum, Var_FarbeBereich4GruenHell.Create(), 0, false, 59, "Text_FarbefuerBereich4", null );
 				}
 				
 				public static Par_FarbeBereich4GruenHell Create( Parameter parameter )
@@ -2502,7 +2502,7 @@ namespace MELMENEX.toolB.ProductDatabase
 				private Par_FarbeBereich4BlauHell( Parameter parameter )
 				{
 					ParentParameter = parameter;
-					Initialize( 14, AddressAttribute.FirstWords, 1, 255, 0, 0, ParameterType.Enumeration, Var_FarbeBereich4BlauHell.Create(), 0, false, 59, "Text_FarbefuerBereich4", null );
+					Initialize( 14, AddressAttribute.None, 1, 255, 0, 0, ParameterType.Enum, Var_FarbeBereich4BlauHell.Create(), 0, false, 59, "Text_FarbefuerBereich4", null );
 				}
 				
 				public static Par_FarbeBereich4BlauHell Create( Parameter parameter )
@@ -2551,7 +2551,7 @@ namespace MELMENEX.toolB.ProductDatabase
 				private Par_FarbeBereich5_1Bit( Parameter parameter )
 				{
 					ParentParameter = parameter;
-					Initialize( 0, AddressAttribute.Unaddresed, 1, 255, 0, 1, ParameterType.Enumeration, Var_FarbeBereich5_1Bit.Create(), 0, true, 611, "Text_FarbefuerEin", null );
+					Initialize( 0, AddressAttribute.NoAddress, 1, 255, 0, 1, ParameterType.Enum, Var_FarbeBereich5_1Bit.Create(), 0, true, 611, "Text_FarbefuerEin", null );
 				}
 				
 				public static Par_FarbeBereich5_1Bit Create( Parameter parameter )
@@ -2604,7 +2604,7 @@ namespace MELMENEX.toolB.ProductDatabase
 				private Par_FarbeBereich5_1Byte( Parameter parameter )
 				{
 					ParentParameter = parameter;
-					Initialize( 0, AddressAttribute.Unaddresed, 1, 255, 0, 1, ParameterType.Enumeration, Var_FarbeBereich5_1Byte.Create(), 0, true, 612, "Text_FarbefueroberenBereich", null );
+					Initialize( 0, AddressAttribute.NoAddress, 1, 255, 0, 1, ParameterType.Enum, Var_FarbeBereich5_1Byte.Create(), 0, true, 612, "Text_FarbefueroberenBereich", null );
 				}
 				
 				public static Par_FarbeBereich5_1Byte Create( Parameter parameter )
@@ -2655,7 +2655,7 @@ namespace MELMENEX.toolB.ProductDatabase
 				private Par_FarbeBereich5AusDunkel( Parameter parameter )
 				{
 					ParentParameter = parameter;
-					Initialize( 15, AddressAttribute.FirstWords, 1, 255, 0, 0, ParameterType.Enumeration, Var_FarbeBereich5AusDunkel.Create(), 0, false, 22, "Text_FarbefuerBereich5", null );
+					Initialize( 15, AddressAttribute.None, 1, 255, 0, 0, ParameterType.Enum, Var_FarbeBereich5AusDunkel.Create(), 0, false, 22, "Text_FarbefuerBereich5", null );
 				}
 				
 				public static Par_FarbeBereich5AusDunkel Create( Parameter parameter )
@@ -2703,7 +2703,7 @@ namespace MELMENEX.toolB.ProductDatabase
 				private Par_FarbeBereich5RotDunkel( Parameter parameter )
 				{
 					ParentParameter = parameter;
-					Initialize( 15, AddressAttribute.FirstWords, 1, 255, 0, 0, ParameterType.Enumeration, Var_FarbeBereich5RotDunkel.Create(), 0, false, 63, "Text_FarbefuerBereich5", null );
+					Initialize( 15, AddressAttribute.None, 1, 255, 0, 0, ParameterType.Enum, Var_FarbeBereich5RotDunkel.Create(), 0, false, 63, "Text_FarbefuerBereich5", null );
 				}
 				
 				public static Par_FarbeBereich5RotDunkel Create( Parameter parameter )
@@ -2750,7 +2750,7 @@ namespace MELMENEX.toolB.ProductDatabase
 				private Par_FarbeBereich5GruenDunkel( Parameter parameter )
 				{
 					ParentParameter = parameter;
-					Initialize( 15, AddressAttribute.FirstWords, 1, 255, 0, 0, ParameterType.Enumeration, Var_FarbeBereich5GruenDunkel.Create(), 0, false, 62, "Text_FarbefuerBereich5", null );
+					Initialize( 15, AddressAttribute.None, 1, 255, 0, 0, ParameterType.Enum, Var_FarbeBereich5GruenDunkel.Create(), 0, false, 62, "Text_FarbefuerBereich5", null );
 				}
 				
 				public static Par_FarbeBereich5GruenDunkel Create( Parameter parameter )
@@ -2797,7 +2797,7 @@ namespace MELMENEX.toolB.ProductDatabase
 				private Par_FarbeBereich5BlauDunkel( Parameter parameter )
 				{
 					ParentParameter = parameter;
-					Initialize( 15, AddressAttribute.FirstWords, 1, 255, 0, 0, ParameterType.Enumeration, Var_FarbeBereich5BlauDunkel.Create(), 0, false, 62, "Text_FarbefuerBereich5", null );
+					Initialize( 15, AddressAttribute.None, 1, 255, 0, 0, ParameterType.Enum, Var_FarbeBereich5BlauDunkel.Create(), 0, false, 62, "Text_FarbefuerBereich5", null );
 				}
 				
 				public static Par_FarbeBereich5BlauDunkel Create( Parameter parameter )
@@ -2845,7 +2845,7 @@ namespace MELMENEX.toolB.ProductDatabase
 				private Par_FarbeBereich5AusHell( Parameter parameter )
 				{
 					ParentParameter = parameter;
-					Initialize( 16, AddressAttribute.FirstWords, 1, 255, 0, 0, ParameterType.Enumeration, Var_FarbeBereich5AusHell.Create(), 0, false, 64, "Text_FarbefuerBereich5", null );
+					Initialize( 16, AddressAttribute.None, 1, 255, 0, 0, ParameterType.Enum, Var_FarbeBereich5AusHell.Create(), 0, false, 64, "Text_FarbefuerBereich5", null );
 				}
 				
 				public static Par_FarbeBereich5AusHell Create( Parameter parameter )
@@ -2893,7 +2893,7 @@ namespace MELMENEX.toolB.ProductDatabase
 				private Par_FarbeBereich5RotHell( Parameter parameter )
 				{
 					ParentParameter = parameter;
-					Initialize( 16, AddressAttribute.FirstWords, 1, 255, 0, 0, ParameterType.Enumeration, Var_FarbeBereich5RotHell.Create(), 0, false, 65, "Text_FarbefuerBereich5", null );
+					Initialize( 16, AddressAttribute.None, 1, 255, 0, 0, ParameterType.Enum, Var_FarbeBereich5RotHell.Create(), 0, false, 65, "Text_FarbefuerBereich5", null );
 				}
 				
 				public static Par_FarbeBereich5RotHell Create( Parameter parameter )
@@ -2940,7 +2940,7 @@ namespace MELMENEX.toolB.ProductDatabase
 				private Par_FarbeBereich5GruenHell( Parameter parameter )
 				{
 					ParentParameter = parameter;
-					Initialize( 16, AddressAttribute.FirstWords, 1, 255, 0, 0, ParameterType.Enumeration, Var_FarbeBereich5GruenHell.Create(), 0, false, 64, "Text_FarbefuerBereich5", null );
+					Initialize( 16, AddressAttribute.None, 1, 255, 0, 0, ParameterType.Enum, Var_FarbeBereich5GruenHell.Create(), 0, false, 64, "Text_FarbefuerBereich5", null );
 				}
 				
 				public static Par_FarbeBereich5GruenHell Create( Parameter parameter )
@@ -2987,7 +2987,7 @@ namespace MELMENEX.toolB.ProductDatabase
 				private Par_FarbeBereich5BlauHell( Parameter parameter )
 				{
 					ParentParameter = parameter;
-					Initialize( 16, AddressAttribute.FirstWords, 1, 255, 0, 0, ParameterType.Enumeration, Var_FarbeBereich5BlauHell.Create(), 0, false, 64, "Text_FarbefuerBereich5", null );
+					Initialize( 16, AddressAttribute.None, 1, 255, 0, 0, ParameterType.Enum, Var_FarbeBereich5BlauHell.Create(), 0, false, 64, "Text_FarbefuerBereich5", null );
 				}
 				
 				public static Par_FarbeBereich5BlauHell Create( Parameter parameter )
@@ -3035,7 +3035,7 @@ namespace MELMENEX.toolB.ProductDatabase
 				private Par_FarbeFunktion( Parameter parameter )
 				{
 					ParentParameter = parameter;
-					Initialize( 0, AddressAttribute.Unaddresed, 1, 255, 0, 3, ParameterType.Enumeration, Var_FarbeFunktion.Create(), 0, true, 711, "Text_FarbederOrientierungsbeleuchtung", null );
+					Initialize( 0, AddressAttribute.NoAddress, 1, 255, 0, 3, ParameterType.Enum, Var_FarbeFunktion.Create(), 0, true, 711, "Text_FarbederOrientierungsbeleuchtung", null );
 				}
 				
 				public static Par_FarbeFunktion Create( Parameter parameter )
@@ -3092,7 +3092,7 @@ namespace MELMENEX.toolB.ProductDatabase
 				private Par_FarbeFunktionAusDunkel( Parameter parameter )
 				{
 					ParentParameter = parameter;
-					Initialize( 17, AddressAttribute.FirstWords, 1, 255, 0, 0, ParameterType.Enumeration, Var_FarbeFunktionAusDunkel.Create(), 0, false, 712, "Text_FarbederOrientierungsbeleuchtung", null );
+					Initialize( 17, AddressAttribute.None, 1, 255, 0, 0, ParameterType.Enum, Var_FarbeFunktionAusDunkel.Create(), 0, false, 712, "Text_FarbederOrientierungsbeleuchtung", null );
 				}
 				
 				public static Par_FarbeFunktionAusDunkel Create( Parameter parameter )
@@ -3140,7 +3140,7 @@ namespace MELMENEX.toolB.ProductDatabase
 				private Par_FarbeFunktionRotDunkel( Parameter parameter )
 				{
 					ParentParameter = parameter;
-					Initialize( 17, AddressAttribute.FirstWords, 1, 255, 0, 0, ParameterType.Enumeration, Var_FarbeFunktionRotDunkel.Create(), 0, false, 713, "Text_FarbederOrientierungsbeleuchtung", null );
+					Initialize( 17, AddressAttribute.None, 1, 255, 0, 0, ParameterType.Enum, Var_FarbeFunktionRotDunkel.Create(), 0, false, 713, "Text_FarbederOrientierungsbeleuchtung", null );
 				}
 				
 				public static Par_FarbeFunktionRotDunkel Create( Parameter parameter )
@@ -3186,7 +3186,7 @@ namespace MELMENEX.toolB.ProductDatabase
 				private Par_FarbeFunktionGruenDunkel( Parameter parameter )
 				{
 					ParentParameter = parameter;
-					Initialize( 17, AddressAttribute.FirstWords, 1, 255, 0, 0, ParameterType.Enumeration, Var_FarbeFunktionGruenDunkel.Create(), 0, false, 714, "Text_FarbederOrientierungsbeleuchtung", null );
+					Initialize( 17, AddressAttribute.None, 1, 255, 0, 0, ParameterType.Enum, Var_FarbeFunktionGruenDunkel.Create(), 0, false, 714, "Text_FarbederOrientierungsbeleuchtung", null );
 				}
 				
 				public static Par_FarbeFunktionGruenDunkel Create( Parameter parameter )
@@ -3232,7 +3232,7 @@ namespace MELMENEX.toolB.ProductDatabase
 				private Par_FarbeFunktionBlauDunkel( Parameter parameter )
 				{
 					ParentParameter = parameter;
-					Initialize( 17, AddressAttribute.FirstWords, 1, 255, 0, 0, ParameterType.Enumeration, Var_FarbeFunktionBlauDunkel.Create(), 0, false, 715, "Text_FarbederOrientierungsbeleuchtung", null );
+					Initialize( 17, AddressAttribute.None, 1, 255, 0, 0, ParameterType.Enum, Var_FarbeFunktionBlauDunkel.Create(), 0, false, 715, "Text_FarbederOrientierungsbeleuchtung", null );
 				}
 				
 				public static Par_FarbeFunktionBlauDunkel Create( Parameter parameter )
@@ -3278,7 +3278,7 @@ namespace MELMENEX.toolB.ProductDatabase
 				private Par_FarbeFunktionAusHell( Parameter parameter )
 				{
 					ParentParameter = parameter;
-					Initialize( 18, AddressAttribute.FirstWords, 1, 255, 0, 0, ParameterType.Enumeration, Var_FarbeFunktionAusHell.Create(), 0, false, 722, "Text_FarbederFunktionsbeleuchtung", null );
+					Initialize( 18, AddressAttribute.None, 1, 255, 0, 0, ParameterType.Enum, Var_FarbeFunktionAusHell.Create(), 0, false, 722, "Text_FarbederFunktionsbeleuchtung", null );
 				}
 				
 				public static Par_FarbeFunktionAusHell Create( Parameter parameter )
@@ -3325,7 +3325,7 @@ namespace MELMENEX.toolB.ProductDatabase
 				private Par_FarbeFunktionRotHell( Parameter parameter )
 				{
 					ParentParameter = parameter;
-					Initialize( 18, AddressAttribute.FirstWords, 1, 255, 0, 0, ParameterType.Enumeration, Var_FarbeFunktionGelbHell.Create(), 0, false, 723, "Text_FarbederOrientierungsbeleuchtung", null );
+					Initialize( 18, AddressAttribute.None, 1, 255, 0, 0, ParameterType.Enum, Var_FarbeFunktionGelbHell.Create(), 0, false, 723, "Text_FarbederOrientierungsbeleuchtung", null );
 				}
 				
 				public static Par_FarbeFunktionRotHell Create( Parameter parameter )
@@ -3372,7 +3372,7 @@ namespace MELMENEX.toolB.ProductDatabase
 				private Par_FarbeFunktionGruenHell( Parameter parameter )
 				{
 					ParentParameter = parameter;
-					Initialize( 18, AddressAttribute.FirstWords, 1, 255, 0, 0, ParameterType.Enumeration, Var_FarbeFunktionGruenHell.Create(), 0, false, 724, "Text_FarbederOrientierungsbeleuchtung", null );
+					Initialize( 18, AddressAttribute.None, 1, 255, 0, 0, ParameterType.Enum, Var_FarbeFunktionGruenHell.Create(), 0, false, 724, "Text_FarbederOrientierungsbeleuchtung", null );
 				}
 				
 				public static Par_FarbeFunktionGruenHell Create( Parameter parameter )
@@ -3418,7 +3418,7 @@ namespace MELMENEX.toolB.ProductDatabase
 				private Par_FarbeFunktionBlauHell( Parameter parameter )
 				{
 					ParentParameter = parameter;
-					Initialize( 18, AddressAttribute.FirstWords, 1, 255, 0, 0, ParameterType.Enumeration, Var_FarbeFunktionBlauHell.Create(), 0, false, 725, "Text_FarbederOrientierungsbeleuchtung", null );
+					Initialize( 18, AddressAttribute.None, 1, 255, 0, 0, ParameterType.Enum, Var_FarbeFunktionBlauHell.Create(), 0, false, 725, "Text_FarbederOrientierungsbeleuchtung", null );
 				}
 				
 				public static Par_FarbeFunktionBlauHell Create( Parameter parameter )
@@ -3483,8 +3483,8 @@ namespace MELMENEX.toolB.ProductDatabase
 			private Pag_Erweitert( Application application )
 			{
 				Application = application;
-				// Same container setup as the general page: typed Data, with no option list.
-				Initialize( 0, AddressAttribute.Unaddresed, 1, 255, 0, null, ParameterType.Data, null, 0, true, 200, "Text_ErweiterteParameter", null );
+				// Same container setup as the general page: typed Page, with no option list.
+				Initialize( 0, AddressAttribute.NoAddress, 1, 255, 0, null, ParameterType.Page, null, 0, true, 200, "Text_ErweiterteParameter", null );
 			}
 			
 			public static Pag_Erweitert Create( Application application )
@@ -3521,7 +3521,7 @@ namespace MELMENEX.toolB.ProductDatabase
 				private Par_TagNachtBetrieb( Parameter parameter )
 				{
 					ParentParameter = parameter;
-					Initialize( 21, AddressAttribute.FirstWords, 1, 1, 0, 0, ParameterType.Enumeration, Var_TagNachtBetrieb.Create(), 0, true, 7, "Text_Tag_Nachtbetrieb", null );
+					Initialize( 21, AddressAttribute.None, 1, 1, 0, 0, ParameterType.Enum, Var_TagNachtBetrieb.Create(), 0, true, 7, "Text_Tag_Nachtbetrieb", null );
 				}
 				
 				public static Par_TagNachtBetrieb Create( Parameter parameter )
@@ -3578,7 +3578,7 @@ namespace MELMENEX.toolB.ProductDatabase
 				private Par_Naeherungsfunktion( Parameter parameter )
 				{
 					ParentParameter = parameter;
-					Initialize( 21, AddressAttribute.FirstWords, 1, 8, 3, 0, ParameterType.Enumeration, Var_Naeherungsfunktion.Create(), 0, true, 2, "Text_Beleuchtung", null );
+					Initialize( 21, AddressAttribute.None, 1, 8, 3, 0, ParameterType.Enum, Var_Naeherungsfunktion.Create(), 0, true, 2, "Text_Beleuchtung", null );
 				}
 				
 				public static Par_Naeherungsfunktion Create( Parameter parameter )
@@ -3631,7 +3631,7 @@ namespace MELMENEX.toolB.ProductDatabase
 				private Par_LogikNaeherung( Parameter parameter )
 				{
 					ParentParameter = parameter;
-					Initialize( 21, AddressAttribute.FirstWords, 1, 32, 5, 0, ParameterType.Enumeration, Var_LogikNaeherung.Create(), 0, true, 6, "Text_LogikderBeleuchtung", null );
+					Initialize( 21, AddressAttribute.None, 1, 32, 5, 0, ParameterType.Enum, Var_LogikNaeherung.Create(), 0, true, 6, "Text_LogikderBeleuchtung", null );
 				}
 				
 				public static Par_LogikNaeherung Create( Parameter parameter )
@@ -3680,7 +3680,7 @@ namespace MELMENEX.toolB.ProductDatabase
 				private Par_SzenenSpeicherung( Parameter parameter )
 				{
 					ParentParameter = parameter;
-					Initialize( 21, AddressAttribute.FirstWords, 1, 2, 1, 0, ParameterType.Enumeration, Var_SzenenSpeicherung.Create(), 0, true, 4, "Text_SpeicherfunktionLichtszene", null );
+					Initialize( 21, AddressAttribute.None, 1, 2, 1, 0, ParameterType.Enum, Var_SzenenSpeicherung.Create(), 0, true, 4, "Text_SpeicherfunktionLichtszene", null );
 				}
 				
 				public static Par_SzenenSpeicherung Create( Parameter parameter )
@@ -3735,7 +3735,7 @@ namespace MELMENEX.toolB.ProductDatabase
 				private Par_Alarmfunktion( Parameter parameter )
 				{
 					ParentParameter = parameter;
-					Initialize( 21, AddressAttribute.FirstWords, 1, 4, 2, 0, ParameterType.Enumeration, Var_Alarmfunktion.Create(), 0, true, 3, "Text_Alarmfunktion", null );
+					Initialize( 21, AddressAttribute.None, 1, 4, 2, 0, ParameterType.Enum, Var_Alarmfunktion.Create(), 0, true, 3, "Text_Alarmfunktion", null );
 				}
 				
 				public static Par_Alarmfunktion Create( Parameter parameter )

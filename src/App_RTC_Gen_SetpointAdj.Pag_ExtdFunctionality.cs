@@ -17,8 +17,8 @@ namespace MELMENEX.toolB.ProductDatabase
             private Pag_ExtdFunctionality(MELMENEX.toolB.ProductData.Application application) : base()
             {
                 base.Application = application;
-                // Same shape as the first page: no value, no variable, ParameterType 0.
-                Initialize(0x0, (MELMENEX.toolB.PDBEnums.AddressAttribute)1, 1, 0xFF, 0, null, (MELMENEX.toolB.PDBEnums.ParameterType)0, null, 0, true, 0, @"Text_ErweiterteEinstellungen", null);
+                // Same shape as the first page: no value, no variable, ParameterType.Page.
+                Initialize(0x0, MELMENEX.toolB.PDBEnums.AddressAttribute.NoAddress, 1, 0xFF, 0, null, MELMENEX.toolB.PDBEnums.ParameterType.Page, null, 0, true, 0, @"Text_ErweiterteEinstellungen", null);
             }
 
             /// <summary>
@@ -76,7 +76,7 @@ namespace MELMENEX.toolB.ProductDatabase
                     ParentParameter = parameter;
                     // Byte 0x23 is shared with three other entries, each using a different mask
                     // bit.
-                    Initialize(0x23, (MELMENEX.toolB.PDBEnums.AddressAttribute)0, 1, 0x1, 0x0, 0, (MELMENEX.toolB.PDBEnums.ParameterType)1, Var_EnableDp.Create(), 0, true, 0, @"Text_Freigabeobjekt", null);
+                    Initialize(0x23, MELMENEX.toolB.PDBEnums.AddressAttribute.None, 1, 0x1, 0x0, 0, MELMENEX.toolB.PDBEnums.ParameterType.Enum, Var_EnableDp.Create(), 0, true, 0, @"Text_Freigabeobjekt", null);
                 }
 
                 public static Par_EnableDp Create(MELMENEX.toolB.ProductData.Parameter parameter)
@@ -127,7 +127,7 @@ namespace MELMENEX.toolB.ProductDatabase
                     ParentParameter = parameter;
                     // Mask 0x2 paired with 1: the slot after the mask holds the mask's bit
                     // position, as for every bit entry in this application.
-                    Initialize(0x23, (MELMENEX.toolB.PDBEnums.AddressAttribute)0, 1, 0x2, 0x1, 0, (MELMENEX.toolB.PDBEnums.ParameterType)1, Var_EnableDpLogic.Create(), 0, true, 0, @"Text_LogikderFreigabe", null);
+                    Initialize(0x23, MELMENEX.toolB.PDBEnums.AddressAttribute.None, 1, 0x2, 0x1, 0, MELMENEX.toolB.PDBEnums.ParameterType.Enum, Var_EnableDpLogic.Create(), 0, true, 0, @"Text_LogikderFreigabe", null);
                 }
 
                 public static Par_EnableDpLogic Create(MELMENEX.toolB.ProductData.Parameter parameter)
@@ -181,7 +181,7 @@ namespace MELMENEX.toolB.ProductDatabase
                     // Going by the masks, enable on, inverse logic, locked after reset and read on
                     // together give byte 0x23 the value 0x01 + 0x02 + 0x04 + 0x80 = 0x87. With
                     // every default the byte stays 0x00.
-                    Initialize(0x23, (MELMENEX.toolB.PDBEnums.AddressAttribute)0, 1, 0x4, 0x2, 0, (MELMENEX.toolB.PDBEnums.ParameterType)1, Var_StateEnableDpAfterReset.Create(), 0, true, 0, @"Text_FreigabenachBusspannungswiederkehr", null);
+                    Initialize(0x23, MELMENEX.toolB.PDBEnums.AddressAttribute.None, 1, 0x4, 0x2, 0, MELMENEX.toolB.PDBEnums.ParameterType.Enum, Var_StateEnableDpAfterReset.Create(), 0, true, 0, @"Text_FreigabenachBusspannungswiederkehr", null);
                 }
 
                 public static Par_StateEnableDpAfterReset Create(MELMENEX.toolB.ProductData.Parameter parameter)
@@ -230,7 +230,7 @@ namespace MELMENEX.toolB.ProductDatabase
                 {
                     ParentParameter = parameter;
                     // Mask 0x80 with position 7 places the value in the top bit of the byte.
-                    Initialize(0x23, (MELMENEX.toolB.PDBEnums.AddressAttribute)0, 1, 0x80, 0x7, 0, (MELMENEX.toolB.PDBEnums.ParameterType)1, Var_ReadDpsAfterInit.Create(), 0, true, 0, @"Text_EingangsobjektelesennachReset", null);
+                    Initialize(0x23, MELMENEX.toolB.PDBEnums.AddressAttribute.None, 1, 0x80, 0x7, 0, MELMENEX.toolB.PDBEnums.ParameterType.Enum, Var_ReadDpsAfterInit.Create(), 0, true, 0, @"Text_EingangsobjektelesennachReset", null);
                 }
 
                 public static Par_ReadDpsAfterInit Create(MELMENEX.toolB.ProductData.Parameter parameter)
@@ -272,7 +272,7 @@ namespace MELMENEX.toolB.ProductDatabase
 
             /// <summary>
             /// The whole byte at 0x24 (mask 0xFF), unsigned 0 to 255, with the string default "8".
-            /// It uses ParameterType 4 like the data point entries, not the enum type 1 of the bit
+            /// It uses ParameterType.Unsigned like the data point entries, not the ParameterType.Enum of the bit
             /// options.
             /// </summary>
             public class Par_WaitSecReadDpsAfterInit : MELMENEX.toolB.ProductData.Parameter
@@ -280,7 +280,7 @@ namespace MELMENEX.toolB.ProductDatabase
                 private Par_WaitSecReadDpsAfterInit(MELMENEX.toolB.ProductData.Parameter parameter) : base()
                 {
                     ParentParameter = parameter;
-                    Initialize(0x24, (MELMENEX.toolB.PDBEnums.AddressAttribute)0, 1, 0xFF, 0, "8", (MELMENEX.toolB.PDBEnums.ParameterType)4, Var_WaitSecReadDpsAfterInit.Create(), 0, true, 0, @"Text_VerzoegerungszeitfuerLesetelegrammenachResets", null);
+                    Initialize(0x24, MELMENEX.toolB.PDBEnums.AddressAttribute.None, 1, 0xFF, 0, "8", MELMENEX.toolB.PDBEnums.ParameterType.Unsigned, Var_WaitSecReadDpsAfterInit.Create(), 0, true, 0, @"Text_VerzoegerungszeitfuerLesetelegrammenachResets", null);
                 }
 
                 public static Par_WaitSecReadDpsAfterInit Create(MELMENEX.toolB.ProductData.Parameter parameter)

@@ -17,9 +17,9 @@ namespace MELMENEX.toolB.ProductDatabase
             private Pag_MainFunctionality(MELMENEX.toolB.ProductData.Application application) : base()
             {
                 base.Application = application;
-                // Page entries pass null for both default and variable, and ParameterType 0.
-                // Address 0x0 with attribute value 1 recurs on the two option-only entries below.
-                Initialize(0x0, (MELMENEX.toolB.PDBEnums.AddressAttribute)1, 1, 0xFF, 0, null, (MELMENEX.toolB.PDBEnums.ParameterType)0, null, 0, true, 0, @"Text_Allgemein", null);
+                // Page entries pass null for both default and variable, and ParameterType.Page.
+                // Address 0x0 with AddressAttribute.NoAddress recurs on the two option-only entries below.
+                Initialize(0x0, MELMENEX.toolB.PDBEnums.AddressAttribute.NoAddress, 1, 0xFF, 0, null, MELMENEX.toolB.PDBEnums.ParameterType.Page, null, 0, true, 0, @"Text_Allgemein", null);
             }
 
             public static Pag_MainFunctionality Create(MELMENEX.toolB.ProductData.Application application)
@@ -60,10 +60,10 @@ namespace MELMENEX.toolB.ProductDatabase
                 private Par_Dummy_Hide_Dummy_Datapoints(MELMENEX.toolB.ProductData.Parameter parameter) : base()
                 {
                     ParentParameter = parameter;
-                    // Uses address 0x0 with attribute value 1, like the pages and
-                    // Par_Dummy_ExtdParameters. Every stored parameter uses attribute 0 with its
+                    // Uses address 0x0 with AddressAttribute.NoAddress, like the pages and
+                    // Par_Dummy_ExtdParameters. Every stored parameter uses AddressAttribute.None with its
                     // own offset.
-                    Initialize(0x0, (MELMENEX.toolB.PDBEnums.AddressAttribute)1, 1, 0xFF, 0, 1, (MELMENEX.toolB.PDBEnums.ParameterType)1, Var_Dummy_Hide_Dummy_Datapoints.Create(), 0, false, 0, @"Text_Dummy_Objekteverstecken", null);
+                    Initialize(0x0, MELMENEX.toolB.PDBEnums.AddressAttribute.NoAddress, 1, 0xFF, 0, 1, MELMENEX.toolB.PDBEnums.ParameterType.Enum, Var_Dummy_Hide_Dummy_Datapoints.Create(), 0, false, 0, @"Text_Dummy_Objekteverstecken", null);
                 }
 
                 /// <summary>
@@ -109,7 +109,7 @@ namespace MELMENEX.toolB.ProductDatabase
                     ParentParameter = parameter;
                     // It has no Exists override of its own, so the chains of rules that start from
                     // it end here.
-                    Initialize(0x22, (MELMENEX.toolB.PDBEnums.AddressAttribute)0, 1, 0xFF, 0, 1, (MELMENEX.toolB.PDBEnums.ParameterType)1, Var_RtcButtonFunctionality.Create(), 0, true, 0, @"Text_Bedienfunktion", null);
+                    Initialize(0x22, MELMENEX.toolB.PDBEnums.AddressAttribute.None, 1, 0xFF, 0, 1, MELMENEX.toolB.PDBEnums.ParameterType.Enum, Var_RtcButtonFunctionality.Create(), 0, true, 0, @"Text_Bedienfunktion", null);
                 }
 
                 public static Par_RtcButtonFunctionality Create(MELMENEX.toolB.ProductData.Parameter parameter)
@@ -147,7 +147,7 @@ namespace MELMENEX.toolB.ProductDatabase
                 private Par_ValueUpDownConfig(MELMENEX.toolB.ProductData.Parameter parameter) : base()
                 {
                     ParentParameter = parameter;
-                    Initialize(0x25, (MELMENEX.toolB.PDBEnums.AddressAttribute)0, 1, 0x2, 0x1, 0, (MELMENEX.toolB.PDBEnums.ParameterType)1, Var_ValueUpDownConfig.Create(), 0, true, 0, @"Text_Wippenfunktion", null);
+                    Initialize(0x25, MELMENEX.toolB.PDBEnums.AddressAttribute.None, 1, 0x2, 0x1, 0, MELMENEX.toolB.PDBEnums.ParameterType.Enum, Var_ValueUpDownConfig.Create(), 0, true, 0, @"Text_Wippenfunktion", null);
                 }
 
                 public static Par_ValueUpDownConfig Create(MELMENEX.toolB.ProductData.Parameter parameter)
@@ -199,7 +199,7 @@ namespace MELMENEX.toolB.ProductDatabase
                     ParentParameter = parameter;
                     // Going by the masks, up/down config 1 with start config 1 puts 0x02 + 0x01 =
                     // 0x03 into byte 0x25, and the defaults 0 and 0 leave it at 0x00.
-                    Initialize(0x25, (MELMENEX.toolB.PDBEnums.AddressAttribute)0, 1, 0x1, 0x0, 0, (MELMENEX.toolB.PDBEnums.ParameterType)1, Var_ValueStartConfig.Create(), 0, true, 0, @"Text_StartwertderBedienungaus", null);
+                    Initialize(0x25, MELMENEX.toolB.PDBEnums.AddressAttribute.None, 1, 0x1, 0x0, 0, MELMENEX.toolB.PDBEnums.ParameterType.Enum, Var_ValueStartConfig.Create(), 0, true, 0, @"Text_StartwertderBedienungaus", null);
                 }
 
                 public static Par_ValueStartConfig Create(MELMENEX.toolB.ProductData.Parameter parameter)
@@ -240,7 +240,7 @@ namespace MELMENEX.toolB.ProductDatabase
             }
 
             /// <summary>
-            /// A signed one-byte setting at 0x26 with ParameterType 3 and the string default
+            /// A signed one-byte setting at 0x26 with ParameterType.Signed and the string default
             /// "-120". Read as a signed byte, the range -120 to 120 fits inside -128 to 127.
             /// </summary>
             public class Par_SetpAdj_MinValue : MELMENEX.toolB.ProductData.Parameter
@@ -250,7 +250,7 @@ namespace MELMENEX.toolB.ProductDatabase
                     ParentParameter = parameter;
                     // There is no Exists override, so no rule here ties the minimum's visibility
                     // to Par_RtcButtonFunctionality.
-                    Initialize(0x26, (MELMENEX.toolB.PDBEnums.AddressAttribute)0, 1, 0xFF, 0, "-120", (MELMENEX.toolB.PDBEnums.ParameterType)3, Var_SetpAdj_MinValue.Create(), 0, false, 0, @"Text_SetpointAdjMinValue", null);
+                    Initialize(0x26, MELMENEX.toolB.PDBEnums.AddressAttribute.None, 1, 0xFF, 0, "-120", MELMENEX.toolB.PDBEnums.ParameterType.Signed, Var_SetpAdj_MinValue.Create(), 0, false, 0, @"Text_SetpointAdjMinValue", null);
                 }
 
                 public static Par_SetpAdj_MinValue Create(MELMENEX.toolB.ProductData.Parameter parameter)
@@ -285,7 +285,7 @@ namespace MELMENEX.toolB.ProductDatabase
                 private Par_SetpAdj_MaxValue(MELMENEX.toolB.ProductData.Parameter parameter) : base()
                 {
                     ParentParameter = parameter;
-                    Initialize(0x27, (MELMENEX.toolB.PDBEnums.AddressAttribute)0, 1, 0xFF, 0, "120", (MELMENEX.toolB.PDBEnums.ParameterType)3, Var_SetpAdj_MaxValue.Create(), 0, false, 0, @"Text_SetpointAdjMaxValue", null);
+                    Initialize(0x27, MELMENEX.toolB.PDBEnums.AddressAttribute.None, 1, 0xFF, 0, "120", MELMENEX.toolB.PDBEnums.ParameterType.Signed, Var_SetpAdj_MaxValue.Create(), 0, false, 0, @"Text_SetpointAdjMaxValue", null);
                 }
 
                 public static Par_SetpAdj_MaxValue Create(MELMENEX.toolB.ProductData.Parameter parameter)
@@ -310,7 +310,7 @@ namespace MELMENEX.toolB.ProductDatabase
             }
 
             /// <summary>
-            /// An option-only switch (address 0x0, attribute value 1) with default 0. At 1 it makes
+            /// An option-only switch (address 0x0, AddressAttribute.NoAddress) with default 0. At 1 it makes
             /// Pag_ExtdFunctionality, Par_EnableDp and Par_ReadDpsAfterInit visible. The other
             /// extended entries also need their own conditions.
             /// </summary>
@@ -320,7 +320,7 @@ namespace MELMENEX.toolB.ProductDatabase
                 {
                     ParentParameter = parameter;
                     // Shares the Text_ErweiterteEinstellungen key with the page it opens.
-                    Initialize(0x0, (MELMENEX.toolB.PDBEnums.AddressAttribute)1, 1, 0xFF, 0, 0, (MELMENEX.toolB.PDBEnums.ParameterType)1, Var_Dummy_ExtdParameters.Create(), 0, true, 0, @"Text_ErweiterteEinstellungen", null);
+                    Initialize(0x0, MELMENEX.toolB.PDBEnums.AddressAttribute.NoAddress, 1, 0xFF, 0, 0, MELMENEX.toolB.PDBEnums.ParameterType.Enum, Var_Dummy_ExtdParameters.Create(), 0, true, 0, @"Text_ErweiterteEinstellungen", null);
                 }
 
                 public static Par_Dummy_ExtdParameters Create(MELMENEX.toolB.ProductData.Parameter parameter)

@@ -14,7 +14,7 @@ namespace MELMENEX.toolB.ProductDatabase
                 base.Application = application;
                 // Passes 0 in the slot where the data point entries pass 2, and has no Exists
                 // override.
-                Initialize(0x20, (MELMENEX.toolB.PDBEnums.AddressAttribute)0, 2, 0xFFFF, 0, 49209, (MELMENEX.toolB.PDBEnums.ParameterType)4, Var_ApplicationId.Create(), 0, false, 0, @"Text_ApplicationID", null);
+                Initialize(0x20, MELMENEX.toolB.PDBEnums.AddressAttribute.None, 2, 0xFFFF, 0, 49209, MELMENEX.toolB.PDBEnums.ParameterType.Unsigned, Var_ApplicationId.Create(), 0, false, 0, @"Text_ApplicationID", null);
             }
 
             public static Par_ApplicationId Create(MELMENEX.toolB.ProductData.Application application)

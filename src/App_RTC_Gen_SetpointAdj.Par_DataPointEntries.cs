@@ -15,7 +15,7 @@ namespace MELMENEX.toolB.ProductDatabase
                 base.Application = application;
                 // There is no Exists override here, and 0 is passed in the slot where the data
                 // point entries pass 2.
-                Initialize(0x5, (MELMENEX.toolB.PDBEnums.AddressAttribute)0, 1, 0xFF, 0, 8, (MELMENEX.toolB.PDBEnums.ParameterType)4, Var_DataPointEntries.Create(), 0, false, 0, @"Text_AnzahlderObjekte", null);
+                Initialize(0x5, MELMENEX.toolB.PDBEnums.AddressAttribute.None, 1, 0xFF, 0, 8, MELMENEX.toolB.PDBEnums.ParameterType.Unsigned, Var_DataPointEntries.Create(), 0, false, 0, @"Text_AnzahlderObjekte", null);
             }
 
             public static Par_DataPointEntries Create(MELMENEX.toolB.ProductData.Application application)

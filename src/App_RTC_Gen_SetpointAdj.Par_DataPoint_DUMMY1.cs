@@ -12,7 +12,7 @@ namespace MELMENEX.toolB.ProductDatabase
             private Par_DataPoint_DUMMY1(MELMENEX.toolB.ProductData.Application application) : base()
             {
                 base.Application = application;
-                Initialize(0x8, (MELMENEX.toolB.PDBEnums.AddressAttribute)0, 3, 0xFFFFFF, 0, 257, (MELMENEX.toolB.PDBEnums.ParameterType)4, Var_DataPoint_DUMMY1.Create(), 0, false, 2, @"Text_", null);
+                Initialize(0x8, MELMENEX.toolB.PDBEnums.AddressAttribute.None, 3, 0xFFFFFF, 0, 257, MELMENEX.toolB.PDBEnums.ParameterType.Unsigned, Var_DataPoint_DUMMY1.Create(), 0, false, 2, @"Text_", null);
             }
 
             public static Par_DataPoint_DUMMY1 Create(MELMENEX.toolB.ProductData.Application application)

@@ -13,7 +13,7 @@ namespace MELMENEX.toolB.ProductDatabase
                 base.Application = application;
                 // Every data point entry passes the empty-suffixed Text_ key and 2 in this slot.
                 // The count and size parameters pass 0 and 1 there.
-                Initialize(0xB, (MELMENEX.toolB.PDBEnums.AddressAttribute)0, 3, 0xFFFFFF, 0, 66050, (MELMENEX.toolB.PDBEnums.ParameterType)4, Var_DataPoint_DUMMY2.Create(), 0, false, 2, @"Text_", null);
+                Initialize(0xB, MELMENEX.toolB.PDBEnums.AddressAttribute.None, 3, 0xFFFFFF, 0, 66050, MELMENEX.toolB.PDBEnums.ParameterType.Unsigned, Var_DataPoint_DUMMY2.Create(), 0, false, 2, @"Text_", null);
             }
 
             public static Par_DataPoint_DUMMY2 Create(MELMENEX.toolB.ProductData.Application application)

@@ -11,7 +11,7 @@ namespace MELMENEX.toolB.ProductDatabase
             private Par_DataPoint_DUMMY3(MELMENEX.toolB.ProductData.Application application) : base()
             {
                 base.Application = application;
-                Initialize(0xE, (MELMENEX.toolB.PDBEnums.AddressAttribute)0, 3, 0xFFFFFF, 0, 131843, (MELMENEX.toolB.PDBEnums.ParameterType)4, Var_DataPoint_DUMMY3.Create(), 0, false, 2, @"Text_", null);
+                Initialize(0xE, MELMENEX.toolB.PDBEnums.AddressAttribute.None, 3, 0xFFFFFF, 0, 131843, MELMENEX.toolB.PDBEnums.ParameterType.Unsigned, Var_DataPoint_DUMMY3.Create(), 0, false, 2, @"Text_", null);
             }
 
             public static Par_DataPoint_DUMMY3 Create(MELMENEX.toolB.ProductData.Application application)

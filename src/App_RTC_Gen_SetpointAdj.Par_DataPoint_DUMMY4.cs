@@ -13,7 +13,7 @@ namespace MELMENEX.toolB.ProductDatabase
                 base.Application = application;
                 // The addresses advance by the entry width: 0x8, 0xB, 0xE and 0x11 for entries one
                 // to four.
-                Initialize(0x11, (MELMENEX.toolB.PDBEnums.AddressAttribute)0, 3, 0xFFFFFF, 0, 197636, (MELMENEX.toolB.PDBEnums.ParameterType)4, Var_DataPoint_DUMMY4.Create(), 0, false, 2, @"Text_", null);
+                Initialize(0x11, MELMENEX.toolB.PDBEnums.AddressAttribute.None, 3, 0xFFFFFF, 0, 197636, MELMENEX.toolB.PDBEnums.ParameterType.Unsigned, Var_DataPoint_DUMMY4.Create(), 0, false, 2, @"Text_", null);
             }
 
             public static Par_DataPoint_DUMMY4 Create(MELMENEX.toolB.ProductData.Application application)

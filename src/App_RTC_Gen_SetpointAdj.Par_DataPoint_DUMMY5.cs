@@ -13,7 +13,7 @@ namespace MELMENEX.toolB.ProductDatabase
                 base.Application = application;
                 // This entry covers 0x14 to 0x16, and the table continues with the ENABLE entry at
                 // 0x17, so the five placeholder entries are contiguous.
-                Initialize(0x14, (MELMENEX.toolB.PDBEnums.AddressAttribute)0, 3, 0xFFFFFF, 0, 263429, (MELMENEX.toolB.PDBEnums.ParameterType)4, Var_DataPoint_DUMMY5.Create(), 0, false, 2, @"Text_", null);
+                Initialize(0x14, MELMENEX.toolB.PDBEnums.AddressAttribute.None, 3, 0xFFFFFF, 0, 263429, MELMENEX.toolB.PDBEnums.ParameterType.Unsigned, Var_DataPoint_DUMMY5.Create(), 0, false, 2, @"Text_", null);
             }
 
             public static Par_DataPoint_DUMMY5 Create(MELMENEX.toolB.ProductData.Application application)

@@ -13,7 +13,7 @@ namespace MELMENEX.toolB.ProductDatabase
             {
                 base.Application = application;
                 // It covers 0x17 to 0x19, so the next entry starts at 0x1A.
-                Initialize(0x17, (MELMENEX.toolB.PDBEnums.AddressAttribute)0, 3, 0xFFFFFF, 0, 329222, (MELMENEX.toolB.PDBEnums.ParameterType)4, Var_DataPoint_ENABLE.Create(), 0, false, 2, @"Text_", null);
+                Initialize(0x17, MELMENEX.toolB.PDBEnums.AddressAttribute.None, 3, 0xFFFFFF, 0, 329222, MELMENEX.toolB.PDBEnums.ParameterType.Unsigned, Var_DataPoint_ENABLE.Create(), 0, false, 2, @"Text_", null);
             }
 
             public static Par_DataPoint_ENABLE Create(MELMENEX.toolB.ProductData.Application application)

@@ -13,7 +13,7 @@ namespace MELMENEX.toolB.ProductDatabase
                 base.Application = application;
                 // 395015 − 329222 = 65793 = 0x010101, the same step as between every pair of
                 // entries.
-                Initialize(0x1A, (MELMENEX.toolB.PDBEnums.AddressAttribute)0, 3, 0xFFFFFF, 0, 395015, (MELMENEX.toolB.PDBEnums.ParameterType)4, Var_DataPoint_VALUE_REQUEST.Create(), 0, false, 2, @"Text_", null);
+                Initialize(0x1A, MELMENEX.toolB.PDBEnums.AddressAttribute.None, 3, 0xFFFFFF, 0, 395015, MELMENEX.toolB.PDBEnums.ParameterType.Unsigned, Var_DataPoint_VALUE_REQUEST.Create(), 0, false, 2, @"Text_", null);
             }
 
             public static Par_DataPoint_VALUE_REQUEST Create(MELMENEX.toolB.ProductData.Application application)

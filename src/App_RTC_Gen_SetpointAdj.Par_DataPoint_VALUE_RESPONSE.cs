@@ -13,7 +13,7 @@ namespace MELMENEX.toolB.ProductDatabase
                 base.Application = application;
                 // The entry covers 0x1D to 0x1F and ends directly before Par_ApplicationId at
                 // 0x20, where the block named by ConfigBlockOffset begins.
-                Initialize(0x1D, (MELMENEX.toolB.PDBEnums.AddressAttribute)0, 3, 0xFFFFFF, 0, 460808, (MELMENEX.toolB.PDBEnums.ParameterType)4, Var_DataPoint_VALUE_RESPONSE.Create(), 0, false, 2, @"Text_", null);
+                Initialize(0x1D, MELMENEX.toolB.PDBEnums.AddressAttribute.None, 3, 0xFFFFFF, 0, 460808, MELMENEX.toolB.PDBEnums.ParameterType.Unsigned, Var_DataPoint_VALUE_RESPONSE.Create(), 0, false, 2, @"Text_", null);
             }
 
             public static Par_DataPoint_VALUE_RESPONSE Create(MELMENEX.toolB.ProductData.Application application)

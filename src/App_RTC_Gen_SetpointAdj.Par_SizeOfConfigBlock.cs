@@ -12,7 +12,7 @@ namespace MELMENEX.toolB.ProductDatabase
             private Par_SizeOfConfigBlock(MELMENEX.toolB.ProductData.Application application) : base()
             {
                 base.Application = application;
-                Initialize(0x6, (MELMENEX.toolB.PDBEnums.AddressAttribute)0, 2, 0xFFFF, 0, 8, (MELMENEX.toolB.PDBEnums.ParameterType)4, Var_SizeOfConfigBlock.Create(), 0, false, 1, @"Text_AnzahlderDatendieandasDisplaygesendetwerden", null);
+                Initialize(0x6, MELMENEX.toolB.PDBEnums.AddressAttribute.None, 2, 0xFFFF, 0, 8, MELMENEX.toolB.PDBEnums.ParameterType.Unsigned, Var_SizeOfConfigBlock.Create(), 0, false, 1, @"Text_AnzahlderDatendieandasDisplaygesendetwerden", null);
             }
 
             public static Par_SizeOfConfigBlock Create(MELMENEX.toolB.ProductData.Application application)

@@ -26,9 +26,9 @@ namespace MELMENEX.toolB.ProductDatabase
       private Pag_Allgemein(MELMENEX.toolB.ProductData.Application application)
       {
         Application = application;
-        // Page entries pass ParameterType.NONE and null where settings pass a variable object, so
+        // Page entries pass ParameterType.Page and null where settings pass a variable object, so
         // a page holds no value of its own, only its listed children.
-        Initialize(0, AddressAttribute.PageAddress, 1, 255UL, 0, null, ParameterType.NONE, null, 0, true, 100, "Text_Allgemein", 
+        Initialize(0, AddressAttribute.NoAddress, 1, 255UL, 0, null, ParameterType.Page, null, 0, true, 100, "Text_Allgemein", 
                    "hlpTxt$App_TextSymbolanzeige$Pag_Allgemein");
       }
       public static Pag_Allgemein Create(MELMENEX.toolB.ProductData.Application application)
@@ -92,7 +92,7 @@ namespace MELMENEX.toolB.ProductDatabase
           // First value 34 is shared with Par_BeiDownloadUeberschreiben; the fourth values, 15
           // here and 128 there, set different bits (0 to 3 versus bit 7), and the fifth values are
           // 0 and 7.
-          Initialize(34, AddressAttribute.Individual, 1, 15UL, 0, 1, ParameterType.Binary, Var_AnzahlKanaele.Create(), 0, true, 101, "Text_AnzahlderKanaele", 
+          Initialize(34, AddressAttribute.None, 1, 15UL, 0, 1, ParameterType.Unsigned, Var_AnzahlKanaele.Create(), 0, true, 101, "Text_AnzahlderKanaele", 
                      "hlpTxt$App_TextSymbolanzeige$Par_AnzahlKanaele");
         }
         public static Pag_Allgemein.Par_AnzahlKanaele Create(MELMENEX.toolB.ProductData.Parameter parameter)
@@ -121,9 +121,9 @@ namespace MELMENEX.toolB.ProductDatabase
         private Par_ScrollzeitTimeout(MELMENEX.toolB.ProductData.Parameter parameter)
         {
           ParentParameter = parameter;
-          // Uses ParameterType.Parameter with an enum variable, so the stored value is one of the
+          // Uses ParameterType.Enum with an enum variable, so the stored value is one of the
           // Options numbers listed below, not a free number.
-          Initialize(35, AddressAttribute.Individual, 1, 255UL, 0, 2, ParameterType.Parameter, Var_ScrollzeitTimeout.Create(), 0, true, 102, "Text_ScrollzeitTimeout", 
+          Initialize(35, AddressAttribute.None, 1, 255UL, 0, 2, ParameterType.Enum, Var_ScrollzeitTimeout.Create(), 0, true, 102, "Text_ScrollzeitTimeout", 
                      "hlpTxt$App_TextSymbolanzeige$Par_ScrollzeitTimeout");
         }
         public static Pag_Allgemein.Par_ScrollzeitTimeout Create(MELMENEX.toolB.ProductData.Parameter parameter)
@@ -187,7 +187,7 @@ namespace MELMENEX.toolB.ProductDatabase
         {
           ParentParameter = parameter;
           // First value 36 is used by no other entry here, unlike the shared 34 and 38.
-          Initialize(36, AddressAttribute.Individual, 1, 15UL, 0, 1, ParameterType.Parameter, Var_AnzeigeSpannungswiederkehr.Create(), 0, true, 103, "Text_AnzeigekanalnachSpannungswiederkehr", 
+          Initialize(36, AddressAttribute.None, 1, 15UL, 0, 1, ParameterType.Enum, Var_AnzeigeSpannungswiederkehr.Create(), 0, true, 103, "Text_AnzeigekanalnachSpannungswiederkehr", 
                      "hlpTxt$App_TextSymbolanzeige$Par_AnzeigeSpannungswiederkehr");
         }
         public static Pag_Allgemein.Par_AnzeigeSpannungswiederkehr Create(MELMENEX.toolB.ProductData.Parameter parameter)
@@ -247,7 +247,7 @@ namespace MELMENEX.toolB.ProductDatabase
           ParentParameter = parameter;
           // Has no Exists override, so unlike its siblings it does not depend on the channel
           // count.
-          Initialize(34, AddressAttribute.Individual, 1, 128UL, 7, 1, ParameterType.Parameter, Var_BeiDownloadUeberschreiben.Create(), 0, true, 104, "Text_EinstellungenbeiDownloadueberschreiben", 
+          Initialize(34, AddressAttribute.None, 1, 128UL, 7, 1, ParameterType.Enum, Var_BeiDownloadUeberschreiben.Create(), 0, true, 104, "Text_EinstellungenbeiDownloadueberschreiben", 
                      "hlpTxt$App_TextSymbolanzeige$Par_BeiDownloadUeberschreiben");
         }
         public static Pag_Allgemein.Par_BeiDownloadUeberschreiben Create(MELMENEX.toolB.ProductData.Parameter parameter)
@@ -281,7 +281,7 @@ namespace MELMENEX.toolB.ProductDatabase
         Application = application;
         // Uses the same page form as Pag_Allgemein, with 200 in the place where Pag_Allgemein has
         // 100; its settings continue from 201.
-        Initialize(0, AddressAttribute.PageAddress, 1, 255UL, 0, null, ParameterType.NONE, null, 0, true, 200, "Text_Kanal1", 
+        Initialize(0, AddressAttribute.NoAddress, 1, 255UL, 0, null, ParameterType.Page, null, 0, true, 200, "Text_Kanal1", 
                    "hlpTxt$App_TextSymbolanzeige$Pag_Kanal1");
       }
       public static Pag_Kanal1 Create(MELMENEX.toolB.ProductData.Application application)
@@ -354,7 +354,7 @@ namespace MELMENEX.toolB.ProductDatabase
           ParentParameter = parameter;
           // The value type chosen here decides, through the Exists tests reading position 0 of
           // this page's list, which of the following settings are shown.
-          Initialize(37, AddressAttribute.Individual, 1, 63UL, 0, 1, ParameterType.Parameter, Var_Objekttyp.Create(), 0, true, 201, "Text_Objekttyp", 
+          Initialize(37, AddressAttribute.None, 1, 63UL, 0, 1, ParameterType.Enum, Var_Objekttyp.Create(), 0, true, 201, "Text_Objekttyp", 
                      "hlpTxt$App_TextSymbolanzeige$Par_Objekttyp");
         }
         public static Pag_Kanal1.Par_Objekttyp Create(MELMENEX.toolB.ProductData.Parameter parameter)
@@ -399,7 +399,7 @@ namespace MELMENEX.toolB.ProductDatabase
           ParentParameter = parameter;
           // Shares first value 38 with Par_Beschreibung; the fourth values 3 and 4 set bits 0 to 1
           // and bit 2, and the fifth values are 0 and 2.
-          Initialize(38, AddressAttribute.Individual, 1, 3UL, 0, 0, ParameterType.Binary, Var_Anzahl_Kommastellen.Create(), 0, true, 204, "Text_AnzahlNachkommastellen", 
+          Initialize(38, AddressAttribute.None, 1, 3UL, 0, 0, ParameterType.Unsigned, Var_Anzahl_Kommastellen.Create(), 0, true, 204, "Text_AnzahlNachkommastellen", 
                      "hlpTxt$App_TextSymbolanzeige$Par_Anzahl_Kommastellen");
         }
         public static Pag_Kanal1.Par_Anzahl_Kommastellen Create(MELMENEX.toolB.ProductData.Parameter parameter)
@@ -450,7 +450,7 @@ namespace MELMENEX.toolB.ProductDatabase
           ParentParameter = parameter;
           // Decides between a caption and a symbol; Par_SymbolAuswahl reads this setting's value
           // at position 2 of the page list.
-          Initialize(38, AddressAttribute.Individual, 1, 4UL, 2, 1, ParameterType.Parameter, Var_Beschreibung.Create(), 0, true, 205, "Text_Beschreibungdurch", 
+          Initialize(38, AddressAttribute.None, 1, 4UL, 2, 1, ParameterType.Enum, Var_Beschreibung.Create(), 0, true, 205, "Text_Beschreibungdurch", 
                      "hlpTxt$App_TextSymbolanzeige$Par_Beschreibung");
         }
         public static Pag_Kanal1.Par_Beschreibung Create(MELMENEX.toolB.ProductData.Parameter parameter)
@@ -503,8 +503,8 @@ namespace MELMENEX.toolB.ProductDatabase
         {
           ParentParameter = parameter;
           // Passes 2 where the other settings pass 1, together with 65535UL and
-          // ParameterType.Picture; its 1017 is one of the numbers Var_SymbolAuswahl lists.
-          Initialize(44, AddressAttribute.Individual, 2, 65535UL, 0, 1017, ParameterType.Picture, Var_SymbolAuswahl.Create(), 0, true, 214, "Text_Symbolauswahl", 
+          // ParameterType.Symbol; its 1017 is one of the numbers Var_SymbolAuswahl lists.
+          Initialize(44, AddressAttribute.None, 2, 65535UL, 0, 1017, ParameterType.Symbol, Var_SymbolAuswahl.Create(), 0, true, 214, "Text_Symbolauswahl", 
                      "hlpTxt$App_TextSymbolanzeige$Par_SymbolAuswahl");
         }
         public static Pag_Kanal1.Par_SymbolAuswahl Create(MELMENEX.toolB.ProductData.Parameter parameter)
@@ -569,7 +569,7 @@ namespace MELMENEX.toolB.ProductDatabase
         Application = application;
         // 65535UL is the largest 2-byte unsigned value, matching the 2 passed before it and the
         // variable's upper bound.
-        Initialize(32, AddressAttribute.Individual, 2, 65535UL, 0, 49201, ParameterType.Binary, Var_ApplicationID.Create(), 0, false, 10, "Text_", 
+        Initialize(32, AddressAttribute.None, 2, 65535UL, 0, 49201, ParameterType.Unsigned, Var_ApplicationID.Create(), 0, false, 10, "Text_", 
                    null);
       }
       public static Par_ApplicationID Create(MELMENEX.toolB.ProductData.Application application)
@@ -618,7 +618,7 @@ namespace MELMENEX.toolB.ProductDatabase
         // Like the other data-point entries it uses 3 and 16777215UL, the largest 3-byte unsigned
         // value (2^24 - 1); first values step by 3 from channel 4 (17) to channel 8 (29), and the
         // later number steps by 1 from 5 to 9.
-        Initialize(20, AddressAttribute.Individual, 3, 16777215UL, 0, 262149, ParameterType.Binary, Var_DataPoint_AnzeigeKanal5.Create(), 0, false, 6, "Text_", 
+        Initialize(20, AddressAttribute.None, 3, 16777215UL, 0, 262149, ParameterType.Unsigned, Var_DataPoint_AnzeigeKanal5.Create(), 0, false, 6, "Text_", 
                    null);
       }
       public static Par_DataPoint_AnzeigeKanal5 Create(MELMENEX.toolB.ProductData.Application application)
@@ -649,7 +649,7 @@ namespace MELMENEX.toolB.ProductDatabase
         Application = application;
         // First value 23 sits 3 above channel 5's 20, and the later number 7 is one above channel
         // 5's 6.
-        Initialize(23, AddressAttribute.Individual, 3, 16777215UL, 0, 327686, ParameterType.Binary, Var_DataPoint_AnzeigeKanal6.Create(), 0, false, 7, "Text_", 
+        Initialize(23, AddressAttribute.None, 3, 16777215UL, 0, 327686, ParameterType.Unsigned, Var_DataPoint_AnzeigeKanal6.Create(), 0, false, 7, "Text_", 
                    null);
       }
       public static Par_DataPoint_AnzeigeKanal6 Create(MELMENEX.toolB.ProductData.Application application)
@@ -677,7 +677,7 @@ namespace MELMENEX.toolB.ProductDatabase
       {
         Application = application;
         // Same layout as channels 4 to 8: first value 26 and later number 8.
-        Initialize(26, AddressAttribute.Individual, 3, 16777215UL, 0, 393223, ParameterType.Binary, Var_DataPoint_AnzeigeKanal7.Create(), 0, false, 8, "Text_", 
+        Initialize(26, AddressAttribute.None, 3, 16777215UL, 0, 393223, ParameterType.Unsigned, Var_DataPoint_AnzeigeKanal7.Create(), 0, false, 8, "Text_", 
                    null);
       }
       public static Par_DataPoint_AnzeigeKanal7 Create(MELMENEX.toolB.ProductData.Application application)
@@ -705,7 +705,7 @@ namespace MELMENEX.toolB.ProductDatabase
       {
         Application = application;
         // Last of the channel steps: first value 29 and later number 9.
-        Initialize(29, AddressAttribute.Individual, 3, 16777215UL, 0, 458760, ParameterType.Binary, Var_DataPoint_AnzeigeKanal8.Create(), 0, false, 9, "Text_", 
+        Initialize(29, AddressAttribute.None, 3, 16777215UL, 0, 458760, ParameterType.Unsigned, Var_DataPoint_AnzeigeKanal8.Create(), 0, false, 9, "Text_", 
                    null);
       }
       public static Par_DataPoint_AnzeigeKanal8 Create(MELMENEX.toolB.ProductData.Application application)
@@ -734,7 +734,7 @@ namespace MELMENEX.toolB.ProductDatabase
         Application = application;
         // Though it appears after channel 8, it holds the lowest first value, 17, and later number
         // 5, so order in this file says nothing about these values.
-        Initialize(17, AddressAttribute.Individual, 3, 16777215UL, 0, 196612, ParameterType.Binary, Var_DataPoint_AnzeigeKanal4.Create(), 0, false, 5, "Text_", 
+        Initialize(17, AddressAttribute.None, 3, 16777215UL, 0, 196612, ParameterType.Unsigned, Var_DataPoint_AnzeigeKanal4.Create(), 0, false, 5, "Text_", 
                    null);
       }
       public static Par_DataPoint_AnzeigeKanal4 Create(MELMENEX.toolB.ProductData.Application application)

@@ -652,7 +652,7 @@ namespace MELMENEX.toolB.ProductDatabase
 				base.Application = application;
 				// The upper bound 255 is 2^8 − 1, the largest unsigned one-byte value, and it
 				// equals the maximum given to the nested variable, so the two ranges agree.
-				base.Initialize(5u, AddressAttribute.AAT_Module, 1u, (ulong)255L, 0, 8, ParameterType.PT_UNSIGNED_INTEGER, Par_DataPointEntries.Var_DataPointEntries.Create(), 0, false, 0, "Text_AnzahlderObjekte");
+				base.Initialize(5u, AddressAttribute.None, 1u, (ulong)255L, 0, 8, ParameterType.Unsigned, Par_DataPointEntries.Var_DataPointEntries.Create(), 0, false, 0, "Text_AnzahlderObjekte");
 			}
 
 			public static Par_DataPointEntries Create(Application application)
@@ -690,7 +690,7 @@ namespace MELMENEX.toolB.ProductDatabase
 				base.Application = application;
 				// The upper bound 65535 is 2^16 − 1 and matches the nested variable. The number
 				// before the text key goes 0, 1, 2, 3 across this group of parameters.
-				base.Initialize(6u, AddressAttribute.AAT_Module, 2u, (ulong)65535L, 0, 77, ParameterType.PT_UNSIGNED_INTEGER, Par_SizeOfConfigBlock.Var_SizeOfConfigBlock.Create(), 0, false, 1, "Text_AnzahlderDatendieandasDisplaygesendetwerden");
+				base.Initialize(6u, AddressAttribute.None, 2u, (ulong)65535L, 0, 77, ParameterType.Unsigned, Par_SizeOfConfigBlock.Var_SizeOfConfigBlock.Create(), 0, false, 1, "Text_AnzahlderDatendieandasDisplaygesendetwerden");
 			}
 
 			public static Par_SizeOfConfigBlock Create(Application application)
@@ -724,7 +724,7 @@ namespace MELMENEX.toolB.ProductDatabase
 				base.Application = application;
 				// 16777215 is 2^24 − 1, the largest three-byte unsigned value, and matches the
 				// nested variable's maximum.
-				base.Initialize(8u, AddressAttribute.AAT_Module, 3u, (ulong)16777215L, 0, 1, ParameterType.PT_UNSIGNED_INTEGER, Par_DataPoint_AnzeigeKanal1.Var_DataPoint_AnzeigeKanal1.Create(), 0, false, 2, "Text_");
+				base.Initialize(8u, AddressAttribute.None, 3u, (ulong)16777215L, 0, 1, ParameterType.Unsigned, Par_DataPoint_AnzeigeKanal1.Var_DataPoint_AnzeigeKanal1.Create(), 0, false, 2, "Text_");
 			}
 
 			public static Par_DataPoint_AnzeigeKanal1 Create(Application application)
@@ -759,7 +759,7 @@ namespace MELMENEX.toolB.ProductDatabase
 				base.Application = application;
 				// Uses the same address attribute, upper bound and type as channel one, with its
 				// own values in the other positions.
-				base.Initialize(11u, AddressAttribute.AAT_Module, 3u, (ulong)16777215L, 0, 65538, ParameterType.PT_UNSIGNED_INTEGER, Par_DataPoint_AnzeigeKanal2.Var_DataPoint_AnzeigeKanal2.Create(), 0, false, 3, "Text_");
+				base.Initialize(11u, AddressAttribute.None, 3u, (ulong)16777215L, 0, 65538, ParameterType.Unsigned, Par_DataPoint_AnzeigeKanal2.Var_DataPoint_AnzeigeKanal2.Create(), 0, false, 3, "Text_");
 			}
 
 			public static Par_DataPoint_AnzeigeKanal2 Create(Application application)

@@ -125,7 +125,7 @@ namespace MELMENEX.toolB.ProductDatabase
 				private Par_SymbolAuswahl(MELMENEX.toolB.ProductData.Parameter parameter)
 				{
 					this.ParentParameter = parameter;
-					this.Initialize(44, (MELMENEX.toolB.PDBEnums.AddressAttribute)0, 2, 65535, 0, 1017, (MELMENEX.toolB.PDBEnums.ParameterType)2, App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal1.Par_SymbolAuswahl.Var_SymbolAuswahl.Create(), 0, true, 214, "Text_Symbolauswahl", null);
+					this.Initialize(44, MELMENEX.toolB.PDBEnums.AddressAttribute.None, 2, 65535, 0, 1017, MELMENEX.toolB.PDBEnums.ParameterType.Symbol, App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal1.Par_SymbolAuswahl.Var_SymbolAuswahl.Create(), 0, true, 214, "Text_Symbolauswahl", null);
 				}
 				
 				/// <summary>
@@ -155,7 +155,7 @@ namespace MELMENEX.toolB.ProductDatabase
 			
 			/// <summary>
 			/// Text line used for type 0. It passes a string ("Text_Text") where enumerated options
-			/// pass a number, with ParameterType 11 and no variable object. It shares its first
+			/// pass a number, with ParameterType.Text and no variable object. It shares its first
 			/// Initialize argument, 40, with Par_OffsetText1Bei1Bit and Par_OffsetText1.
 			/// </summary>
 			public class Par_OffsetText1BeiStatisch : MELMENEX.toolB.ProductData.Parameter
@@ -163,7 +163,7 @@ namespace MELMENEX.toolB.ProductDatabase
 				private Par_OffsetText1BeiStatisch(MELMENEX.toolB.ProductData.Parameter parameter)
 				{
 					this.ParentParameter = parameter;
-					this.Initialize(40, (MELMENEX.toolB.PDBEnums.AddressAttribute)0, 36, 0, 0, "Text_Text", (MELMENEX.toolB.PDBEnums.ParameterType)11, null, 0, true, 212, "Text_Textzeile", null);
+					this.Initialize(40, MELMENEX.toolB.PDBEnums.AddressAttribute.None, 36, 0, 0, "Text_Text", MELMENEX.toolB.PDBEnums.ParameterType.Text, null, 0, true, 212, "Text_Textzeile", null);
 				}
 				
 				public new static App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal1.Par_OffsetText1BeiStatisch Create(MELMENEX.toolB.ProductData.Parameter parameter)
@@ -198,7 +198,7 @@ namespace MELMENEX.toolB.ProductDatabase
 				private Par_OffsetText1Bei1Bit(MELMENEX.toolB.ProductData.Parameter parameter)
 				{
 					this.ParentParameter = parameter;
-					this.Initialize(40, (MELMENEX.toolB.PDBEnums.AddressAttribute)0, 36, 0, 0, "Text_ausgeschaltet", (MELMENEX.toolB.PDBEnums.ParameterType)11, null, 0, true, 212, "Text_TextbeiObjektwert0", null);
+					this.Initialize(40, MELMENEX.toolB.PDBEnums.AddressAttribute.None, 36, 0, 0, "Text_ausgeschaltet", MELMENEX.toolB.PDBEnums.ParameterType.Text, null, 0, true, 212, "Text_TextbeiObjektwert0", null);
 				}
 				
 				public new static App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal1.Par_OffsetText1Bei1Bit Create(MELMENEX.toolB.ProductData.Parameter parameter)
@@ -231,7 +231,7 @@ namespace MELMENEX.toolB.ProductDatabase
 				private Par_OffsetText1(MELMENEX.toolB.ProductData.Parameter parameter)
 				{
 					this.ParentParameter = parameter;
-					this.Initialize(40, (MELMENEX.toolB.PDBEnums.AddressAttribute)0, 36, 0, 0, "Text_Text", (MELMENEX.toolB.PDBEnums.ParameterType)11, null, 0, true, 212, "Text_Titel", null);
+					this.Initialize(40, MELMENEX.toolB.PDBEnums.AddressAttribute.None, 36, 0, 0, "Text_Text", MELMENEX.toolB.PDBEnums.ParameterType.Text, null, 0, true, 212, "Text_Titel", null);
 				}
 				
 				public new static App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal1.Par_OffsetText1 Create(MELMENEX.toolB.ProductData.Parameter parameter)
@@ -285,7 +285,7 @@ namespace MELMENEX.toolB.ProductDatabase
 					// Among the single-bit options sharing a first argument here, the fourth
 					// argument is 1 shifted left by the fifth (16 = 1 << 4). The options on 39 and
 					// 37 each use distinct pairs.
-					this.Initialize(38, (MELMENEX.toolB.PDBEnums.AddressAttribute)0, 1, 16, 4, 1, (MELMENEX.toolB.PDBEnums.ParameterType)1, App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal1.Par_Text2.Var_Text2.Create(), 0, true, 207, "Text_Einheitenanzeige", null);
+					this.Initialize(38, MELMENEX.toolB.PDBEnums.AddressAttribute.None, 1, 16, 4, 1, MELMENEX.toolB.PDBEnums.ParameterType.Enum, App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal1.Par_Text2.Var_Text2.Create(), 0, true, 207, "Text_Einheitenanzeige", null);
 				}
 				
 				public new static App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal1.Par_Text2 Create(MELMENEX.toolB.ProductData.Parameter parameter)
@@ -319,7 +319,7 @@ namespace MELMENEX.toolB.ProductDatabase
 				private Par_OffsetText2(MELMENEX.toolB.ProductData.Parameter parameter)
 				{
 					this.ParentParameter = parameter;
-					this.Initialize(42, (MELMENEX.toolB.PDBEnums.AddressAttribute)0, 36, 0, 0, "Text_Text", (MELMENEX.toolB.PDBEnums.ParameterType)11, null, 0, true, 213, "Text_Einheit", null);
+					this.Initialize(42, MELMENEX.toolB.PDBEnums.AddressAttribute.None, 36, 0, 0, "Text_Text", MELMENEX.toolB.PDBEnums.ParameterType.Text, null, 0, true, 213, "Text_Einheit", null);
 				}
 				
 				public new static App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal1.Par_OffsetText2 Create(MELMENEX.toolB.ProductData.Parameter parameter)
@@ -352,7 +352,7 @@ namespace MELMENEX.toolB.ProductDatabase
 				private Par_OffsetText2Bei1bit(MELMENEX.toolB.ProductData.Parameter parameter)
 				{
 					this.ParentParameter = parameter;
-					this.Initialize(42, (MELMENEX.toolB.PDBEnums.AddressAttribute)0, 36, 0, 0, "Text_eingeschaltet", (MELMENEX.toolB.PDBEnums.ParameterType)11, null, 0, true, 213, "Text_TextbeiObjektwert1", null);
+					this.Initialize(42, MELMENEX.toolB.PDBEnums.AddressAttribute.None, 36, 0, 0, "Text_eingeschaltet", MELMENEX.toolB.PDBEnums.ParameterType.Text, null, 0, true, 213, "Text_TextbeiObjektwert1", null);
 				}
 				
 				public new static App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal1.Par_OffsetText2Bei1bit Create(MELMENEX.toolB.ProductData.Parameter parameter)
@@ -405,7 +405,7 @@ namespace MELMENEX.toolB.ProductDatabase
 					this.ParentParameter = parameter;
 					// Fourth and fifth arguments 2 and 1 differ from Par_Zeitformat's 4 and 2 and
 					// from Par_Datumsformat's 8 and 3, so the three options on 39 do not overlap.
-					this.Initialize(39, (MELMENEX.toolB.PDBEnums.AddressAttribute)0, 1, 2, 1, 1, (MELMENEX.toolB.PDBEnums.ParameterType)1, App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal1.Par_AusgabeWochentag.Var_AusgabeWochentag.Create(), 0, true, 209, "Text_AusgabedesWochentags", null);
+					this.Initialize(39, MELMENEX.toolB.PDBEnums.AddressAttribute.None, 1, 2, 1, 1, MELMENEX.toolB.PDBEnums.ParameterType.Enum, App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal1.Par_AusgabeWochentag.Var_AusgabeWochentag.Create(), 0, true, 209, "Text_AusgabedesWochentags", null);
 				}
 				
 				public new static App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal1.Par_AusgabeWochentag Create(MELMENEX.toolB.ProductData.Parameter parameter)
@@ -453,7 +453,7 @@ namespace MELMENEX.toolB.ProductDatabase
 				private Par_Zeitformat(MELMENEX.toolB.ProductData.Parameter parameter)
 				{
 					this.ParentParameter = parameter;
-					this.Initialize(39, (MELMENEX.toolB.PDBEnums.AddressAttribute)0, 1, 4, 2, 0, (MELMENEX.toolB.PDBEnums.ParameterType)1, App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal1.Par_Zeitformat.Var_Zeitformat.Create(), 0, true, 210, "Text_FormatderUhrzeit", null);
+					this.Initialize(39, MELMENEX.toolB.PDBEnums.AddressAttribute.None, 1, 4, 2, 0, MELMENEX.toolB.PDBEnums.ParameterType.Enum, App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal1.Par_Zeitformat.Var_Zeitformat.Create(), 0, true, 210, "Text_FormatderUhrzeit", null);
 				}
 				
 				public new static App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal1.Par_Zeitformat Create(MELMENEX.toolB.ProductData.Parameter parameter)
@@ -501,7 +501,7 @@ namespace MELMENEX.toolB.ProductDatabase
 				private Par_Datumsformat(MELMENEX.toolB.ProductData.Parameter parameter)
 				{
 					this.ParentParameter = parameter;
-					this.Initialize(39, (MELMENEX.toolB.PDBEnums.AddressAttribute)0, 1, 8, 3, 0, (MELMENEX.toolB.PDBEnums.ParameterType)1, App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal1.Par_Datumsformat.Var_Datumsformat.Create(), 0, true, 211, "Text_Datumsformat", null);
+					this.Initialize(39, MELMENEX.toolB.PDBEnums.AddressAttribute.None, 1, 8, 3, 0, MELMENEX.toolB.PDBEnums.ParameterType.Enum, App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal1.Par_Datumsformat.Var_Datumsformat.Create(), 0, true, 211, "Text_Datumsformat", null);
 				}
 				
 				public new static App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal1.Par_Datumsformat Create(MELMENEX.toolB.ProductData.Parameter parameter)
@@ -565,7 +565,7 @@ namespace MELMENEX.toolB.ProductDatabase
 						this.ParentParameter = parameter;
 						// Shares first argument 37 with Par_TextBeiDPUpdate, using 64 and 6
 						// against that option's 128 and 7.
-						this.Initialize(37, (MELMENEX.toolB.PDBEnums.AddressAttribute)0, 1, 64, 6, 1, (MELMENEX.toolB.PDBEnums.ParameterType)1, App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal1.Pag_TextdarstellungKanal1.Par_TextScrollen.Var_TextScrollen.Create(), 0, true, 202, "Text_ScrollendesTextes", null);
+						this.Initialize(37, MELMENEX.toolB.PDBEnums.AddressAttribute.None, 1, 64, 6, 1, MELMENEX.toolB.PDBEnums.ParameterType.Enum, App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal1.Pag_TextdarstellungKanal1.Par_TextScrollen.Var_TextScrollen.Create(), 0, true, 202, "Text_ScrollendesTextes", null);
 					}
 					
 					public new static App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal1.Pag_TextdarstellungKanal1.Par_TextScrollen Create(MELMENEX.toolB.ProductData.Parameter parameter)
@@ -596,7 +596,7 @@ namespace MELMENEX.toolB.ProductDatabase
 					private Par_TextBeiDPUpdate(MELMENEX.toolB.ProductData.Parameter parameter)
 					{
 						this.ParentParameter = parameter;
-						this.Initialize(37, (MELMENEX.toolB.PDBEnums.AddressAttribute)0, 1, 128, 7, 1, (MELMENEX.toolB.PDBEnums.ParameterType)1, App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal1.Pag_TextdarstellungKanal1.Par_TextBeiDPUpdate.Var_TextBeiDPUpdate.Create(), 0, true, 203, "Text_TexterscheintbeiUpdatedesDatenpunktes", null);
+						this.Initialize(37, MELMENEX.toolB.PDBEnums.AddressAttribute.None, 1, 128, 7, 1, MELMENEX.toolB.PDBEnums.ParameterType.Enum, App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal1.Pag_TextdarstellungKanal1.Par_TextBeiDPUpdate.Var_TextBeiDPUpdate.Create(), 0, true, 203, "Text_TexterscheintbeiUpdatedesDatenpunktes", null);
 					}
 					
 					public new static App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal1.Pag_TextdarstellungKanal1.Par_TextBeiDPUpdate Create(MELMENEX.toolB.ProductData.Parameter parameter)
@@ -632,13 +632,13 @@ namespace MELMENEX.toolB.ProductDatabase
 				}
 				
 				/// <summary>
-				/// A page, unlike an option: AddressAttribute 1, ParameterType 0, and a null
+				/// A page, unlike an option: AddressAttribute.NoAddress, ParameterType.Page, and a null
 				/// default and variable. Its parent is set from the channel page that creates it.
 				/// </summary>
 				private Pag_TextdarstellungKanal1(MELMENEX.toolB.ProductData.Parameter parameter)
 				{
 					this.ParentParameter = parameter;
-					this.Initialize(0, (MELMENEX.toolB.PDBEnums.AddressAttribute)1, 1, 255, 0, null, (MELMENEX.toolB.PDBEnums.ParameterType)0, null, 0, true, 220, "Text_Textdarstellung", null);
+					this.Initialize(0, MELMENEX.toolB.PDBEnums.AddressAttribute.NoAddress, 1, 255, 0, null, MELMENEX.toolB.PDBEnums.ParameterType.Page, null, 0, true, 220, "Text_Textdarstellung", null);
 				}
 				
 				public new static App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal1.Pag_TextdarstellungKanal1 Create(MELMENEX.toolB.ProductData.Parameter parameter)
@@ -676,7 +676,7 @@ namespace MELMENEX.toolB.ProductDatabase
 					this.ParentParameter = parameter;
 					// Object-type option for channel 2. Its first Initialize argument is 46. Its
 					// value is the one sibling options read at position 0 of their page.
-					this.Initialize(46, (MELMENEX.toolB.PDBEnums.AddressAttribute)0, 1, 63, 0, 1, (MELMENEX.toolB.PDBEnums.ParameterType)1, App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal2.Par_Objekttyp.Var_Objekttyp.Create(), 0, true, 201, "Text_Objekttyp", null);
+					this.Initialize(46, MELMENEX.toolB.PDBEnums.AddressAttribute.None, 1, 63, 0, 1, MELMENEX.toolB.PDBEnums.ParameterType.Enum, App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal2.Par_Objekttyp.Var_Objekttyp.Create(), 0, true, 201, "Text_Objekttyp", null);
 				}
 				
 				public new static App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal2.Par_Objekttyp Create(MELMENEX.toolB.ProductData.Parameter parameter)
@@ -693,7 +693,7 @@ namespace MELMENEX.toolB.ProductDatabase
 			private Pag_Kanal2(MELMENEX.toolB.ProductData.Application application)
 			{
 				this.Application = application;
-				this.Initialize(0, (MELMENEX.toolB.PDBEnums.AddressAttribute)1, 1, 255, 0, null, (MELMENEX.toolB.PDBEnums.ParameterType)0, null, 0, true, 300, "Text_Kanal2", null);
+				this.Initialize(0, MELMENEX.toolB.PDBEnums.AddressAttribute.NoAddress, 1, 255, 0, null, MELMENEX.toolB.PDBEnums.ParameterType.Page, null, 0, true, 300, "Text_Kanal2", null);
 			}
 			
 			public new static App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal2 Create(MELMENEX.toolB.ProductData.Application application)

@@ -26,10 +26,10 @@ namespace MELMENEX.toolB.ProductDatabase
             private Pag_Kanal4(Application application)
             {
                 this.Application = application;
-                // The page is a Block with no address and a null default, so it carries no value
+                // The page is of type Page with no address and a null default, so it carries no value
                 // of its own and exposes its settings through Parameters; Text_Kanal4 is its label
                 // key.
-                Initialize(0x0, AddressAttribute.NoAddress, 1, 0xFF, 0x00, null, ParameterType.Block, null, 0, true, 500, "Text_Kanal4", null);
+                Initialize(0x0, AddressAttribute.NoAddress, 1, 0xFF, 0x00, null, ParameterType.Page, null, 0, true, 500, "Text_Kanal4", null);
             }
             /// <summary>
             /// The constructor is private, so this is the only way to build the page; the
@@ -98,7 +98,7 @@ namespace MELMENEX.toolB.ProductDatabase
                     this.ParentParameter = parameter;
                     // Mask 0x3F with shift 0 keeps values 0 to 63, enough for the largest option,
                     // 13. The default of 1 selects Text_1Bit.
-                    Initialize(0x0040, AddressAttribute.None, 1, 0x3F, 0, 1, ParameterType.Alphabetic, Var_Objekttyp.Create(), 0, true, 201, "Text_Objekttyp", null);
+                    Initialize(0x0040, AddressAttribute.None, 1, 0x3F, 0, 1, ParameterType.Enum, Var_Objekttyp.Create(), 0, true, 201, "Text_Objekttyp", null);
                 }
                 public static Par_Objekttyp Create(Parameter parameter)
                 {
@@ -147,7 +147,7 @@ namespace MELMENEX.toolB.ProductDatabase
                     // Mask 0x03 at shift 0 holds two bits (values 0 to 3), which matches the 0 to
                     // 3 range of Var_Anzahl_Kommastellen. Bits 2 and 4 of slot 0x0041 are left for
                     // Par_Beschreibung and Par_Text2.
-                    Initialize(0x0041, AddressAttribute.None, 1, 0x03, 0, 0, ParameterType.UnSigned, Var_Anzahl_Kommastellen.Create(), 0, true, 204, "Text_AnzahlNachkommastellen", null);
+                    Initialize(0x0041, AddressAttribute.None, 1, 0x03, 0, 0, ParameterType.Unsigned, Var_Anzahl_Kommastellen.Create(), 0, true, 204, "Text_AnzahlNachkommastellen", null);
                 }
                 public static Par_Anzahl_Kommastellen Create(Parameter parameter)
                 {
@@ -195,7 +195,7 @@ namespace MELMENEX.toolB.ProductDatabase
                     // Mask 0x04 with shift 2 is the single bit 2 of slot 0x0041, next to the
                     // decimal places in bits 0 to 1 and Par_Text2 in bit 4. The default 0 selects
                     // Text_Titel.
-                    Initialize(0x0041, AddressAttribute.None, 1, 0x04, 2, 0, ParameterType.Alphabetic, Var_Beschreibung.Create(), 0, false, 205, "Text_Beschreibungdurch", null);
+                    Initialize(0x0041, AddressAttribute.None, 1, 0x04, 2, 0, ParameterType.Enum, Var_Beschreibung.Create(), 0, false, 205, "Text_Beschreibungdurch", null);
                 }
                 public static Par_Beschreibung Create(Parameter parameter)
                 {
@@ -259,7 +259,7 @@ namespace MELMENEX.toolB.ProductDatabase
                     this.ParentParameter = parameter;
                     // This setting is two bytes wide with the full mask 0xFFFF and no shift. Its
                     // default of 1017 is one of the values listed in Var_SymbolAuswahl.
-                    Initialize(0x0047, AddressAttribute.None, 2, 0xFFFF, 0, 1017, ParameterType.Enumeration, Var_SymbolAuswahl.Create(), 0, true, 214, "Text_Symbolauswahl", null);
+                    Initialize(0x0047, AddressAttribute.None, 2, 0xFFFF, 0, 1017, ParameterType.Symbol, Var_SymbolAuswahl.Create(), 0, true, 214, "Text_Symbolauswahl", null);
                 }
                 public static Par_SymbolAuswahl Create(Parameter parameter)
                 {
@@ -400,7 +400,7 @@ namespace MELMENEX.toolB.ProductDatabase
                     // Mask 0x10 with shift 4 is bit 4 of slot 0x0041. The default 1
                     // (Text_aktiviert) means that, unless changed, the unit text in
                     // Par_OffsetText2 shows whenever this switch shows.
-                    Initialize(0x0041, AddressAttribute.None, 1, 0x10, 4, 1, ParameterType.Alphabetic, Var_Text2.Create(), 0, true, 207, "Text_Einheitenanzeige", null);
+                    Initialize(0x0041, AddressAttribute.None, 1, 0x10, 4, 1, ParameterType.Enum, Var_Text2.Create(), 0, true, 207, "Text_Einheitenanzeige", null);
                 }
                 public static Par_Text2 Create(Parameter parameter)
                 {
@@ -521,7 +521,7 @@ namespace MELMENEX.toolB.ProductDatabase
                     this.ParentParameter = parameter;
                     // Mask 0x02 with shift 1 is bit 1 of slot 0x0042, alongside Par_Zeitformat
                     // (bit 2) and Par_Datumsformat (bit 3). The default 1 enables the output.
-                    Initialize(0x0042, AddressAttribute.None, 1, 0x02, 1, 1, ParameterType.Alphabetic, Var_AusgabeWochentag.Create(), 0, true, 209, "Text_AusgabedesWochentags", null);
+                    Initialize(0x0042, AddressAttribute.None, 1, 0x02, 1, 1, ParameterType.Enum, Var_AusgabeWochentag.Create(), 0, true, 209, "Text_AusgabedesWochentags", null);
                 }
                 public static Par_AusgabeWochentag Create(Parameter parameter)
                 {
@@ -567,7 +567,7 @@ namespace MELMENEX.toolB.ProductDatabase
                     this.ParentParameter = parameter;
                     // Mask 0x04 with shift 2 is bit 2 of slot 0x0042. The default 0 selects
                     // Text_24h.
-                    Initialize(0x0042, AddressAttribute.None, 1, 0x04, 2, 0, ParameterType.Alphabetic, Var_Zeitformat.Create(), 0, true, 210, "Text_FormatderUhrzeit", null);
+                    Initialize(0x0042, AddressAttribute.None, 1, 0x04, 2, 0, ParameterType.Enum, Var_Zeitformat.Create(), 0, true, 210, "Text_FormatderUhrzeit", null);
                 }
                 public static Par_Zeitformat Create(Parameter parameter)
                 {
@@ -612,7 +612,7 @@ namespace MELMENEX.toolB.ProductDatabase
                     this.ParentParameter = parameter;
                     // Mask 0x08 with shift 3 is bit 3 of slot 0x0042. The default 0 selects
                     // Text_TTMMJJ.
-                    Initialize(0x0042, AddressAttribute.None, 1, 0x08, 3, 0, ParameterType.Alphabetic, Var_Datumsformat.Create(), 0, true, 211, "Text_Datumsformat", null);
+                    Initialize(0x0042, AddressAttribute.None, 1, 0x08, 3, 0, ParameterType.Enum, Var_Datumsformat.Create(), 0, true, 211, "Text_Datumsformat", null);
                 }
                 public static Par_Datumsformat Create(Parameter parameter)
                 {
@@ -683,7 +683,7 @@ namespace MELMENEX.toolB.ProductDatabase
                         this.ParentParameter = parameter;
                         // Mask 0x80 with shift 7 is the top bit of slot 0x0037. The default 1
                         // selects Text_aktiviert.
-                        Initialize(0x0037, AddressAttribute.None, 1, 0x80, 0x07, 1, ParameterType.Alphabetic, Var_TextBeiDPUpdate.Create(), 0, true, 203, "Text_TexterscheintbeiUpdatedesDatenpunktes", null);
+                        Initialize(0x0037, AddressAttribute.None, 1, 0x80, 0x07, 1, ParameterType.Enum, Var_TextBeiDPUpdate.Create(), 0, true, 203, "Text_TexterscheintbeiUpdatedesDatenpunktes", null);
                     }
                     public static Par_TextBeiDPUpdate Create(Parameter parameter)
                     {

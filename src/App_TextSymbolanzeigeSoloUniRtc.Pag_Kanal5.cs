@@ -23,7 +23,7 @@ namespace MELMENEX.toolB.ProductDatabase
 				private  Par_Zeitformat(Parameter parameter)
 				{
 					this.ParentParameter = parameter;
-					this.Initialize(75, PDBEnums.AddressAttribute.Undefined, 1,4, 2, 0, PDBEnums.ParameterType.Enum, Var_Zeitformat.Create(), 0, true,210, "Text_FormatderUhrzeit", null);
+					this.Initialize(75, PDBEnums.AddressAttribute.None, 1,4, 2, 0, PDBEnums.ParameterType.Enum, Var_Zeitformat.Create(), 0, true,210, "Text_FormatderUhrzeit", null);
 				}
 				public static Par_Zeitformat Create(Parameter parameter)
 				{
@@ -68,7 +68,7 @@ namespace MELMENEX.toolB.ProductDatabase
 				private  Par_Datumsformat(Parameter parameter)
 				{
 					this.ParentParameter = parameter;
-					this.Initialize(75, PDBEnums.AddressAttribute.Undefined, 1,8, 3, 0, PDBEnums.ParameterType.Enum, Var_Datumsformat.Create(), 0, true,211, "Text_Datumsformat", null);
+					this.Initialize(75, PDBEnums.AddressAttribute.None, 1,8, 3, 0, PDBEnums.ParameterType.Enum, Var_Datumsformat.Create(), 0, true,211, "Text_Datumsformat", null);
 				}
 				public static Par_Datumsformat Create(Parameter parameter)
 				{
@@ -139,7 +139,7 @@ namespace MELMENEX.toolB.ProductDatabase
 					private  Par_TextScrollen(Parameter parameter)
 					{
 						this.ParentParameter = parameter;
-						this.Initialize(73, PDBEnums.AddressAttribute.Undefined, 1,64, 6, 1, PDBEnums.ParameterType.Enum, Var_TextScrollen.Create(), 0, true,202, "Text_ScrollendesTextes", null);
+						this.Initialize(73, PDBEnums.AddressAttribute.None, 1,64, 6, 1, PDBEnums.ParameterType.Enum, Var_TextScrollen.Create(), 0, true,202, "Text_ScrollendesTextes", null);
 					}
 					public static Par_TextScrollen Create(Parameter parameter)
 					{
@@ -168,7 +168,7 @@ namespace MELMENEX.toolB.ProductDatabase
 					private  Par_TextBeiDPUpdate(Parameter parameter)
 					{
 						this.ParentParameter = parameter;
-						this.Initialize(73, PDBEnums.AddressAttribute.Undefined, 1,128, 7, 1, PDBEnums.ParameterType.Enum, Var_TextBeiDPUpdate.Create(), 0, true,203, "Text_TexterscheintbeiUpdatedesDatenpunktes", null);
+						this.Initialize(73, PDBEnums.AddressAttribute.None, 1,128, 7, 1, PDBEnums.ParameterType.Enum, Var_TextBeiDPUpdate.Create(), 0, true,203, "Text_TexterscheintbeiUpdatedesDatenpunktes", null);
 					}
 					public static Par_TextBeiDPUpdate Create(Parameter parameter)
 					{

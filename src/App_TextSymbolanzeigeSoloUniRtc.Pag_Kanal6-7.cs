@@ -54,7 +54,7 @@ namespace MELMENEX.toolB.ProductDatabase
 				private Par_OffsetText2Bei1bit(Parameter parameter)
 				{
 					this.ParentParameter = parameter;
-					base.Initialize(87, AddressAttribute.NONE, 36, 0UL, 0, "Text_eingeschaltet", ParameterType.ALPHANUMERIC, null, 0, true, 213, "Text_TextbeiObjektwert1");
+					base.Initialize(87, AddressAttribute.None, 36, 0UL, 0, "Text_eingeschaltet", ParameterType.Text, null, 0, true, 213, "Text_TextbeiObjektwert1");
 				}
 				public static Par_OffsetText2Bei1bit Create(Parameter parameter)
 				{
@@ -89,7 +89,7 @@ namespace MELMENEX.toolB.ProductDatabase
 				private Par_AusgabeWochentag(Parameter parameter)
 				{
 					this.ParentParameter = parameter;
-					base.Initialize(84, AddressAttribute.NONE, 1, 2UL, 1, 1, ParameterType.ENUM, Var_AusgabeWochentag.Create(), 0, true, 209, "Text_AusgabedesWochentags");
+					base.Initialize(84, AddressAttribute.None, 1, 2UL, 1, 1, ParameterType.Enum, Var_AusgabeWochentag.Create(), 0, true, 209, "Text_AusgabedesWochentags");
 				}
 				public static Par_AusgabeWochentag Create(Parameter parameter)
 				{
@@ -142,7 +142,7 @@ namespace MELMENEX.toolB.ProductDatabase
 				private Par_Zeitformat(Parameter parameter)
 				{
 					this.ParentParameter = parameter;
-					base.Initialize(84, AddressAttribute.NONE, 1, 4UL, 2, 0, ParameterType.ENUM, Var_Zeitformat.Create(), 0, true, 210, "Text_FormatderUhrzeit");
+					base.Initialize(84, AddressAttribute.None, 1, 4UL, 2, 0, ParameterType.Enum, Var_Zeitformat.Create(), 0, true, 210, "Text_FormatderUhrzeit");
 				}
 				public static Par_Zeitformat Create(Parameter parameter)
 				{
@@ -192,7 +192,7 @@ namespace MELMENEX.toolB.ProductDatabase
 				private Par_Datumsformat(Parameter parameter)
 				{
 					this.ParentParameter = parameter;
-					base.Initialize(84, AddressAttribute.NONE, 1, 8UL, 3, 0, ParameterType.ENUM, Var_Datumsformat.Create(), 0, true, 211, "Text_Datumsformat");
+					base.Initialize(84, AddressAttribute.None, 1, 8UL, 3, 0, ParameterType.Enum, Var_Datumsformat.Create(), 0, true, 211, "Text_Datumsformat");
 				}
 				public static Par_Datumsformat Create(Parameter parameter)
 				{
@@ -247,7 +247,7 @@ namespace MELMENEX.toolB.ProductDatabase
 				private Pag_TextdarstellungKanal6(Parameter parameter)
 				{
 					this.ParentParameter = parameter;
-					base.Initialize(0, AddressAttribute.PAGE, 1, 255UL, 0, null, ParameterType.HEADING, null, 0, true, 720, "Text_Textdarstellung");
+					base.Initialize(0, AddressAttribute.NoAddress, 1, 255UL, 0, null, ParameterType.Page, null, 0, true, 720, "Text_Textdarstellung");
 				}
 				public static Pag_TextdarstellungKanal6 Create(Parameter parameter)
 				{
@@ -284,7 +284,7 @@ namespace MELMENEX.toolB.ProductDatabase
 					private Par_TextScrollen(Parameter parameter)
 					{
 						this.ParentParameter = parameter;
-						base.Initialize(82, AddressAttribute.NONE, 1, 64UL, 6, 1, ParameterType.ENUM, Var_TextScrollen.Create(), 0, true, 202, "Text_ScrollendesTextes");
+						base.Initialize(82, AddressAttribute.None, 1, 64UL, 6, 1, ParameterType.Enum, Var_TextScrollen.Create(), 0, true, 202, "Text_ScrollendesTextes");
 					}
 					public static Par_TextScrollen Create(Parameter parameter)
 					{
@@ -316,7 +316,7 @@ namespace MELMENEX.toolB.ProductDatabase
 					private Par_TextBeiDPUpdate(Parameter parameter)
 					{
 						this.ParentParameter = parameter;
-						base.Initialize(82, AddressAttribute.NONE, 1, 128UL, 7, 1, ParameterType.ENUM, Var_TextBeiDPUpdate.Create(), 0, true, 203, "Text_TexterscheintbeiUpdatedesDatenpunktes");
+						base.Initialize(82, AddressAttribute.None, 1, 128UL, 7, 1, ParameterType.Enum, Var_TextBeiDPUpdate.Create(), 0, true, 203, "Text_TexterscheintbeiUpdatedesDatenpunktes");
 					}
 					public static Par_TextBeiDPUpdate Create(Parameter parameter)
 					{
@@ -411,7 +411,7 @@ namespace MELMENEX.toolB.ProductDatabase
 			private Pag_Kanal7(Application application)
 			{
 				Application = application;
-				base.Initialize(0, AddressAttribute.PAGE, 1, 255UL, 0, null, ParameterType.HEADING, null, 0, true, 800, "Text_Kanal7");
+				base.Initialize(0, AddressAttribute.NoAddress, 1, 255UL, 0, null, ParameterType.Page, null, 0, true, 800, "Text_Kanal7");
 			}
 			public static Pag_Kanal7 Create(Application application)
 			{
@@ -477,7 +477,7 @@ namespace MELMENEX.toolB.ProductDatabase
 				private Par_Objekttyp(Parameter parameter)
 				{
 					this.ParentParameter = parameter;
-					base.Initialize(91, AddressAttribute.NONE, 1, 63UL, 0, 1, ParameterType.ENUM, Var_Objekttyp.Create(), 0, true, 201, "Text_Objekttyp");
+					base.Initialize(91, AddressAttribute.None, 1, 63UL, 0, 1, ParameterType.Enum, Var_Objekttyp.Create(), 0, true, 201, "Text_Objekttyp");
 				}
 				public static Par_Objekttyp Create(Parameter parameter)
 				{
@@ -526,7 +526,7 @@ namespace MELMENEX.toolB.ProductDatabase
 				private Par_Anzahl_Kommastellen(Parameter parameter)
 				{
 					this.ParentParameter = parameter;
-					base.Initialize(92, AddressAttribute.NONE, 1, 3UL, 0, 0, ParameterType.UNSIGNED, Var_Anzahl_Kommastellen.Create(), 0, true, 204, "Text_AnzahlNachkommastellen");
+					base.Initialize(92, AddressAttribute.None, 1, 3UL, 0, 0, ParameterType.Unsigned, Var_Anzahl_Kommastellen.Create(), 0, true, 204, "Text_AnzahlNachkommastellen");
 				}
 				public static Par_Anzahl_Kommastellen Create(Parameter parameter)
 				{
@@ -572,7 +572,7 @@ namespace MELMENEX.toolB.ProductDatabase
 				private Par_Beschreibung(Parameter parameter)
 				{
 					this.ParentParameter = parameter;
-					base.Initialize(92, AddressAttribute.NONE, 1, 4UL, 2, 0, ParameterType.ENUM, Var_Beschreibung.Create(), 0, false, 205, "Text_Beschreibungdurch");
+					base.Initialize(92, AddressAttribute.None, 1, 4UL, 2, 0, ParameterType.Enum, Var_Beschreibung.Create(), 0, false, 205, "Text_Beschreibungdurch");
 				}
 				public static Par_Beschreibung Create(Parameter parameter)
 				{
@@ -626,7 +626,7 @@ namespace MELMENEX.toolB.ProductDatabase
 					this.ParentParameter = parameter;
 					// Registers the unit display setting, whose value other settings test. A
 					// stored value of 1 is what shows the second offset text.
-					base.Initialize(92, AddressAttribute.NONE, 1, 16UL, 4, 1, ParameterType.ENUM, Var_Text2.Create(), 0, true, 207, "Text_Einheitenanzeige");
+					base.Initialize(92, AddressAttribute.None, 1, 16UL, 4, 1, ParameterType.Enum, Var_Text2.Create(), 0, true, 207, "Text_Einheitenanzeige");
 				}
 				#region General
 				#endregion
@@ -641,7 +641,7 @@ namespace MELMENEX.toolB.ProductDatabase
 				private Par_SymbolAuswahl(Parameter parameter)
 				{
 					this.ParentParameter = parameter;
-					base.Initialize(98, AddressAttribute.NONE, 2, 65535UL, 0, 1017, ParameterType.ICON, Var_SymbolAuswahl.Create(), 0, true, 214, "Text_Symbolauswahl");
+					base.Initialize(98, AddressAttribute.None, 2, 65535UL, 0, 1017, ParameterType.Symbol, Var_SymbolAuswahl.Create(), 0, true, 214, "Text_Symbolauswahl");
 				}
 				public static Par_SymbolAuswahl Create(Parameter parameter)
 				{
@@ -696,7 +696,7 @@ namespace MELMENEX.toolB.ProductDatabase
 				private Par_OffsetText1BeiStatisch(Parameter parameter)
 				{
 					this.ParentParameter = parameter;
-					base.Initialize(94, AddressAttribute.NONE, 36, 0UL, 0, "Text_Text", ParameterType.ALPHANUMERIC, null, 0, true, 212, "Text_Textzeile");
+					base.Initialize(94, AddressAttribute.None, 36, 0UL, 0, "Text_Text", ParameterType.Text, null, 0, true, 212, "Text_Textzeile");
 				}
 				public static Par_OffsetText1BeiStatisch Create(Parameter parameter)
 				{
@@ -731,7 +731,7 @@ namespace MELMENEX.toolB.ProductDatabase
 				private Par_OffsetText1Bei1Bit(Parameter parameter)
 				{
 					this.ParentParameter = parameter;
-					base.Initialize(94, AddressAttribute.NONE, 36, 0UL, 0, "Text_ausgeschaltet", ParameterType.ALPHANUMERIC, null, 0, true, 212, "Text_TextbeiObjektwert0");
+					base.Initialize(94, AddressAttribute.None, 36, 0UL, 0, "Text_ausgeschaltet", ParameterType.Text, null, 0, true, 212, "Text_TextbeiObjektwert0");
 				}
 				public static Par_OffsetText1Bei1Bit Create(Parameter parameter)
 				{
@@ -766,7 +766,7 @@ namespace MELMENEX.toolB.ProductDatabase
 				private Par_OffsetText1(Parameter parameter)
 				{
 					this.ParentParameter = parameter;
-					base.Initialize(94, AddressAttribute.NONE, 36, 0UL, 0, "Text_Text", ParameterType.ALPHANUMERIC, null, 0, true, 212, "Text_Titel");
+					base.Initialize(94, AddressAttribute.None, 36, 0UL, 0, "Text_Text", ParameterType.Text, null, 0, true, 212, "Text_Titel");
 				}
 				public static Par_OffsetText1 Create(Parameter parameter)
 				{

@@ -29,7 +29,7 @@ namespace MELMENEX.toolB.ProductDatabase
 				private  Par_Objekttyp(Parameter parameter)
 				{
 					this.ParentParameter = parameter;
-					this.Initialize(82, PDBEnums.AddressAttribute.Undefined, 1,63, 0, 1, PDBEnums.ParameterType.Enum, Var_Objekttyp.Create(), 0, true,201, "Text_Objekttyp", null);
+					this.Initialize(82, PDBEnums.AddressAttribute.None, 1,63, 0, 1, PDBEnums.ParameterType.Enum, Var_Objekttyp.Create(), 0, true,201, "Text_Objekttyp", null);
 				}
 				public static Par_Objekttyp Create(Parameter parameter)
 				{
@@ -73,7 +73,7 @@ namespace MELMENEX.toolB.ProductDatabase
 				private  Par_Anzahl_Kommastellen(Parameter parameter)
 				{
 					this.ParentParameter = parameter;
-					this.Initialize(83, PDBEnums.AddressAttribute.Undefined, 1,3, 0, 0, PDBEnums.ParameterType.ParaValueEnum, Var_Anzahl_Kommastellen.Create(), 0, true,204, "Text_AnzahlNachkommastellen", null);
+					this.Initialize(83, PDBEnums.AddressAttribute.None, 1,3, 0, 0, PDBEnums.ParameterType.Unsigned, Var_Anzahl_Kommastellen.Create(), 0, true,204, "Text_AnzahlNachkommastellen", null);
 				}
 				public static Par_Anzahl_Kommastellen Create(Parameter parameter)
 				{
@@ -114,7 +114,7 @@ namespace MELMENEX.toolB.ProductDatabase
 				private  Par_Beschreibung(Parameter parameter)
 				{
 					this.ParentParameter = parameter;
-					this.Initialize(83, PDBEnums.AddressAttribute.Undefined, 1,4, 2, 0, PDBEnums.ParameterType.Enum, Var_Beschreibung.Create(), 0, false,205, "Text_Beschreibungdurch", null);
+					this.Initialize(83, PDBEnums.AddressAttribute.None, 1,4, 2, 0, PDBEnums.ParameterType.Enum, Var_Beschreibung.Create(), 0, false,205, "Text_Beschreibungdurch", null);
 				}
 				public static Par_Beschreibung Create(Parameter parameter)
 				{
@@ -160,7 +160,7 @@ namespace MELMENEX.toolB.ProductDatabase
 				private  Par_SymbolAuswahl(Parameter parameter)
 				{
 					this.ParentParameter = parameter;
-					this.Initialize(89, PDBEnums.AddressAttribute.Undefined, 2,65535, 0, 1017, PDBEnums.ParameterType.SymbolEnum, Var_SymbolAuswahl.Create(), 0, true,214, "Text_Symbolauswahl", null);
+					this.Initialize(89, PDBEnums.AddressAttribute.None, 2,65535, 0, 1017, PDBEnums.ParameterType.Symbol, Var_SymbolAuswahl.Create(), 0, true,214, "Text_Symbolauswahl", null);
 				}
 				public static Par_SymbolAuswahl Create(Parameter parameter)
 				{
@@ -212,7 +212,7 @@ namespace MELMENEX.toolB.ProductDatabase
 					this.ParentParameter = parameter;
 					// Text parameters pass a text key in the place where the enum parameters pass
 					// a number, and they pass null instead of a Var_ options object.
-					this.Initialize(85, PDBEnums.AddressAttribute.Undefined, 36,0, 0, "Text_Text", PDBEnums.ParameterType.Language, null, 0, true,212, "Text_Textzeile", null);
+					this.Initialize(85, PDBEnums.AddressAttribute.None, 36,0, 0, "Text_Text", PDBEnums.ParameterType.Text, null, 0, true,212, "Text_Textzeile", null);
 				}
 				public static Par_OffsetText1BeiStatisch Create(Parameter parameter)
 				{
@@ -240,7 +240,7 @@ namespace MELMENEX.toolB.ProductDatabase
 				private  Par_OffsetText1Bei1Bit(Parameter parameter)
 				{
 					this.ParentParameter = parameter;
-					this.Initialize(85, PDBEnums.AddressAttribute.Undefined, 36,0, 0, "Text_ausgeschaltet", PDBEnums.ParameterType.Language, null, 0, true,212, "Text_TextbeiObjektwert0", null);
+					this.Initialize(85, PDBEnums.AddressAttribute.None, 36,0, 0, "Text_ausgeschaltet", PDBEnums.ParameterType.Text, null, 0, true,212, "Text_TextbeiObjektwert0", null);
 				}
 				public static Par_OffsetText1Bei1Bit Create(Parameter parameter)
 				{
@@ -265,7 +265,7 @@ namespace MELMENEX.toolB.ProductDatabase
 				private  Par_OffsetText1(Parameter parameter)
 				{
 					this.ParentParameter = parameter;
-					this.Initialize(85, PDBEnums.AddressAttribute.Undefined, 36,0, 0, "Text_Text", PDBEnums.ParameterType.Language, null, 0, true,212, "Text_Titel", null);
+					this.Initialize(85, PDBEnums.AddressAttribute.None, 36,0, 0, "Text_Text", PDBEnums.ParameterType.Text, null, 0, true,212, "Text_Titel", null);
 				}
 				public static Par_OffsetText1 Create(Parameter parameter)
 				{
@@ -290,7 +290,7 @@ namespace MELMENEX.toolB.ProductDatabase
 				private  Par_Text2(Parameter parameter)
 				{
 					this.ParentParameter = parameter;
-					this.Initialize(83, PDBEnums.AddressAttribute.Undefined, 1,16, 4, 1, PDBEnums.ParameterType.Enum, Var_Text2.Create(), 0, true,207, "Text_Einheitenanzeige", null);
+					this.Initialize(83, PDBEnums.AddressAttribute.None, 1,16, 4, 1, PDBEnums.ParameterType.Enum, Var_Text2.Create(), 0, true,207, "Text_Einheitenanzeige", null);
 				}
 				public static Par_Text2 Create(Parameter parameter)
 				{
@@ -337,7 +337,7 @@ namespace MELMENEX.toolB.ProductDatabase
 				private  Par_OffsetText2(Parameter parameter)
 				{
 					this.ParentParameter = parameter;
-					this.Initialize(87, PDBEnums.AddressAttribute.Undefined, 36,0, 0, "Text_Text", PDBEnums.ParameterType.Language, null, 0, true,213, "Text_Einheit", null);
+					this.Initialize(87, PDBEnums.AddressAttribute.None, 36,0, 0, "Text_Text", PDBEnums.ParameterType.Text, null, 0, true,213, "Text_Einheit", null);
 				}
 				public static Par_OffsetText2 Create(Parameter parameter)
 				{

@@ -133,11 +133,11 @@ namespace MELMENEX.toolB.ProductDatabase
 				private Pag_TextdarstellungKanal7(Parameter parameter) : base()
 				{
 					ParentParameter = parameter;
-					// The page is declared with a virtual address, ParameterType.None and no
+					// The page is declared with a virtual address, ParameterType.Page and no
 					// variable object. It holds no value of its own and only groups
 					// Par_TextScrollen and Par_TextBeiDPUpdate under the label key
 					// Text_Textdarstellung, with sort number 820.
-					Initialize(0x00, AddressAttribute.Virtual, 0x01, 0xFF, 0x00, null, ParameterType.None, null, 0, true, 820, "Text_Textdarstellung", null);
+					Initialize(0x00, AddressAttribute.NoAddress, 0x01, 0xFF, 0x00, null, ParameterType.Page, null, 0, true, 820, "Text_Textdarstellung", null);
 				}
 
 				/// <summary>
@@ -210,7 +210,7 @@ namespace MELMENEX.toolB.ProductDatabase
 						// must always change together. The default 0x01 selects Text_aktiviert in
 						// Var_TextScrollen. Bit 7 of the same byte belongs to Par_TextBeiDPUpdate,
 						// so the two are told apart only by their masks.
-						Initialize(0x5B, AddressAttribute.Absolute, 0x01, 0x40, 0x06, 0x01, ParameterType.Variable, Var_TextScrollen.Create(), 0, true, 202, "Text_ScrollendesTextes", null);
+						Initialize(0x5B, AddressAttribute.None, 0x01, 0x40, 0x06, 0x01, ParameterType.Enum, Var_TextScrollen.Create(), 0, true, 202, "Text_ScrollendesTextes", null);
 					}
 
 					/// <summary>
@@ -288,7 +288,7 @@ namespace MELMENEX.toolB.ProductDatabase
 						// shift 7 (0x80 is 1 << 7), the top bit of the byte. The default 0x01
 						// selects Text_aktiviert. The label key and sort number 203 place it right
 						// after the scrolling setting.
-						Initialize(0x5B, AddressAttribute.Absolute, 0x01, 0x80, 0x07, 0x01, ParameterType.Variable, Var_TextBeiDPUpdate.Create(), 0, true, 203, "Text_TexterscheintbeiUpdatedesDatenpunktes", null);
+						Initialize(0x5B, AddressAttribute.None, 0x01, 0x80, 0x07, 0x01, ParameterType.Enum, Var_TextBeiDPUpdate.Create(), 0, true, 203, "Text_TexterscheintbeiUpdatedesDatenpunktes", null);
 					}
 
 					/// <summary>
@@ -491,7 +491,7 @@ namespace MELMENEX.toolB.ProductDatabase
 					// bytes. Mask and shift are zero because it fills whole bytes and no bit field
 					// is involved. The default is Text_Text and the label key is Text_Einheit.
 					// Par_OffsetText2Bei1bit uses the very same offset and length.
-					Initialize(0x60, AddressAttribute.Absolute, 0x24, 0x00, 0x00, "Text_Text", ParameterType.String, null, 0, true, 213, "Text_Einheit", null);
+					Initialize(0x60, AddressAttribute.None, 0x24, 0x00, 0x00, "Text_Text", ParameterType.Text, null, 0, true, 213, "Text_Einheit", null);
 				}
 
 				/// <summary>
@@ -558,7 +558,7 @@ namespace MELMENEX.toolB.ProductDatabase
 					// This shares the 36-byte block at 0x60 with Par_OffsetText2. Only the default
 					// text (Text_eingeschaltet), the label key (Text_TextbeiObjektwert1) and the
 					// Exists rule differ between the two.
-					Initialize(0x60, AddressAttribute.Absolute, 0x24, 0x00, 0x00, "Text_eingeschaltet", ParameterType.String, null, 0, true, 213, "Text_TextbeiObjektwert1", null);
+					Initialize(0x60, AddressAttribute.None, 0x24, 0x00, 0x00, "Text_eingeschaltet", ParameterType.Text, null, 0, true, 213, "Text_TextbeiObjektwert1", null);
 				}
 
 				/// <summary>
@@ -625,7 +625,7 @@ namespace MELMENEX.toolB.ProductDatabase
 					// which is bit 1. The default 0x01 selects Text_aktiviert. Byte 0x5D also
 					// carries Par_Zeitformat at bit 2 and Par_Datumsformat at bit 3, so all three
 					// settings live in one byte.
-					Initialize(0x5D, AddressAttribute.Absolute, 0x01, 0x02, 0x01, 0x01, ParameterType.Variable, Var_AusgabeWochentag.Create(), 0, true, 209, "Text_AusgabedesWochentags", null);
+					Initialize(0x5D, AddressAttribute.None, 0x01, 0x02, 0x01, 0x01, ParameterType.Enum, Var_AusgabeWochentag.Create(), 0, true, 209, "Text_AusgabedesWochentags", null);
 				}
 
 				/// <summary>
@@ -727,7 +727,7 @@ namespace MELMENEX.toolB.ProductDatabase
 					// The value sits in byte 0x5D with mask 0x04 and shift 2 (0x04 is 1 << 2). The
 					// default 0x00 selects Text_24h. It is one bit above Par_AusgabeWochentag and
 					// one below Par_Datumsformat.
-					Initialize(0x5D, AddressAttribute.Absolute, 0x01, 0x04, 0x02, 0x00, ParameterType.Variable, Var_Zeitformat.Create(), 0, true, 210, "Text_FormatderUhrzeit", null);
+					Initialize(0x5D, AddressAttribute.None, 0x01, 0x04, 0x02, 0x00, ParameterType.Enum, Var_Zeitformat.Create(), 0, true, 210, "Text_FormatderUhrzeit", null);
 				}
 
 				/// <summary>
@@ -825,7 +825,7 @@ namespace MELMENEX.toolB.ProductDatabase
 					ParentParameter = parameter;
 					// The value sits in byte 0x5D with mask 0x08 and shift 3 (0x08 is 1 << 3). The
 					// default 0x00 selects Text_TTMMJJ.
-					Initialize(0x5D, AddressAttribute.Absolute, 0x01, 0x08, 0x03, 0x00, ParameterType.Variable, Var_Datumsformat.Create(), 0, true, 211, "Text_Datumsformat", null);
+					Initialize(0x5D, AddressAttribute.None, 0x01, 0x08, 0x03, 0x00, ParameterType.Enum, Var_Datumsformat.Create(), 0, true, 211, "Text_Datumsformat", null);
 				}
 
 				/// <summary>
@@ -918,10 +918,10 @@ namespace MELMENEX.toolB.ProductDatabase
 				// This page is attached to the application directly through Application. Its
 				// nested children instead receive only ParentParameter when they are created.
 				Application = application;
-				// The page has a virtual address, ParameterType.None and no variable object, so it
+				// The page has a virtual address, ParameterType.Page and no variable object, so it
 				// groups children without a value of its own. It carries the label key Text_Kanal8
 				// and sort number 900.
-				Initialize(0x00, AddressAttribute.Virtual, 0x01, 0xFF, 0x00, null, ParameterType.None, null, 0, true, 900, "Text_Kanal8", null);
+				Initialize(0x00, AddressAttribute.NoAddress, 0x01, 0xFF, 0x00, null, ParameterType.Page, null, 0, true, 900, "Text_Kanal8", null);
 			}
 
 			/// <summary>
@@ -1031,7 +1031,7 @@ namespace MELMENEX.toolB.ProductDatabase
 					// covers bits 0 to 5 and raw values 0 to 63. The default 0x01 selects
 					// Text_1Bit. Every code in Var_Objekttyp, the largest being 0x0D (13), fits
 					// inside this mask.
-					Initialize(0x64, AddressAttribute.Absolute, 0x01, 0x3F, 0x00, 0x01, ParameterType.Variable, Var_Objekttyp.Create(), 0, true, 201, "Text_Objekttyp", null);
+					Initialize(0x64, AddressAttribute.None, 0x01, 0x3F, 0x00, 0x01, ParameterType.Enum, Var_Objekttyp.Create(), 0, true, 201, "Text_Objekttyp", null);
 				}
 
 				/// <summary>
@@ -1133,7 +1133,7 @@ namespace MELMENEX.toolB.ProductDatabase
 					// and 1. It is of ParameterType.Unsigned, backed by Var_Anzahl_Kommastellen,
 					// and defaults to 0. Bit 2 of the same byte belongs to Par_Beschreibung (mask
 					// 0x04).
-					Initialize(0x65, AddressAttribute.Absolute, 0x01, 0x03, 0x00, 0x00, ParameterType.Unsigned, Var_Anzahl_Kommastellen.Create(), 0, true, 204, "Text_AnzahlNachkommastellen", null);
+					Initialize(0x65, AddressAttribute.None, 0x01, 0x03, 0x00, 0x00, ParameterType.Unsigned, Var_Anzahl_Kommastellen.Create(), 0, true, 204, "Text_AnzahlNachkommastellen", null);
 				}
 
 				/// <summary>
@@ -1224,7 +1224,7 @@ namespace MELMENEX.toolB.ProductDatabase
 					ParentParameter = parameter;
 					// The value sits at offset 0x65 with mask 0x04 and shift 2 (0x04 is 1 << 2),
 					// directly above the decimals field. The default 0x00 selects Text_Titel.
-					Initialize(0x65, AddressAttribute.Absolute, 0x01, 0x04, 0x02, 0x00, ParameterType.Variable, Var_Beschreibung.Create(), 0, false, 205, "Text_Beschreibungdurch", null);
+					Initialize(0x65, AddressAttribute.None, 0x01, 0x04, 0x02, 0x00, ParameterType.Enum, Var_Beschreibung.Create(), 0, false, 205, "Text_Beschreibungdurch", null);
 				}
 
 				/// <summary>
@@ -1326,7 +1326,7 @@ namespace MELMENEX.toolB.ProductDatabase
 					// ParameterType.Enum. The default is written in decimal as 1017, which is
 					// 0x03F9 (3 × 256 + 249). That is one of the Var_SymbolAuswahl codes and the
 					// default shown in the summary above.
-					Initialize(0x6B, AddressAttribute.Absolute, 0x02, 0xFFFF, 0x00, 1017, ParameterType.Enum, Var_SymbolAuswahl.Create(), 0, true, 214, "Text_Symbolauswahl", null);
+					Initialize(0x6B, AddressAttribute.None, 0x02, 0xFFFF, 0x00, 1017, ParameterType.Symbol, Var_SymbolAuswahl.Create(), 0, true, 214, "Text_Symbolauswahl", null);
 				}
 
 				/// <summary>
@@ -1436,7 +1436,7 @@ namespace MELMENEX.toolB.ProductDatabase
 					// This is a 36-byte string block (0x24) starting at offset 0x67. Mask and
 					// shift are zero because it fills whole bytes. The default is Text_Text and
 					// the label key is Text_Textzeile, with sort number 212.
-					Initialize(0x67, AddressAttribute.Absolute, 0x24, 0x00, 0x00, "Text_Text", ParameterType.String, null, 0, true, 212, "Text_Textzeile", null);
+					Initialize(0x67, AddressAttribute.None, 0x24, 0x00, 0x00, "Text_Text", ParameterType.Text, null, 0, true, 212, "Text_Textzeile", null);
 				}
 
 				#endregion </constructor>

@@ -69,12 +69,12 @@ namespace MELMENEX.toolB.ProductDatabase
                 // 0x70008).
                 Initialize(
                     14, // Group Object Nr.
-                    0, // Address Attributes
+                    AddressAttribute.None, // Address Attributes
                     (uint) 3, // Parameter Length
                     0xffffff, // Maximum Value
                     0, // Default Value
                     0x20003, // Download Address
-                    ParameterType.alphanumerisch, // Parameter Type Code
+                    ParameterType.Unsigned, // Parameter Type Code
                     Var_DataPoint_AnzeigeKanal3.Create(), // Variable Class
                     0, // Byte-Alignment
                     false, // Pflicht-Parameter
@@ -156,12 +156,12 @@ namespace MELMENEX.toolB.ProductDatabase
                 // non-mandatory alphanumeric entry of 3 bytes with default 0.
                 Initialize(
                     17, // Group Object Nr.
-                    0, // Address Attributes
+                    AddressAttribute.None, // Address Attributes
                     (uint) 3, // Parameter Length
                     0xffffff, // Maximum Value
                     0, // Default Value
                     0x30004, // Download Address
-                    ParameterType.alphanumerisch, // Parameter Type Code
+                    ParameterType.Unsigned, // Parameter Type Code
                     Var_DataPoint_AnzeigeKanal4.Create(), // Variable Class
                     0, // Byte-Alignment
                     false, // Pflicht-Parameter
@@ -237,12 +237,12 @@ namespace MELMENEX.toolB.ProductDatabase
                 // text channels.
                 Initialize(
                     20, // Group Object Nr.
-                    0, // Address Attributes
+                    AddressAttribute.None, // Address Attributes
                     (uint) 3, // Parameter Length
                     0xffffff, // Maximum Value
                     0, // Default Value
                     0x40005, // Download Address
-                    ParameterType.alphanumerisch, // Parameter Type Code
+                    ParameterType.Unsigned, // Parameter Type Code
                     Var_DataPoint_AnzeigeKanal5.Create(), // Variable Class
                     0, // Byte-Alignment
                     false, // Pflicht-Parameter
@@ -316,12 +316,12 @@ namespace MELMENEX.toolB.ProductDatabase
                 // start.
                 Initialize(
                     23, // Group Object Nr.
-                    0, // Address Attributes
+                    AddressAttribute.None, // Address Attributes
                     (uint) 3, // Parameter Length
                     0xffffff, // Maximum Value
                     0, // Default Value
                     0x50006, // Download Address
-                    ParameterType.alphanumerisch, // Parameter Type Code
+                    ParameterType.Unsigned, // Parameter Type Code
                     Var_DataPoint_AnzeigeKanal6.Create(), // Variable Class
                     0, // Byte-Alignment
                     false, // Pflicht-Parameter
@@ -394,12 +394,12 @@ namespace MELMENEX.toolB.ProductDatabase
                 // channel 6 in each sequence.
                 Initialize(
                     26, // Group Object Nr.
-                    0, // Address Attributes
+                    AddressAttribute.None, // Address Attributes
                     (uint) 3, // Parameter Length
                     0xffffff, // Maximum Value
                     0, // Default Value
                     0x60007, // Download Address
-                    ParameterType.alphanumerisch, // Parameter Type Code
+                    ParameterType.Unsigned, // Parameter Type Code
                     Var_DataPoint_AnzeigeKanal7.Create(), // Variable Class
                     0, // Byte-Alignment
                     false, // Pflicht-Parameter
@@ -472,12 +472,12 @@ namespace MELMENEX.toolB.ProductDatabase
                 // group object 32 and parameter number 10.
                 Initialize(
                     29, // Group Object Nr.
-                    0, // Address Attributes
+                    AddressAttribute.None, // Address Attributes
                     (uint) 3, // Parameter Length
                     0xffffff, // Maximum Value
                     0, // Default Value
                     0x70008, // Download Address
-                    ParameterType.alphanumerisch, // Parameter Type Code
+                    ParameterType.Unsigned, // Parameter Type Code
                     Var_DataPoint_AnzeigeKanal8.Create(), // Variable Class
                     0, // Byte-Alignment
                     false, // Pflicht-Parameter
@@ -551,12 +551,12 @@ namespace MELMENEX.toolB.ProductDatabase
                 // address 0xc031 does not follow the channel address pattern.
                 Initialize(
                     32, // Group Object Nr.
-                    0, // Address Attributes
+                    AddressAttribute.None, // Address Attributes
                     (uint) 2, // Parameter Length
                     0xffff, // Maximum Value
                     0, // Default Value
                     0xc031, // Download Address
-                    ParameterType.alphanumerisch, // Parameter Type Code
+                    ParameterType.Unsigned, // Parameter Type Code
                     Var_ApplicationID.Create(), // Variable Class
                     0, // Byte-Alignment
                     false, // Pflicht-Parameter
@@ -630,12 +630,12 @@ namespace MELMENEX.toolB.ProductDatabase
                 // block whose children are numbered 101 to 104.
                 Initialize(
                     0, // Group Object Nr.
-                    AddressAttribute.AggregateParameter, // Address Attributes
+                    AddressAttribute.NoAddress, // Address Attributes
                     1, // Parameter Length
                     0xff, // Maximum Value
                     0, // Default Value
                     null, // Download Address
-                    ParameterType.aggregatorParameter, // Parameter Type Code
+                    ParameterType.Page, // Parameter Type Code
                     null, // Variable Class
                     0, // Byte-Alignment
                     true, // Pflicht-Parameter
@@ -710,12 +710,12 @@ namespace MELMENEX.toolB.ProductDatabase
                     // type limits entries to 0 to 8. Default 0 means no channels.
                     Initialize(
                         34, // Group Object Nr.
-                        0, // Address Attributes
+                        AddressAttribute.None, // Address Attributes
                         (uint) 1, // Parameter Length
                         0xf, // Maximum Value
                         0, // Default Value
                         1, // Download Address
-                        ParameterType.alphanumerisch, // Parameter Type Code
+                        ParameterType.Unsigned, // Parameter Type Code
                         Var_AnzahlKanaele.Create(), // Variable Class
                         0, // Byte-Alignment
                         true, // Pflicht-Parameter
@@ -789,12 +789,12 @@ namespace MELMENEX.toolB.ProductDatabase
                     // is the first option of the list below.
                     Initialize(
                         35, // Group Object Nr.
-                        0, // Address Attributes
+                        AddressAttribute.None, // Address Attributes
                         (uint) 1, // Parameter Length
                         0xff, // Maximum Value
                         0, // Default Value
                         2, // Download Address
-                        ParameterType.enumerator, // Parameter Type Code
+                        ParameterType.Enum, // Parameter Type Code
                         Var_ScrollzeitTimeout.Create(), // Variable Class
                         0, // Byte-Alignment
                         true, // Pflicht-Parameter
@@ -897,12 +897,12 @@ namespace MELMENEX.toolB.ProductDatabase
                     // the highest code 8. It is mandatory with default 0, the "no value" option.
                     Initialize(
                         36, // Group Object Nr.
-                        0, // Address Attributes
+                        AddressAttribute.None, // Address Attributes
                         (uint) 1, // Parameter Length
                         0xf, // Maximum Value
                         0, // Default Value
                         1, // Download Address
-                        ParameterType.enumerator, // Parameter Type Code
+                        ParameterType.Enum, // Parameter Type Code
                         Var_AnzeigeSpannungswiederkehr.Create(), // Variable Class
                         0, // Byte-Alignment
                         true, // Pflicht-Parameter
@@ -1001,12 +1001,12 @@ namespace MELMENEX.toolB.ProductDatabase
                     // page. This class has no Exists override.
                     Initialize(
                         34, // Group Object Nr.
-                        0, // Address Attributes
+                        AddressAttribute.None, // Address Attributes
                         (uint) 1, // Parameter Length
                         0x80, // Maximum Value
                         7, // Default Value
                         1, // Download Address
-                        ParameterType.enumerator, // Parameter Type Code
+                        ParameterType.Enum, // Parameter Type Code
                         Var_BeiDownloadUeberschreiben.Create(), // Variable Class
                         0, // Byte-Alignment
                         true, // Pflicht-Parameter
@@ -1094,12 +1094,12 @@ namespace MELMENEX.toolB.ProductDatabase
                 // 205 in this class.
                 Initialize(
                     0, // Group Object Nr.
-                    AddressAttribute.AggregateParameter, // Address Attributes
+                    AddressAttribute.NoAddress, // Address Attributes
                     1, // Parameter Length
                     0xff, // Maximum Value
                     0, // Default Value
                     null, // Download Address
-                    ParameterType.aggregatorParameter, // Parameter Type Code
+                    ParameterType.Page, // Parameter Type Code
                     null, // Variable Class
                     0, // Byte-Alignment
                     true, // Pflicht-Parameter
@@ -1214,12 +1214,12 @@ namespace MELMENEX.toolB.ProductDatabase
                     // lies above the highest code in the option list, 0x0d (13).
                     Initialize(
                         37, // Group Object Nr.
-                        0, // Address Attributes
+                        AddressAttribute.None, // Address Attributes
                         (uint) 1, // Parameter Length
                         0x3f, // Maximum Value
                         0, // Default Value
                         1, // Download Address
-                        ParameterType.enumerator, // Parameter Type Code
+                        ParameterType.Enum, // Parameter Type Code
                         Var_Objekttyp.Create(), // Variable Class
                         0, // Byte-Alignment
                         true, // Pflicht-Parameter
@@ -1304,12 +1304,12 @@ namespace MELMENEX.toolB.ProductDatabase
                     // decimals), numbered 204.
                     Initialize(
                         38, // Group Object Nr.
-                        0, // Address Attributes
+                        AddressAttribute.None, // Address Attributes
                         (uint) 1, // Parameter Length
                         3, // Maximum Value
                         0, // Default Value
                         0, // Download Address
-                        ParameterType.alphanumerisch, // Parameter Type Code
+                        ParameterType.Unsigned, // Parameter Type Code
                         Var_Anzahl_Kommastellen.Create(), // Variable Class
                         0, // Byte-Alignment
                         true, // Pflicht-Parameter
@@ -1401,12 +1401,12 @@ namespace MELMENEX.toolB.ProductDatabase
                     // class has no Exists override.
                     Initialize(
                         38, // Group Object Nr.
-                        0, // Address Attributes
+                        AddressAttribute.None, // Address Attributes
                         (uint) 1, // Parameter Length
                         4, // Maximum Value
                         2, // Default Value
                         0, // Download Address
-                        ParameterType.enumerator, // Parameter Type Code
+                        ParameterType.Enum, // Parameter Type Code
                         Var_Beschreibung.Create(), // Variable Class
                         0, // Byte-Alignment
                         false, // Pflicht-Parameter

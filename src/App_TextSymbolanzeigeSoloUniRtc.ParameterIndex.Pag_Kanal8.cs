@@ -120,12 +120,12 @@ namespace MELMENEX.toolB.ProductDatabase
                     // passes the same 103 and 212 as Par_OffsetText1 and differs only in its
                     // default and label keys.
                     Initialize(103,
-                        AddressAttribute.IndividualAddress,
+                        AddressAttribute.None,
                         36,
                         0,
                         0,
                         "Text_ausgeschaltet",
-                        ParameterType.ParameterTypeString,
+                        ParameterType.Text,
                         (Variable)null,
                         0,
                         true,
@@ -162,12 +162,12 @@ namespace MELMENEX.toolB.ProductDatabase
                     // Same first and eleventh arguments as Par_OffsetText1Bei1Bit, but with
                     // Text_Text as the default and Text_Titel as the label.
                     Initialize(103,
-                        AddressAttribute.IndividualAddress,
+                        AddressAttribute.None,
                         36,
                         0,
                         0,
                         "Text_Text",
-                        ParameterType.ParameterTypeString,
+                        ParameterType.Text,
                         (Variable)null,
                         0,
                         true,
@@ -206,12 +206,12 @@ namespace MELMENEX.toolB.ProductDatabase
                     // Every choice setting here keeps that pairing, for example 2 and 1, 4 and 2,
                     // 64 and 6. The default 1 is the value of Text_aktiviert in Var_Text2.
                     Initialize(101,
-                        AddressAttribute.IndividualAddress,
+                        AddressAttribute.None,
                         1,
                         16,
                         4,
                         1,
-                        ParameterType.ParameterTypeIntEditReverse,
+                        ParameterType.Enum,
                         Var_Text2.Create(),
                         0,
                         true,
@@ -285,12 +285,12 @@ namespace MELMENEX.toolB.ProductDatabase
                     // visible together. This one needs Par_Text2 to exist, which needs object type
                     // 2 to 9, while the other needs type 1.
                     Initialize(105,
-                        AddressAttribute.IndividualAddress,
+                        AddressAttribute.None,
                         36,
                         0,
                         0,
                         "Text_Text",
-                        ParameterType.ParameterTypeString,
+                        ParameterType.Text,
                         (Variable)null,
                         0,
                         true,
@@ -329,12 +329,12 @@ namespace MELMENEX.toolB.ProductDatabase
                     // The default key Text_eingeschaltet pairs with Text_ausgeschaltet in
                     // Par_OffsetText1Bei1Bit, which also requires object type 1.
                     Initialize(105,
-                        AddressAttribute.IndividualAddress,
+                        AddressAttribute.None,
                         36,
                         0,
                         0,
                         "Text_eingeschaltet",
-                        ParameterType.ParameterTypeString,
+                        ParameterType.Text,
                         (Variable)null,
                         0,
                         true,
@@ -373,12 +373,12 @@ namespace MELMENEX.toolB.ProductDatabase
                     // position with 1, 2 and 3 in fifth, so no two of them share a bit of the same
                     // value. The default 1 selects Text_aktiviert.
                     Initialize(102,
-                        AddressAttribute.IndividualAddress,
+                        AddressAttribute.None,
                         1,
                         2,
                         1,
                         1,
-                        ParameterType.ParameterTypeIntEditReverse,
+                        ParameterType.Enum,
                         Var_AusgabeWochentag.Create(),
                         0,
                         true,
@@ -434,12 +434,12 @@ namespace MELMENEX.toolB.ProductDatabase
 
                     // The default 0 selects Text_24h in Var_Zeitformat; 4 is 1 shifted left by 2.
                     Initialize(102,
-                        AddressAttribute.IndividualAddress,
+                        AddressAttribute.None,
                         1,
                         4,
                         2,
                         0,
-                        ParameterType.ParameterTypeIntEditReverse,
+                        ParameterType.Enum,
                         Var_Zeitformat.Create(),
                         0,
                         true,
@@ -497,12 +497,12 @@ namespace MELMENEX.toolB.ProductDatabase
                     // which need 11. 8 is 1 shifted left by 3, the highest of the three values
                     // sharing 102.
                     Initialize(102,
-                        AddressAttribute.IndividualAddress,
+                        AddressAttribute.None,
                         1,
                         8,
                         3,
                         0,
-                        ParameterType.ParameterTypeIntEditReverse,
+                        ParameterType.Enum,
                         Var_Datumsformat.Create(),
                         0,
                         true,
@@ -568,7 +568,7 @@ namespace MELMENEX.toolB.ProductDatabase
 
                     // A page rather than a value: it carries no address, no parameter type and no
                     // variable of its own, and its content comes from the Parameters override.
-                    Initialize(0, AddressAttribute.NoAddress, 1, 255, 0, null, ParameterType.ParameterTypeNone,
+                    Initialize(0, AddressAttribute.NoAddress, 1, 255, 0, null, ParameterType.Page,
                         (Variable)null, 0, true, 920, "Text_Textdarstellung");
                 }
 
@@ -611,12 +611,12 @@ namespace MELMENEX.toolB.ProductDatabase
                         // versus 128 and 7 there keep the two apart. The default 1 selects
                         // Text_aktiviert.
                         Initialize(100,
-                            AddressAttribute.IndividualAddress,
+                            AddressAttribute.None,
                             1,
                             64,
                             6,
                             1,
-                            ParameterType.ParameterTypeIntEditReverse,
+                            ParameterType.Enum,
                             Var_TextScrollen.Create(),
                             0,
                             true,
@@ -659,12 +659,12 @@ namespace MELMENEX.toolB.ProductDatabase
 
                         // Same default as the scrolling option: 1, the value of Text_aktiviert.
                         Initialize(100,
-                            AddressAttribute.IndividualAddress,
+                            AddressAttribute.None,
                             1,
                             128,
                             7,
                             1,
-                            ParameterType.ParameterTypeIntEditReverse,
+                            ParameterType.Enum,
                             Var_TextBeiDPUpdate.Create(),
                             0,
                             true,

@@ -119,12 +119,12 @@ public class Pr_BAUB_6122_02_508 : Product
 			Product=product;
 			Initialize(
 				(UInt16)4,
-				AddressAttribute.NotReferencable,
+				AddressAttribute.None,
 				(UInt16)1,
 				(UInt64)0xFF,
 				(byte)0,
 				5,
-				ParameterType.Visible,
+				ParameterType.Enum,
 				Var_Sensitivity.Create(),
 				(byte)0,
 				true,

@@ -1,28 +1,22 @@
 /*
  * Stand-in for the configuration tool's base library, written from this project's callers: the
- * enums of PDBEnums with every member name the plug-in uses. The files give one role different
- * names; only AddressAttribute's values carry meaning here (1: an entry that is not stored).
+ * enums of PDBEnums with every member name the plug-in uses. Only AddressAttribute's values
+ * carry meaning here (NoAddress: an entry that is not stored).
  */
 namespace MELMENEX.toolB.PDBEnums
 {
     public enum AddressAttribute
     {
-        // Stored entries.
-        None = 0, MEMORY = 0, FirstWords = 0, Individual = 0, Absolute = 0, IndividualAddress = 0,
-        Undefined = 0, AAT_Module = 0, NONE = 0, Did_Favored = 0, NotReferencable = 0,
-        // Entries that hold no stored value: pages and option-only switches.
-        Unaddresed = 1, PageAddress = 1, PAGE = 1, Virtual = 1, NoAddress = 1, AggregateParameter = 1,
-        UwpNr = 1, Browsable = 1, Reserved = 1,
+        /// <summary>A stored entry, at its own offset in the parameter block.</summary>
+        None = 0,
+        /// <summary>An entry that holds no stored value: a page or an option-only switch.</summary>
+        NoAddress = 1,
     }
 
+    /// <summary>The kind of value an entry holds; the numbers are those the files cast.</summary>
     public enum ParameterType
     {
-        none, Undefined, NONE, None, Page, HEADING, Data, Block, aggregatorParameter, DPT_Alarm_Info,
-        ParameterTypeNone, Enum, ENUM, Enumeration, enumerator, indexed, Parameter, Variable, DPT_Enum,
-        ParaValueEnum, Visible, EEPROMFlags, ParameterTypeIntEditReverse, Picture, Icon, ICON, SymbolEnum,
-        UnsignedDPT7, DPT_Value_2_Ucount, Unsigned, UNSIGNED, UnSigned, unSigned, Binary, RAMFlags,
-        PT_UNSIGNED_INTEGER, VariableUnSigned, DPT_Value_1_Ucount, floatingPoint, String, Text,
-        ALPHANUMERIC, Alphabetic, alphanumerisch, Language, DPT_String_ASCII, ParameterTypeString,
+        Page = 0, Enum = 1, Symbol = 2, Signed = 3, Unsigned = 4, Float = 5, Text = 11,
     }
 
     public enum ParameterTypeExtension { FormStatus }

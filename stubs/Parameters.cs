@@ -67,10 +67,10 @@ namespace MELMENEX.toolB.ProductData
 
         public virtual Parameter[] Parameters { get { return new Parameter[0]; } }
 
-        /// <summary>Pages and option-only entries (AddressAttribute 1) hold no stored value.</summary>
+        /// <summary>Pages and option-only entries (AddressAttribute.NoAddress) hold no stored value.</summary>
         internal bool IsStored
         {
-            get { return AddressAttribute != (AddressAttribute)1 && (Variable != null || DefaultValue != null); }
+            get { return AddressAttribute != AddressAttribute.NoAddress && (Variable != null || DefaultValue != null); }
         }
     }
 
