@@ -49,7 +49,7 @@ namespace MELMENEX.toolB.ProductDatabase
         private App_BWDalrovio(MELMENEX.toolB.ProductData.Channel channel)
         {
             this.Channel = channel;
-            this.Initialize((uint)1, MELMENEX.toolB.PDBEnums.AppType.SET3G, 45089, (ushort)CalcParamBlockSize(), "Text_Bewegungsmelder", "hlpTxt$App_BWSoloKomfort");
+            this.Initialize(1, MELMENEX.toolB.PDBEnums.AppType.SET3G, 45089, (ushort)CalcParamBlockSize(), "Text_Bewegungsmelder", "hlpTxt$App_BWSoloKomfort");
         }
 
         /// <summary>
@@ -153,10 +153,10 @@ namespace MELMENEX.toolB.ProductDatabase
                 // The object number 0 and the uint passed after the object type are the same
                 // value, as they are for every object here. ObjectType.oneBit fixes a single-bit
                 // value. The text key is Text_Freigabe and no help key is given.
-                this.Initialize((uint)0,
+                this.Initialize(0,
                                 true, true, false,
                                 false, true, false,
-                                true, 3, MELMENEX.toolB.PDBEnums.ObjectType.oneBit, (uint)0,
+                                true, 3, MELMENEX.toolB.PDBEnums.ObjectType.oneBit, 0,
                                 "Text_Freigabe", null);
             }
 
@@ -201,10 +201,10 @@ namespace MELMENEX.toolB.ProductDatabase
                 // ObjectType.timePeriod sets this object apart from the others, which use one-bit,
                 // two-byte float or one-bit-with-priority types. The object number and the
                 // trailing uint are both 1.
-                this.Initialize((uint)1,
+                this.Initialize(1,
                                 true, true, false,
                                 false, true, false,
-                                true, 3, MELMENEX.toolB.PDBEnums.ObjectType.timePeriod, (uint)1,
+                                true, 3, MELMENEX.toolB.PDBEnums.ObjectType.timePeriod, 1,
                                 "Text_Nachlaufzeit", null);
             }
 
@@ -245,10 +245,10 @@ namespace MELMENEX.toolB.ProductDatabase
             {
                 this.Application = application;
 
-                this.Initialize((uint)2,
+                this.Initialize(2,
                                 true, true, false,
                                 false, true, false,
-                                true, 3, MELMENEX.toolB.PDBEnums.ObjectType.oneBit, (uint)2,
+                                true, 3, MELMENEX.toolB.PDBEnums.ObjectType.oneBit, 2,
                                 "Text_Nebenstelleneingang", null);
             }
 
@@ -290,10 +290,10 @@ namespace MELMENEX.toolB.ProductDatabase
             {
                 this.Application = application;
 
-                this.Initialize((uint)3,
+                this.Initialize(3,
                                 true, true, false,
                                 false, true, false,
-                                true, 3, MELMENEX.toolB.PDBEnums.ObjectType.oneBit, (uint)3,
+                                true, 3, MELMENEX.toolB.PDBEnums.ObjectType.oneBit, 3,
                                 "Text_Aktorstatus", null);
             }
 
@@ -332,10 +332,10 @@ namespace MELMENEX.toolB.ProductDatabase
             {
                 this.Application = application;
 
-                this.Initialize((uint)4,
+                this.Initialize(4,
                                 true, true, false,
                                 false, true, false,
-                                true, 3, MELMENEX.toolB.PDBEnums.ObjectType.oneBit, (uint)4,
+                                true, 3, MELMENEX.toolB.PDBEnums.ObjectType.oneBit, 4,
                                 "Text_HelligkeitsunabhaengigeErfassung", null);
             }
 
@@ -378,10 +378,10 @@ namespace MELMENEX.toolB.ProductDatabase
                 // ObjectType.twoByteFloatValue is shared with the two threshold objects, numbers 6
                 // and 7. It matches the two-byte Float parameters that hold the threshold
                 // values at memory positions 13 and 15.
-                this.Initialize((uint)5,
+                this.Initialize(5,
                                 true, true, false,
                                 false, true, false,
-                                true, 3, MELMENEX.toolB.PDBEnums.ObjectType.twoByteFloatValue, (uint)5,
+                                true, 3, MELMENEX.toolB.PDBEnums.ObjectType.twoByteFloatValue, 5,
                                 "Text_externeHelligkeit", null);
             }
 
@@ -429,10 +429,10 @@ namespace MELMENEX.toolB.ProductDatabase
             {
                 this.Application = application;
 
-                this.Initialize((uint)6,
+                this.Initialize(6,
                                 true, true, false,
                                 false, true, false,
-                                true, 3, MELMENEX.toolB.PDBEnums.ObjectType.twoByteFloatValue, (uint)6,
+                                true, 3, MELMENEX.toolB.PDBEnums.ObjectType.twoByteFloatValue, 6,
                                 "Text_Helligkeitsschwelleextern", null);
             }
 
@@ -472,10 +472,10 @@ namespace MELMENEX.toolB.ProductDatabase
             {
                 this.Application = application;
 
-                this.Initialize((uint)7,
+                this.Initialize(7,
                                 true, true, false,
                                 false, true, false,
-                                true, 3, MELMENEX.toolB.PDBEnums.ObjectType.twoByteFloatValue, (uint)7,
+                                true, 3, MELMENEX.toolB.PDBEnums.ObjectType.twoByteFloatValue, 7,
                                 "Text_Helligkeitsschwelleintern", null);
             }
 
@@ -518,10 +518,10 @@ namespace MELMENEX.toolB.ProductDatabase
                 // Like objects 9 and 10, this object passes true, false, true as its first three
                 // flags and false as its fifth. The other eleven objects pass true, true, false
                 // and true in those places.
-                this.Initialize((uint)8,
+                this.Initialize(8,
                                 true, false, true,
                                 false, false, false,
-                                true, 3, MELMENEX.toolB.PDBEnums.ObjectType.oneBit, (uint)8,
+                                true, 3, MELMENEX.toolB.PDBEnums.ObjectType.oneBit, 8,
                                 "Text_LEDAusgang", null);
 
             }
@@ -562,10 +562,10 @@ namespace MELMENEX.toolB.ProductDatabase
             {
                 this.Application = application;
 
-                this.Initialize((uint)9,
+                this.Initialize(9,
                                 true, false, true,
                                 false, false, false,
-                                true, 3, MELMENEX.toolB.PDBEnums.ObjectType.oneBit, (uint)9,
+                                true, 3, MELMENEX.toolB.PDBEnums.ObjectType.oneBit, 9,
                                 "Text_BewegungSchalten", null);
             }
 
@@ -652,10 +652,10 @@ namespace MELMENEX.toolB.ProductDatabase
             {
                 this.Application = application;
 
-                this.Initialize((uint)10,
+                this.Initialize(10,
                                 true, false, true,
                                 false, false, false,
-                                true, 3, MELMENEX.toolB.PDBEnums.ObjectType.oneBit, (uint)10,
+                                true, 3, MELMENEX.toolB.PDBEnums.ObjectType.oneBit, 10,
                                 "Text_BewegungStarten", null);
             }
 
@@ -694,10 +694,10 @@ namespace MELMENEX.toolB.ProductDatabase
             {
                 this.Application = application;
 
-                this.Initialize((uint)11,
+                this.Initialize(11,
                                 true, true, false,
                                 false, true, false,
-                                true, 3, MELMENEX.toolB.PDBEnums.ObjectType.oneBit, (uint)11,
+                                true, 3, MELMENEX.toolB.PDBEnums.ObjectType.oneBit, 11,
                                 "Text_UmschaltungdesexternenTastereingangs", null);
             }
 
@@ -762,10 +762,10 @@ namespace MELMENEX.toolB.ProductDatabase
             {
                 this.Application = application;
 
-                this.Initialize((uint)12,
+                this.Initialize(12,
                                 true, true, false,
                                 false, true, false,
-                                true, 3, MELMENEX.toolB.PDBEnums.ObjectType.oneBit, (uint)12,
+                                true, 3, MELMENEX.toolB.PDBEnums.ObjectType.oneBit, 12,
                                 "Text_externerTastereingang", null);
             }
 
@@ -820,10 +820,10 @@ namespace MELMENEX.toolB.ProductDatabase
                 // The only object here whose type is ObjectType.oneBitPriority. The object number
                 // and the trailing uint are both 13, which matches its last place in the object
                 // array.
-                this.Initialize((uint)13,
+                this.Initialize(13,
                                 true, true, false,
                                 false, true, false,
-                                true, 3, MELMENEX.toolB.PDBEnums.ObjectType.oneBitPriority, (uint)13,
+                                true, 3, MELMENEX.toolB.PDBEnums.ObjectType.oneBitPriority, 13,
                                 "Text_Modusumschaltung", null);
             }
 
@@ -903,7 +903,7 @@ namespace MELMENEX.toolB.ProductDatabase
                 this.Application = application;
 
                 // Perform basic initializiation
-                this.Initialize((uint)0,
+                this.Initialize(0,
                                 MELMENEX.toolB.PDBEnums.AddressAttribute.None, 1, 0xff, 0,
                                 null, MELMENEX.toolB.PDBEnums.ParameterType.Page, null,
                                 0, true, 0,
@@ -969,7 +969,7 @@ namespace MELMENEX.toolB.ProductDatabase
                     this.ParentParameter = parameter;
 
                     // Perform basic initializiation
-                    this.Initialize((uint)17,
+                    this.Initialize(17,
                                     AddressAttribute.None, 1,
                                     0x07, 0 /*mask,shift*/,
                                     0, ParameterType.Enum, Var_OperationMode_SOO.Create(),
@@ -1045,7 +1045,7 @@ namespace MELMENEX.toolB.ProductDatabase
                     this.ParentParameter = parameter;
 
                     // Perform basic initializiation
-                    this.Initialize((uint)17,
+                    this.Initialize(17,
                                     AddressAttribute.None, 1,
                                     0x07, 0 /*mask,shift*/,
                                     0, ParameterType.Enum, Var_OperationMode_TSS.Create(),
@@ -1110,7 +1110,7 @@ namespace MELMENEX.toolB.ProductDatabase
                     this.ParentParameter = parameter;
 
                     // Perform basic initializiation
-                    this.Initialize((uint)17,
+                    this.Initialize(17,
                                     AddressAttribute.None, 1,
                                     0x10, 4 /*mask,shift*/,
                                     0, ParameterType.Enum, Var_OutputSelect.Create(),
@@ -1157,7 +1157,7 @@ namespace MELMENEX.toolB.ProductDatabase
                     this.ParentParameter = parameter;
 
                     // Perform basic initializiation
-                    this.Initialize((uint)17,
+                    this.Initialize(17,
                                     AddressAttribute.None, 1,
                                     0x60, 5 /*mask,shift*/,
                                     0, ParameterType.Enum, Var_OutputType.Create(),
@@ -1223,7 +1223,7 @@ namespace MELMENEX.toolB.ProductDatabase
                     this.ParentParameter = parameter;
 
                     // Perform basic initializiation
-                    this.Initialize((uint)20,
+                    this.Initialize(20,
                                     AddressAttribute.None, 1,
                                     0x80, 7 /*mask,shift*/,
                                     1, ParameterType.Enum, Var_SendValueOn.Create(),
@@ -1287,7 +1287,7 @@ namespace MELMENEX.toolB.ProductDatabase
                     this.ParentParameter = parameter;
 
                     // Perform basic initializiation
-                    this.Initialize((uint)18,
+                    this.Initialize(18,
                                     AddressAttribute.None, 1,
                                     0xff, 0 /*mask,shift*/,
                                     1, ParameterType.Enum, Var_ValueOn_1Bit.Create(),
@@ -1356,7 +1356,7 @@ namespace MELMENEX.toolB.ProductDatabase
                     this.ParentParameter = parameter;
 
                     // Perform basic initializiation
-                    this.Initialize((uint)18,
+                    this.Initialize(18,
                                     AddressAttribute.None, 1,
                                     0xff, 0 /*mask,shift*/,
                                     100, ParameterType.Unsigned, Var_ValueOn_1ByteProzent.Create(),
@@ -1400,7 +1400,7 @@ namespace MELMENEX.toolB.ProductDatabase
                 {
                     private Var_ValueOn_1ByteProzent()
                     {
-                        this.Initialize((uint)0, (uint)100);
+                        this.Initialize(0, 100);
                         this.Factor = 2.55F;
 
                     }
@@ -1424,7 +1424,7 @@ namespace MELMENEX.toolB.ProductDatabase
                     this.ParentParameter = parameter;
 
                     // Perform basic initializiation
-                    this.Initialize((uint)18,
+                    this.Initialize(18,
                                     AddressAttribute.None, 1,
                                     0xff, 0 /*mask,shift*/,
                                     255, ParameterType.Unsigned, Var_ValueOn_1Byte0_255.Create(),
@@ -1467,7 +1467,7 @@ namespace MELMENEX.toolB.ProductDatabase
                 {
                     private Var_ValueOn_1Byte0_255()
                     {
-                        this.Initialize((uint)0, (uint)255);
+                        this.Initialize(0, 255);
                     }
 
                     public static Var_ValueOn_1Byte0_255 Create()
@@ -1489,7 +1489,7 @@ namespace MELMENEX.toolB.ProductDatabase
                     this.ParentParameter = parameter;
 
                     // Perform basic initializiation
-                    this.Initialize((uint)20,
+                    this.Initialize(20,
                                     AddressAttribute.None, 1,
                                     0x40, 6 /*mask,shift*/,
                                     1, ParameterType.Enum, Var_SendValueOff.Create(),
@@ -1553,7 +1553,7 @@ namespace MELMENEX.toolB.ProductDatabase
                     this.ParentParameter = parameter;
 
                     // Perform basic initializiation
-                    this.Initialize((uint)19,
+                    this.Initialize(19,
                                     AddressAttribute.None, 1,
                                     0xff, 0 /*mask,shift*/,
                                     0, ParameterType.Enum, Var_ValueOFF_1Bit.Create(),
@@ -1620,7 +1620,7 @@ namespace MELMENEX.toolB.ProductDatabase
                     this.ParentParameter = parameter;
 
                     // Perform basic initializiation
-                    this.Initialize((uint)19,
+                    this.Initialize(19,
                                     AddressAttribute.None, 1,
                                     0xff, 0 /*mask,shift*/,
                                     0, ParameterType.Unsigned, Var_ValueOFF_1ByteProzent.Create(),
@@ -1664,7 +1664,7 @@ namespace MELMENEX.toolB.ProductDatabase
                 {
                     private Var_ValueOFF_1ByteProzent()
                     {
-                        this.Initialize((uint)0, (uint)100);
+                        this.Initialize(0, 100);
                         this.Factor = 2.55F;
                     }
 
@@ -1687,7 +1687,7 @@ namespace MELMENEX.toolB.ProductDatabase
                     this.ParentParameter = parameter;
 
                     // Perform basic initializiation
-                    this.Initialize((uint)19,
+                    this.Initialize(19,
                                     AddressAttribute.None, 1,
                                     0xff, 0 /*mask,shift*/,
                                     0, ParameterType.Unsigned, Var_ValueOFF_1Byte0_255.Create(),
@@ -1729,7 +1729,7 @@ namespace MELMENEX.toolB.ProductDatabase
                 {
                     private Var_ValueOFF_1Byte0_255()
                     {
-                        this.Initialize((uint)0, (uint)255);
+                        this.Initialize(0, 255);
                     }
 
                     public static Var_ValueOFF_1Byte0_255 Create()
@@ -1754,7 +1754,7 @@ namespace MELMENEX.toolB.ProductDatabase
                     this.ParentParameter = parameter;
 
                     // Perform basic initializiation
-                    this.Initialize((uint)8,
+                    this.Initialize(8,
                                     AddressAttribute.None, 1,
                                     0x0f, 0 /*mask,shift*/,
                                     1, ParameterType.Unsigned, Var_NumberOfSensors.Create(),
@@ -1777,7 +1777,7 @@ namespace MELMENEX.toolB.ProductDatabase
                 {
                     private Var_NumberOfSensors()
                     {
-                        this.Initialize((uint)1, (uint)8);
+                        this.Initialize(1, 8);
                     }
 
                     public static Var_NumberOfSensors Create()
@@ -1799,7 +1799,7 @@ namespace MELMENEX.toolB.ProductDatabase
                     this.ParentParameter = parameter;
 
                     // Perform basic initializiation
-                    this.Initialize((uint)9,
+                    this.Initialize(9,
                                     AddressAttribute.None, 1,
                                     0x01, 0 /*mask,shift*/,
                                     1, ParameterType.Enum, Var_SensorSelect0.Create(),
@@ -1862,7 +1862,7 @@ namespace MELMENEX.toolB.ProductDatabase
                     this.ParentParameter = parameter;
 
                     // Perform basic initializiation
-                    this.Initialize((uint)9,
+                    this.Initialize(9,
                                     AddressAttribute.None, 1,
                                     0x02, 1 /*mask,shift*/,
                                     0, ParameterType.Enum, Var_SensorSelect1.Create(),
@@ -1925,7 +1925,7 @@ namespace MELMENEX.toolB.ProductDatabase
                     this.ParentParameter = parameter;
 
                     // Perform basic initializiation
-                    this.Initialize((uint)5,
+                    this.Initialize(5,
                                     AddressAttribute.None, 1,
                                     0x01, 0 /*mask,shift*/,
                                     1, ParameterType.Enum, Var_OverwriteSettingsAfterDownload.Create(),
@@ -1970,7 +1970,7 @@ namespace MELMENEX.toolB.ProductDatabase
                     this.ParentParameter = parameter;
 
                     // Perform basic initializiation
-                    this.Initialize((uint)21,
+                    this.Initialize(21,
                                     AddressAttribute.None, 1,
                                     0x04, 2 /*mask,shift*/,
                                     0, ParameterType.Enum, Var_EnableModeSlideSwitchObj.Create(),
@@ -2014,7 +2014,7 @@ namespace MELMENEX.toolB.ProductDatabase
                     this.ParentParameter = parameter;
 
                     // Perform basic initializiation
-                    this.Initialize((uint)21,
+                    this.Initialize(21,
                                     AddressAttribute.None, 1,
                                     0x38, 3 /*mask,shift*/,
                                     1, ParameterType.Enum, Var_MotionDetectorType.Create(),
@@ -2083,7 +2083,7 @@ namespace MELMENEX.toolB.ProductDatabase
                 this.Application = application;
 
                 // Perform basic initializiation
-                this.Initialize((uint)0,
+                this.Initialize(0,
                                 MELMENEX.toolB.PDBEnums.AddressAttribute.None, 1, 0xff, 0,
                                 null, MELMENEX.toolB.PDBEnums.ParameterType.Page, null,
                                 0, true, 0,
@@ -2136,7 +2136,7 @@ namespace MELMENEX.toolB.ProductDatabase
                     this.ParentParameter = parameter;
 
                     // Perform basic initializiation
-                    this.Initialize((uint)5,
+                    this.Initialize(5,
                                     AddressAttribute.None, 1,
                                     0x02, 1 /*mask,shift*/,
                                     0, ParameterType.Enum, Var_EnableEnableObj.Create(),
@@ -2178,7 +2178,7 @@ namespace MELMENEX.toolB.ProductDatabase
                     this.ParentParameter = parameter;
 
                     // Perform basic initializiation
-                    this.Initialize((uint)5,
+                    this.Initialize(5,
                                     AddressAttribute.None, 1,
                                     0x04, 2 /*mask,shift*/,
                                     0, ParameterType.Enum, Var_EnableLogic.Create(),
@@ -2241,7 +2241,7 @@ namespace MELMENEX.toolB.ProductDatabase
                     this.ParentParameter = parameter;
 
                     // Perform basic initializiation
-                    this.Initialize((uint)5,
+                    this.Initialize(5,
                                     AddressAttribute.None, 1,
                                     0x08, 3 /*mask,shift*/,
                                     0, ParameterType.Enum, Var_Enable.Create(),
@@ -2302,7 +2302,7 @@ namespace MELMENEX.toolB.ProductDatabase
                     this.ParentParameter = parameter;
 
                     // Perform basic initializiation
-                    this.Initialize((uint)5,
+                    this.Initialize(5,
                                     AddressAttribute.None, 1,
                                     0x30, 4 /*mask,shift*/,
                                     1, ParameterType.Enum, Var_Enable.Create(),
@@ -2371,7 +2371,7 @@ namespace MELMENEX.toolB.ProductDatabase
                     this.ParentParameter = parameter;
 
                     // Perform basic initializiation
-                    this.Initialize((uint)5,
+                    this.Initialize(5,
                                     AddressAttribute.None, 1,
                                     0x80, 7 /*mask,shift*/,
                                     0, ParameterType.Enum, Var_EnableOutputControlTimeObj.Create(),
@@ -2435,7 +2435,7 @@ namespace MELMENEX.toolB.ProductDatabase
                     this.ParentParameter = parameter;
 
                     // Perform basic initializiation
-                    this.Initialize((uint)6,
+                    this.Initialize(6,
                                     AddressAttribute.None, 2,
                                     0xffff, 0 /*mask,shift*/,
                                     300, ParameterType.Unsigned, Var_OutputControlTimeElapse.Create(),
@@ -2475,7 +2475,7 @@ namespace MELMENEX.toolB.ProductDatabase
                 {
                     private Var_OutputControlTimeElapse()
                     {
-                        this.Initialize((uint)10, (uint)1800);
+                        this.Initialize(10, 1800);
                     }
 
                     public static Var_OutputControlTimeElapse Create()
@@ -2496,7 +2496,7 @@ namespace MELMENEX.toolB.ProductDatabase
                     this.ParentParameter = parameter;
 
                     // Perform basic initializiation
-                    this.Initialize((uint)6,
+                    this.Initialize(6,
                                     AddressAttribute.None, 2,
                                     0xffff, 0 /*mask,shift*/,
                                     10, ParameterType.Unsigned, Var_OutputControlTimeRepeat.Create(),
@@ -2532,7 +2532,7 @@ namespace MELMENEX.toolB.ProductDatabase
                 {
                     private Var_OutputControlTimeRepeat()
                     {
-                        this.Initialize((uint)1, (uint)60);
+                        this.Initialize(1, 60);
                     }
 
                     public static Var_OutputControlTimeRepeat Create()
@@ -2555,7 +2555,7 @@ namespace MELMENEX.toolB.ProductDatabase
                     this.ParentParameter = parameter;
 
                     // Perform basic initializiation
-                    this.Initialize((uint)8,
+                    this.Initialize(8,
                                     AddressAttribute.None, 1,
                                     0x20, 5 /*mask,shift*/,
                                     0, ParameterType.Enum, Var_EnableMovementTriggerObj.Create(),
@@ -2596,7 +2596,7 @@ namespace MELMENEX.toolB.ProductDatabase
                     this.ParentParameter = parameter;
 
                     // Perform basic initializiation
-                    this.Initialize((uint)8,
+                    this.Initialize(8,
                                     AddressAttribute.None, 1,
                                     0x40, 6 /*mask,shift*/,
                                     1, ParameterType.Enum, Var_MovementTriggerEvaluation.Create(),
@@ -2682,7 +2682,7 @@ namespace MELMENEX.toolB.ProductDatabase
                 this.Application = application;
 
                 // Perform basic initializiation
-                this.Initialize((uint)0,
+                this.Initialize(0,
                                 MELMENEX.toolB.PDBEnums.AddressAttribute.None, 1, 0xff, 0,
                                 null, MELMENEX.toolB.PDBEnums.ParameterType.Page, null,
                                 0, true, 0,
@@ -2725,7 +2725,7 @@ namespace MELMENEX.toolB.ProductDatabase
                     this.ParentParameter = parameter;
 
                     // Perform basic initializiation
-                    this.Initialize((uint)8,
+                    this.Initialize(8,
                                     AddressAttribute.None, 1,
                                     0x80, 7 /*mask,shift*/,
                                     0, ParameterType.Enum, Var_EnableInfoOnOffObj.Create(),
@@ -2767,7 +2767,7 @@ namespace MELMENEX.toolB.ProductDatabase
                 {
                     this.ParentParameter = parameter;
                     // Perform basic initializiation
-                    this.Initialize((uint)10,
+                    this.Initialize(10,
                                     AddressAttribute.None, 2,
                                     0xffff, 0 /*mask,shift*/,
                                     1250, ParameterType.Unsigned, Var_MovementSensorPauseTime.Create(),
@@ -2787,7 +2787,7 @@ namespace MELMENEX.toolB.ProductDatabase
                     {
                         // 60000 stays below 65535, the largest value two bytes can hold, so the
                         // upper bound fits the 0xffff mask.
-                        this.Initialize((uint)100, (uint)60000);
+                        this.Initialize(100, 60000);
                     }
 
                     public static Var_MovementSensorPauseTime Create()
@@ -2810,7 +2810,7 @@ namespace MELMENEX.toolB.ProductDatabase
                     this.ParentParameter = parameter;
 
                     // Perform basic initializiation
-                    this.Initialize((uint)17,
+                    this.Initialize(17,
                                     AddressAttribute.None, 1,
                                     0x08, 3 /*mask,shift*/,
                                     0, ParameterType.Enum, Var_EnableLEDObj.Create(),
@@ -2914,7 +2914,7 @@ namespace MELMENEX.toolB.ProductDatabase
 
                 this.Application = application;
                 // Perform basic initializiation
-                this.Initialize((uint)0,
+                this.Initialize(0,
                                 MELMENEX.toolB.PDBEnums.AddressAttribute.None, 1, 0xff, 0,
                                 null, MELMENEX.toolB.PDBEnums.ParameterType.Page, null,
                                 0, true, 0,
@@ -2965,7 +2965,7 @@ namespace MELMENEX.toolB.ProductDatabase
                     this.ParentParameter = parameter;
 
                     // Perform basic initializiation
-                    this.Initialize((uint)12,
+                    this.Initialize(12,
                                     AddressAttribute.None, 1,
                                     0x01, 0 /*mask,shift*/,
                                     0, ParameterType.Enum, Var_EnableEnableBrightnessIndependencyObj.Create(),
@@ -3026,7 +3026,7 @@ namespace MELMENEX.toolB.ProductDatabase
 
                     this.ParentParameter = parameter;
                     // Perform basic initializiation
-                    this.Initialize((uint)12,
+                    this.Initialize(12,
                                     AddressAttribute.None, 1,
                                     0x02, 1 /*mask,shift*/,
                                     0, ParameterType.Enum, Var_EnableBrightnessIndependencyLogic.Create(),
@@ -3086,7 +3086,7 @@ namespace MELMENEX.toolB.ProductDatabase
                 {
                     this.ParentParameter = parameter;
                     // Perform basic initializiation
-                    this.Initialize((uint)12,
+                    this.Initialize(12,
                                     AddressAttribute.None, 1,
                                     0x04, 2 /*mask,shift*/,
                                     1, ParameterType.Enum, Var_EnableBrightnessIndependencyDefault.Create(),
@@ -3143,7 +3143,7 @@ namespace MELMENEX.toolB.ProductDatabase
                 {
                     this.ParentParameter = parameter;
                     // Perform basic initializiation
-                    this.Initialize((uint)12,
+                    this.Initialize(12,
                                     AddressAttribute.None, 1,
                                     0x30, 4 /*mask,shift*/,
                                     1, ParameterType.Enum, Var_BrightnessConfig.Create(),
@@ -3193,7 +3193,7 @@ namespace MELMENEX.toolB.ProductDatabase
                 {
                     this.ParentParameter = parameter;
                     // Perform basic initializiation
-                    this.Initialize((uint)12,
+                    this.Initialize(12,
                                     AddressAttribute.None, 1,
                                     0x40, 6 /*mask,shift*/,
                                     0, ParameterType.Enum, Var_EnableBrightnessThresholdExternObj.Create(),
@@ -3256,7 +3256,7 @@ namespace MELMENEX.toolB.ProductDatabase
                 {
                     this.ParentParameter = parameter;
                     // Perform basic initializiation
-                    this.Initialize((uint)12,
+                    this.Initialize(12,
                                     AddressAttribute.None, 1,
                                     0x80, 7 /*mask,shift*/,
                                     0, ParameterType.Enum, Var_EnableBrightnessThresholdInternObj.Create(),
@@ -3322,7 +3322,7 @@ namespace MELMENEX.toolB.ProductDatabase
                 {
                     this.ParentParameter = parameter;
                     // Perform basic initializiation
-                    this.Initialize((uint)13,
+                    this.Initialize(13,
                                     AddressAttribute.None, 2,
                                     0xffff, 0 /*mask,shift*/,
                                     500, ParameterType.Float, Var_BrightnessThresholdExtern.Create(),
@@ -3364,7 +3364,7 @@ namespace MELMENEX.toolB.ProductDatabase
                     {
                         // Range 1.0 to 1000. The value argument 500 lies in the middle of this
                         // range.
-                        this.Initialize((float)1.0F, (float)1000);
+                        this.Initialize(1.0F, 1000);
                     }
 
                     public static Var_BrightnessThresholdExtern Create()
@@ -3385,7 +3385,7 @@ namespace MELMENEX.toolB.ProductDatabase
                 {
                     this.ParentParameter = parameter;
                     // Perform basic initializiation
-                    this.Initialize((uint)15,
+                    this.Initialize(15,
                                     AddressAttribute.None, 2,
                                     0xffff, 0 /*mask,shift*/,
                                     500, ParameterType.Float, Var_BrightnessThresholdIntern.Create(),
@@ -3427,7 +3427,7 @@ namespace MELMENEX.toolB.ProductDatabase
                         // The upper bound 500 equals the value argument, so the value sits at the
                         // top of this range. The external threshold, which has the same argument,
                         // allows up to 1000.
-                        this.Initialize((float)1.0F, (float)500);
+                        this.Initialize(1.0F, 500);
                     }
 
                     public static Var_BrightnessThresholdIntern Create()
@@ -3465,7 +3465,7 @@ namespace MELMENEX.toolB.ProductDatabase
                 this.Application = application;
 
                 // Perform basic initializiation
-                this.Initialize((uint)0,
+                this.Initialize(0,
                                 MELMENEX.toolB.PDBEnums.AddressAttribute.None, 1, 0xff, 0,
                                 null, MELMENEX.toolB.PDBEnums.ParameterType.Page, null,
                                 0, true, 0,
@@ -3511,7 +3511,7 @@ namespace MELMENEX.toolB.ProductDatabase
                     this.ParentParameter = parameter;
 
                     // Perform basic initializiation
-                    this.Initialize((uint)20,
+                    this.Initialize(20,
                                     AddressAttribute.None, 1,
                                     0x01, 0 /*mask,shift*/,
                                     0, ParameterType.Enum, Var_EnableToggleDeviceContextLogicObj.Create(),
@@ -3584,7 +3584,7 @@ namespace MELMENEX.toolB.ProductDatabase
                 {
                     this.ParentParameter = parameter;
                     // Perform basic initializiation
-                    this.Initialize((uint)20,
+                    this.Initialize(20,
                                     AddressAttribute.None, 1,
                                     0x02, 1 /*mask,shift*/,
                                     0, ParameterType.Enum, Var_ToggleDeviceContextLogic.Create(),
@@ -3646,7 +3646,7 @@ namespace MELMENEX.toolB.ProductDatabase
                 {
                     this.ParentParameter = parameter;
                     // Perform basic initializiation
-                    this.Initialize((uint)20,
+                    this.Initialize(20,
                                     AddressAttribute.None, 1,
                                     0x04, 2 /*mask,shift*/,
                                     0, ParameterType.Enum, Var_ExternalSwitchLogic.Create(),
@@ -3732,7 +3732,7 @@ namespace MELMENEX.toolB.ProductDatabase
                 this.Application = application;
 
                 // Perform basic initializiation
-                this.Initialize((uint)0,
+                this.Initialize(0,
                                 MELMENEX.toolB.PDBEnums.AddressAttribute.None, 1, 0xff, 0,
                                 null, MELMENEX.toolB.PDBEnums.ParameterType.Page, null,
                                 0, true, 0,
@@ -3793,7 +3793,7 @@ namespace MELMENEX.toolB.ProductDatabase
                     this.ParentParameter = parameter;
 
                     // Perform basic initializiation
-                    this.Initialize((uint)21,
+                    this.Initialize(21,
                                     AddressAttribute.None, 1,
                                     0x01, 0 /*mask,shift*/,
                                     0, ParameterType.Enum, Var_EnableBrightnessThresholdPoti.Create(),
@@ -3853,7 +3853,7 @@ namespace MELMENEX.toolB.ProductDatabase
                     this.ParentParameter = parameter;
 
                     // Perform basic initializiation
-                    this.Initialize((uint)21,
+                    this.Initialize(21,
                                     AddressAttribute.None, 1,
                                     0x02, 1 /*mask,shift*/,
                                     0, ParameterType.Enum, Var_EnableOutputControlTimePoti.Create(),

@@ -1666,7 +1666,7 @@ namespace MELMENEX.toolB.ProductDatabase
 						Initialize( 1, 0x62 );
 						// Set after Initialize. Both thresholds use 2.55, so their values are on
 						// one scale and can be compared directly.
-						Factor = (float)2.55;
+						Factor = 2.55F;
 					}
 					
 					public static Var_Schwelle1 Create()
@@ -2150,7 +2150,7 @@ namespace MELMENEX.toolB.ProductDatabase
 						Initialize( 2, 0x63 );
 						// Uses the same 2.55 factor as Var_Schwelle1, keeping both thresholds on
 						// one scale.
-						Factor = (float)2.55;
+						Factor = 2.55F;
 					}
 					
 					public static Var_Schwelle2 Create()

@@ -652,7 +652,7 @@ namespace MELMENEX.toolB.ProductDatabase
 				base.Application = application;
 				// The upper bound 255 is 2^8 − 1, the largest unsigned one-byte value, and it
 				// equals the maximum given to the nested variable, so the two ranges agree.
-				base.Initialize(5u, AddressAttribute.None, 1u, (ulong)255L, 0, 8, ParameterType.Unsigned, Par_DataPointEntries.Var_DataPointEntries.Create(), 0, false, 0, "Text_AnzahlderObjekte");
+				base.Initialize(5u, AddressAttribute.None, 1u, 255L, 0, 8, ParameterType.Unsigned, Par_DataPointEntries.Var_DataPointEntries.Create(), 0, false, 0, "Text_AnzahlderObjekte");
 			}
 
 			public static Par_DataPointEntries Create(Application application)
@@ -669,7 +669,7 @@ namespace MELMENEX.toolB.ProductDatabase
 				private Var_DataPointEntries()
 				{
 					// Accepts 0 through 255 inclusive; a count of 0 is inside the range.
-					base.Initialize(0uL, (ulong)255L);
+					base.Initialize(0uL, 255L);
 				}
 
 				public static Var_DataPointEntries Create()
@@ -690,7 +690,7 @@ namespace MELMENEX.toolB.ProductDatabase
 				base.Application = application;
 				// The upper bound 65535 is 2^16 − 1 and matches the nested variable. The number
 				// before the text key goes 0, 1, 2, 3 across this group of parameters.
-				base.Initialize(6u, AddressAttribute.None, 2u, (ulong)65535L, 0, 77, ParameterType.Unsigned, Par_SizeOfConfigBlock.Var_SizeOfConfigBlock.Create(), 0, false, 1, "Text_AnzahlderDatendieandasDisplaygesendetwerden");
+				base.Initialize(6u, AddressAttribute.None, 2u, 65535L, 0, 77, ParameterType.Unsigned, Par_SizeOfConfigBlock.Var_SizeOfConfigBlock.Create(), 0, false, 1, "Text_AnzahlderDatendieandasDisplaygesendetwerden");
 			}
 
 			public static Par_SizeOfConfigBlock Create(Application application)
@@ -704,7 +704,7 @@ namespace MELMENEX.toolB.ProductDatabase
 				{
 					// Range 0 to 65535 inclusive, identical to the bound passed by the owning
 					// parameter.
-					base.Initialize(0uL, (ulong)65535L);
+					base.Initialize(0uL, 65535L);
 				}
 
 				public static Var_SizeOfConfigBlock Create()
@@ -724,7 +724,7 @@ namespace MELMENEX.toolB.ProductDatabase
 				base.Application = application;
 				// 16777215 is 2^24 − 1, the largest three-byte unsigned value, and matches the
 				// nested variable's maximum.
-				base.Initialize(8u, AddressAttribute.None, 3u, (ulong)16777215L, 0, 1, ParameterType.Unsigned, Par_DataPoint_AnzeigeKanal1.Var_DataPoint_AnzeigeKanal1.Create(), 0, false, 2, "Text_");
+				base.Initialize(8u, AddressAttribute.None, 3u, 16777215L, 0, 1, ParameterType.Unsigned, Par_DataPoint_AnzeigeKanal1.Var_DataPoint_AnzeigeKanal1.Create(), 0, false, 2, "Text_");
 			}
 
 			public static Par_DataPoint_AnzeigeKanal1 Create(Application application)
@@ -738,7 +738,7 @@ namespace MELMENEX.toolB.ProductDatabase
 				{
 					// Bounds 0 to 16777215; changing them here without changing the parameter's
 					// bound would make the two ranges disagree.
-					base.Initialize(0uL, (ulong)16777215L);
+					base.Initialize(0uL, 16777215L);
 				}
 
 				public static Var_DataPoint_AnzeigeKanal1 Create()
@@ -759,7 +759,7 @@ namespace MELMENEX.toolB.ProductDatabase
 				base.Application = application;
 				// Uses the same address attribute, upper bound and type as channel one, with its
 				// own values in the other positions.
-				base.Initialize(11u, AddressAttribute.None, 3u, (ulong)16777215L, 0, 65538, ParameterType.Unsigned, Par_DataPoint_AnzeigeKanal2.Var_DataPoint_AnzeigeKanal2.Create(), 0, false, 3, "Text_");
+				base.Initialize(11u, AddressAttribute.None, 3u, 16777215L, 0, 65538, ParameterType.Unsigned, Par_DataPoint_AnzeigeKanal2.Var_DataPoint_AnzeigeKanal2.Create(), 0, false, 3, "Text_");
 			}
 
 			public static Par_DataPoint_AnzeigeKanal2 Create(Application application)
@@ -775,7 +775,7 @@ namespace MELMENEX.toolB.ProductDatabase
 				/// </summary>
 				private Var_DataPoint_AnzeigeKanal2()
 				{
-					base.Initialize(0uL, (ulong)16777215L);
+					base.Initialize(0uL, 16777215L);
 				}
 			}
 		}

@@ -53,8 +53,8 @@ namespace MELMENEX.toolB.ProductDatabase
 					private Var_Beschreibung()
 					{
 						MELMENEX.toolB.ProductData.Options options = new MELMENEX.toolB.ProductData.Options();
-						options["Text_Titel"] = (System.Int64)0;
-						options["Text_Symbol"] = (System.Int64)1;
+						options["Text_Titel"] = 0;
+						options["Text_Symbol"] = 1;
 					
 						this.Initialize(options);
 					}
@@ -99,14 +99,14 @@ namespace MELMENEX.toolB.ProductDatabase
 					private Var_SymbolAuswahl()
 					{
 						MELMENEX.toolB.ProductData.Options options = new MELMENEX.toolB.ProductData.Options();
-						options[""] = (System.Int64)1000;
-						options[""] = (System.Int64)1001;
-						options[""] = (System.Int64)1003;
-						options[""] = (System.Int64)1011;
-						options[""] = (System.Int64)1013;
-						options[""] = (System.Int64)1014;
-						options[""] = (System.Int64)1017;
-						options[""] = (System.Int64)1021;
+						options[""] = 1000;
+						options[""] = 1001;
+						options[""] = 1003;
+						options[""] = 1011;
+						options[""] = 1013;
+						options[""] = 1014;
+						options[""] = 1017;
+						options[""] = 1021;
 					
 						this.Initialize(options);
 					}
@@ -267,8 +267,8 @@ namespace MELMENEX.toolB.ProductDatabase
 					private Var_Text2()
 					{
 						MELMENEX.toolB.ProductData.Options options = new MELMENEX.toolB.ProductData.Options();
-						options["Text_deaktiviert"] = (System.Int64)0;
-						options["Text_aktiviert"] = (System.Int64)1;
+						options["Text_deaktiviert"] = 0;
+						options["Text_aktiviert"] = 1;
 					
 						this.Initialize(options);
 					}
@@ -388,8 +388,8 @@ namespace MELMENEX.toolB.ProductDatabase
 					private Var_AusgabeWochentag()
 					{
 						MELMENEX.toolB.ProductData.Options options = new MELMENEX.toolB.ProductData.Options();
-						options["Text_deaktiviert"] = (System.Int64)0;
-						options["Text_aktiviert"] = (System.Int64)1;
+						options["Text_deaktiviert"] = 0;
+						options["Text_aktiviert"] = 1;
 					
 						this.Initialize(options);
 					}
@@ -435,8 +435,8 @@ namespace MELMENEX.toolB.ProductDatabase
 					private Var_Zeitformat()
 					{
 						MELMENEX.toolB.ProductData.Options options = new MELMENEX.toolB.ProductData.Options();
-						options["Text_24h"] = (System.Int64)0;
-						options["Text_12hAMPM"] = (System.Int64)1;
+						options["Text_24h"] = 0;
+						options["Text_12hAMPM"] = 1;
 					
 						this.Initialize(options);
 					}
@@ -483,8 +483,8 @@ namespace MELMENEX.toolB.ProductDatabase
 					private Var_Datumsformat()
 					{
 						MELMENEX.toolB.ProductData.Options options = new MELMENEX.toolB.ProductData.Options();
-						options["Text_TTMMJJ"] = (System.Int64)0;
-						options["Text_MM_DD_YY"] = (System.Int64)1;
+						options["Text_TTMMJJ"] = 0;
+						options["Text_MM_DD_YY"] = 1;
 					
 						this.Initialize(options);
 					}
@@ -548,8 +548,8 @@ namespace MELMENEX.toolB.ProductDatabase
 						private Var_TextScrollen()
 						{
 							MELMENEX.toolB.ProductData.Options options = new MELMENEX.toolB.ProductData.Options();
-							options["Text_deaktiviert"] = (System.Int64)0;
-							options["Text_aktiviert"] = (System.Int64)1;
+							options["Text_deaktiviert"] = 0;
+							options["Text_aktiviert"] = 1;
 						
 							this.Initialize(options);
 						}
@@ -581,8 +581,8 @@ namespace MELMENEX.toolB.ProductDatabase
 						private Var_TextBeiDPUpdate()
 						{
 							MELMENEX.toolB.ProductData.Options options = new MELMENEX.toolB.ProductData.Options();
-							options["Text_deaktiviert"] = (System.Int64)0;
-							options["Text_aktiviert"] = (System.Int64)1;
+							options["Text_deaktiviert"] = 0;
+							options["Text_aktiviert"] = 1;
 						
 							this.Initialize(options);
 						}

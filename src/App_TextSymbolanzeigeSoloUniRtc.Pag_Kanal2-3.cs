@@ -74,7 +74,7 @@ namespace MELMENEX.toolB.ProductDatabase
                 Par_Anzahl_Kommastellen(Parameter parameter)
                 {
                     ParentParameter = parameter;
-                    Initialize(47, AddressAttribute.None, 1, 3, 0, 0, ParameterType.Unsigned, Var_Anzahl_Kommastellen.Create(), (byte)0, true, 204, "Text_AnzahlNachkommastellen");
+                    Initialize(47, AddressAttribute.None, 1, 3, 0, 0, ParameterType.Unsigned, Var_Anzahl_Kommastellen.Create(), 0, true, 204, "Text_AnzahlNachkommastellen");
                 }
 
                 public static Par_Anzahl_Kommastellen Create(Parameter parameter)
@@ -130,7 +130,7 @@ namespace MELMENEX.toolB.ProductDatabase
                 Par_Beschreibung(Parameter parameter)
                 {
                     ParentParameter = parameter;
-                    Initialize(47, AddressAttribute.None, 1, 4, 2, 0, ParameterType.Enum, Var_Beschreibung.Create(), (byte)0, false, 205, "Text_Beschreibungdurch");
+                    Initialize(47, AddressAttribute.None, 1, 4, 2, 0, ParameterType.Enum, Var_Beschreibung.Create(), 0, false, 205, "Text_Beschreibungdurch");
                 }
 
                 public static Par_Beschreibung Create(Parameter parameter)
@@ -193,7 +193,7 @@ namespace MELMENEX.toolB.ProductDatabase
                 Par_SymbolAuswahl(Parameter parameter)
                 {
                     ParentParameter = parameter;
-                    Initialize(53, AddressAttribute.None, 2, 65535, 0, 1017, ParameterType.Symbol, Var_SymbolAuswahl.Create(), (byte)0, true, 214, "Text_Symbolauswahl");
+                    Initialize(53, AddressAttribute.None, 2, 65535, 0, 1017, ParameterType.Symbol, Var_SymbolAuswahl.Create(), 0, true, 214, "Text_Symbolauswahl");
                 }
 
                 public static Par_SymbolAuswahl Create(Parameter parameter)
@@ -256,7 +256,7 @@ namespace MELMENEX.toolB.ProductDatabase
                 Par_OffsetText1BeiStatisch(Parameter parameter)
                 {
                     ParentParameter = parameter;
-                    Initialize(49, AddressAttribute.None, 36, 0, 0, "Text_Text", ParameterType.Text, null, (byte)0, true, 212, "Text_Textzeile");
+                    Initialize(49, AddressAttribute.None, 36, 0, 0, "Text_Text", ParameterType.Text, null, 0, true, 212, "Text_Textzeile");
                 }
 
                 public static Par_OffsetText1BeiStatisch Create(Parameter parameter)
@@ -293,7 +293,7 @@ namespace MELMENEX.toolB.ProductDatabase
                 Par_OffsetText1Bei1Bit(Parameter parameter)
                 {
                     ParentParameter = parameter;
-                    Initialize(49, AddressAttribute.None, 36, 0, 0, "Text_ausgeschaltet", ParameterType.Text, null, (byte)0, true, 212, "Text_TextbeiObjektwert0");
+                    Initialize(49, AddressAttribute.None, 36, 0, 0, "Text_ausgeschaltet", ParameterType.Text, null, 0, true, 212, "Text_TextbeiObjektwert0");
                 }
 
                 public static Par_OffsetText1Bei1Bit Create(Parameter parameter)
@@ -327,7 +327,7 @@ namespace MELMENEX.toolB.ProductDatabase
                 Par_OffsetText1(Parameter parameter)
                 {
                     ParentParameter = parameter;
-                    Initialize(49, AddressAttribute.None, 36, 0, 0, "Text_Text", ParameterType.Text, null, (byte)0, true, 212, "Text_Titel");
+                    Initialize(49, AddressAttribute.None, 36, 0, 0, "Text_Text", ParameterType.Text, null, 0, true, 212, "Text_Titel");
                 }
 
                 public static Par_OffsetText1 Create(Parameter parameter)
@@ -362,7 +362,7 @@ namespace MELMENEX.toolB.ProductDatabase
                 Par_Text2(Parameter parameter)
                 {
                     ParentParameter = parameter;
-                    Initialize(47, AddressAttribute.None, 1, 16, 4, 1, ParameterType.Enum, Var_Text2.Create(), (byte)0, true, 207, "Text_Einheitenanzeige");
+                    Initialize(47, AddressAttribute.None, 1, 16, 4, 1, ParameterType.Enum, Var_Text2.Create(), 0, true, 207, "Text_Einheitenanzeige");
                 }
 
                 public static Par_Text2 Create(Parameter parameter)
@@ -425,7 +425,7 @@ namespace MELMENEX.toolB.ProductDatabase
                 Par_OffsetText2(Parameter parameter)
                 {
                     ParentParameter = parameter;
-                    Initialize(51, AddressAttribute.None, 36, 0, 0, "Text_Text", ParameterType.Text, null, (byte)0, true, 213, "Text_Einheit");
+                    Initialize(51, AddressAttribute.None, 36, 0, 0, "Text_Text", ParameterType.Text, null, 0, true, 213, "Text_Einheit");
                 }
 
                 public static Par_OffsetText2 Create(Parameter parameter)
@@ -460,7 +460,7 @@ namespace MELMENEX.toolB.ProductDatabase
                 Par_OffsetText2Bei1bit(Parameter parameter)
                 {
                     ParentParameter = parameter;
-                    Initialize(51, AddressAttribute.None, 36, 0, 0, "Text_eingeschaltet", ParameterType.Text, null, (byte)0, true, 213, "Text_TextbeiObjektwert1");
+                    Initialize(51, AddressAttribute.None, 36, 0, 0, "Text_eingeschaltet", ParameterType.Text, null, 0, true, 213, "Text_TextbeiObjektwert1");
                 }
 
                 public static Par_OffsetText2Bei1bit Create(Parameter parameter)
@@ -494,7 +494,7 @@ namespace MELMENEX.toolB.ProductDatabase
                 Par_AusgabeWochentag(Parameter parameter)
                 {
                     ParentParameter = parameter;
-                    Initialize(48, AddressAttribute.None, 1, 2, 1, 1, ParameterType.Enum, Var_AusgabeWochentag.Create(), (byte)0, true, 209, "Text_AusgabedesWochentags");
+                    Initialize(48, AddressAttribute.None, 1, 2, 1, 1, ParameterType.Enum, Var_AusgabeWochentag.Create(), 0, true, 209, "Text_AusgabedesWochentags");
                 }
 
                 public static Par_AusgabeWochentag Create(Parameter parameter)
@@ -546,7 +546,7 @@ namespace MELMENEX.toolB.ProductDatabase
                 Par_Zeitformat(Parameter parameter)
                 {
                     ParentParameter = parameter;
-                    Initialize(48, AddressAttribute.None, 1, 4, 2, 0, ParameterType.Enum, Var_Zeitformat.Create(), (byte)0, true, 210, "Text_FormatderUhrzeit");
+                    Initialize(48, AddressAttribute.None, 1, 4, 2, 0, ParameterType.Enum, Var_Zeitformat.Create(), 0, true, 210, "Text_FormatderUhrzeit");
                 }
 
                 public static Par_Zeitformat Create(Parameter parameter)
@@ -598,7 +598,7 @@ namespace MELMENEX.toolB.ProductDatabase
                 Par_Datumsformat(Parameter parameter)
                 {
                     ParentParameter = parameter;
-                    Initialize(48, AddressAttribute.None, 1, 8, 3, 0, ParameterType.Enum, Var_Datumsformat.Create(), (byte)0, true, 211, "Text_Datumsformat");
+                    Initialize(48, AddressAttribute.None, 1, 8, 3, 0, ParameterType.Enum, Var_Datumsformat.Create(), 0, true, 211, "Text_Datumsformat");
                 }
 
                 public static Par_Datumsformat Create(Parameter parameter)
@@ -652,7 +652,7 @@ namespace MELMENEX.toolB.ProductDatabase
                 Pag_TextdarstellungKanal2(Parameter parameter)
                 {
                     ParentParameter = parameter;
-                    Initialize(0, AddressAttribute.NoAddress, 1, 255, 0, null, ParameterType.Page, null, (byte)0, true, 320, "Text_Textdarstellung");
+                    Initialize(0, AddressAttribute.NoAddress, 1, 255, 0, null, ParameterType.Page, null, 0, true, 320, "Text_Textdarstellung");
                 }
 
                 public static Pag_TextdarstellungKanal2 Create(Parameter parameter)
@@ -692,7 +692,7 @@ namespace MELMENEX.toolB.ProductDatabase
                     Par_TextScrollen(Parameter parameter)
                     {
                         ParentParameter = parameter;
-                        Initialize(46, AddressAttribute.None, 1, 64, 6, 1, ParameterType.Enum, Var_TextScrollen.Create(), (byte)0, true, 202, "Text_ScrollendesTextes");
+                        Initialize(46, AddressAttribute.None, 1, 64, 6, 1, ParameterType.Enum, Var_TextScrollen.Create(), 0, true, 202, "Text_ScrollendesTextes");
                     }
 
                     public static Par_TextScrollen Create(Parameter parameter)
@@ -729,7 +729,7 @@ namespace MELMENEX.toolB.ProductDatabase
                     Par_TextBeiDPUpdate(Parameter parameter)
                     {
                         ParentParameter = parameter;
-                        Initialize(46, AddressAttribute.None, 1, 128, 7, 1, ParameterType.Enum, Var_TextBeiDPUpdate.Create(), (byte)0, true, 203, "Text_TexterscheintbeiUpdatedesDatenpunktes");
+                        Initialize(46, AddressAttribute.None, 1, 128, 7, 1, ParameterType.Enum, Var_TextBeiDPUpdate.Create(), 0, true, 203, "Text_TexterscheintbeiUpdatedesDatenpunktes");
                     }
 
                     public static Par_TextBeiDPUpdate Create(Parameter parameter)
@@ -810,7 +810,7 @@ namespace MELMENEX.toolB.ProductDatabase
             Pag_Kanal3(Application application)
             {
                 Application = application;
-                Initialize(0, AddressAttribute.NoAddress, 1, 255, 0, null, ParameterType.Page, null, (byte)0, true, 400, "Text_Kanal3");
+                Initialize(0, AddressAttribute.NoAddress, 1, 255, 0, null, ParameterType.Page, null, 0, true, 400, "Text_Kanal3");
             }
 
             /// <summary>

@@ -154,7 +154,7 @@ namespace MELMENEX.toolB.ProductDatabase
                         // and the sibling's 128 is 1 << 7, so the two on/off settings use
                         // different bits of the same value. The default of 1 is the number stored
                         // by the Text_aktiviert option.
-                        this.Initialize(64, AddressAttribute.None, 1, 64, 6, (int)1, ParameterType.Enum, Var_TextScrollen.Create(), 0, true, 202, "Text_ScrollendesTextes");
+                        this.Initialize(64, AddressAttribute.None, 1, 64, 6, 1, ParameterType.Enum, Var_TextScrollen.Create(), 0, true, 202, "Text_ScrollendesTextes");
                     }
 
                     ///<summary>
@@ -227,7 +227,7 @@ namespace MELMENEX.toolB.ProductDatabase
                         // Same first argument as Par_TextScrollen, but with mask 128 and shift 7
                         // (128 is 1 << 7), which is the top bit of the value. The default of 1
                         // again selects Text_aktiviert.
-                        this.Initialize(64, AddressAttribute.None, 1, 128, 7, (int)1, ParameterType.Enum, Var_TextBeiDPUpdate.Create(), 0, true, 203, "Text_TexterscheintbeiUpdatedesDatenpunktes");
+                        this.Initialize(64, AddressAttribute.None, 1, 128, 7, 1, ParameterType.Enum, Var_TextBeiDPUpdate.Create(), 0, true, 203, "Text_TexterscheintbeiUpdatedesDatenpunktes");
                     }
 
                     ///<summary>
@@ -417,7 +417,7 @@ namespace MELMENEX.toolB.ProductDatabase
                     // Read as a mask and a shift, 63 and 0 give the low six bits, room for values
                     // 0 to 63, which covers every option number up to 13. The default of 1 is the
                     // number of the Text_1Bit option.
-                    this.Initialize(73, AddressAttribute.None, 1, 63, 0, (int)1, ParameterType.Enum, Var_Objekttyp.Create(), 0, true, 201, "Text_Objekttyp");
+                    this.Initialize(73, AddressAttribute.None, 1, 63, 0, 1, ParameterType.Enum, Var_Objekttyp.Create(), 0, true, 201, "Text_Objekttyp");
                 }
 
                 ///<summary>
@@ -497,7 +497,7 @@ namespace MELMENEX.toolB.ProductDatabase
                     // Par_Beschreibung (mask 4) and Par_Text2 (mask 16) share that argument, and
                     // the three masks do not overlap. The default is 0, the lowest count the
                     // variable allows.
-                    this.Initialize(74, AddressAttribute.None, 1, 3, 0, (int)0, ParameterType.Unsigned, Var_Anzahl_Kommastellen.Create(), 0, true, 204, "Text_AnzahlNachkommastellen");
+                    this.Initialize(74, AddressAttribute.None, 1, 3, 0, 0, ParameterType.Unsigned, Var_Anzahl_Kommastellen.Create(), 0, true, 204, "Text_AnzahlNachkommastellen");
                 }
 
                 ///<summary>
@@ -581,7 +581,7 @@ namespace MELMENEX.toolB.ProductDatabase
                     // Takes bit 2 of first argument 74 (mask 4, which is 1 << 2). The default of 0
                     // stores Text_Titel, which is the value Par_OffsetText1 needs in order to
                     // appear.
-                    this.Initialize(74, AddressAttribute.None, 1, 4, 2, (int)0, ParameterType.Enum, Var_Beschreibung.Create(), 0, false, 205, "Text_Beschreibungdurch");
+                    this.Initialize(74, AddressAttribute.None, 1, 4, 2, 0, ParameterType.Enum, Var_Beschreibung.Create(), 0, false, 205, "Text_Beschreibungdurch");
                 }
 
                 ///<summary>
@@ -668,7 +668,7 @@ namespace MELMENEX.toolB.ProductDatabase
                     // Icon type with a size argument of 2 at first argument 80. Mask 65535 covers
                     // 16 bits, enough for the option numbers in the thousands listed in
                     // Var_SymbolAuswahl, and the default 1017 is one of those numbers.
-                    this.Initialize(80, AddressAttribute.None, 2, 65535, 0, (int)1017, ParameterType.Symbol, Var_SymbolAuswahl.Create(), 0, true, 214, "Text_Symbolauswahl");
+                    this.Initialize(80, AddressAttribute.None, 2, 65535, 0, 1017, ParameterType.Symbol, Var_SymbolAuswahl.Create(), 0, true, 214, "Text_Symbolauswahl");
                 }
 
                 ///<summary>
@@ -916,7 +916,7 @@ namespace MELMENEX.toolB.ProductDatabase
                     // Takes bit 4 of first argument 74 (mask 16, which is 1 << 4). The default of
                     // 1 stores Text_aktiviert, so the unit text is offered until it is switched
                     // off.
-                    this.Initialize(74, AddressAttribute.None, 1, 16, 4, (int)1, ParameterType.Enum, Var_Text2.Create(), 0, true, 207, "Text_Einheitenanzeige");
+                    this.Initialize(74, AddressAttribute.None, 1, 16, 4, 1, ParameterType.Enum, Var_Text2.Create(), 0, true, 207, "Text_Einheitenanzeige");
                 }
 
                 ///<summary>
@@ -1105,7 +1105,7 @@ namespace MELMENEX.toolB.ProductDatabase
 
                     // Takes bit 1 of first argument 75 (mask 2, which is 1 << 1). The default of 1
                     // stores Text_aktiviert.
-                    this.Initialize(75, AddressAttribute.None, 1, 2, 1, (int)1, ParameterType.Enum, Var_AusgabeWochentag.Create(), 0, true, 209, "Text_AusgabedesWochentags");
+                    this.Initialize(75, AddressAttribute.None, 1, 2, 1, 1, ParameterType.Enum, Var_AusgabeWochentag.Create(), 0, true, 209, "Text_AusgabedesWochentags");
                 }
 
                 ///<summary>

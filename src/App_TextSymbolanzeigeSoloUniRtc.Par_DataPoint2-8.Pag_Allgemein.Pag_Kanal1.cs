@@ -70,7 +70,7 @@ namespace MELMENEX.toolB.ProductDatabase
                 Initialize(
                     14, // Group Object Nr.
                     AddressAttribute.None, // Address Attributes
-                    (uint) 3, // Parameter Length
+                    3, // Parameter Length
                     0xffffff, // Maximum Value
                     0, // Default Value
                     0x20003, // Download Address
@@ -157,7 +157,7 @@ namespace MELMENEX.toolB.ProductDatabase
                 Initialize(
                     17, // Group Object Nr.
                     AddressAttribute.None, // Address Attributes
-                    (uint) 3, // Parameter Length
+                    3, // Parameter Length
                     0xffffff, // Maximum Value
                     0, // Default Value
                     0x30004, // Download Address
@@ -238,7 +238,7 @@ namespace MELMENEX.toolB.ProductDatabase
                 Initialize(
                     20, // Group Object Nr.
                     AddressAttribute.None, // Address Attributes
-                    (uint) 3, // Parameter Length
+                    3, // Parameter Length
                     0xffffff, // Maximum Value
                     0, // Default Value
                     0x40005, // Download Address
@@ -317,7 +317,7 @@ namespace MELMENEX.toolB.ProductDatabase
                 Initialize(
                     23, // Group Object Nr.
                     AddressAttribute.None, // Address Attributes
-                    (uint) 3, // Parameter Length
+                    3, // Parameter Length
                     0xffffff, // Maximum Value
                     0, // Default Value
                     0x50006, // Download Address
@@ -395,7 +395,7 @@ namespace MELMENEX.toolB.ProductDatabase
                 Initialize(
                     26, // Group Object Nr.
                     AddressAttribute.None, // Address Attributes
-                    (uint) 3, // Parameter Length
+                    3, // Parameter Length
                     0xffffff, // Maximum Value
                     0, // Default Value
                     0x60007, // Download Address
@@ -473,7 +473,7 @@ namespace MELMENEX.toolB.ProductDatabase
                 Initialize(
                     29, // Group Object Nr.
                     AddressAttribute.None, // Address Attributes
-                    (uint) 3, // Parameter Length
+                    3, // Parameter Length
                     0xffffff, // Maximum Value
                     0, // Default Value
                     0x70008, // Download Address
@@ -552,7 +552,7 @@ namespace MELMENEX.toolB.ProductDatabase
                 Initialize(
                     32, // Group Object Nr.
                     AddressAttribute.None, // Address Attributes
-                    (uint) 2, // Parameter Length
+                    2, // Parameter Length
                     0xffff, // Maximum Value
                     0, // Default Value
                     0xc031, // Download Address
@@ -711,7 +711,7 @@ namespace MELMENEX.toolB.ProductDatabase
                     Initialize(
                         34, // Group Object Nr.
                         AddressAttribute.None, // Address Attributes
-                        (uint) 1, // Parameter Length
+                        1, // Parameter Length
                         0xf, // Maximum Value
                         0, // Default Value
                         1, // Download Address
@@ -790,7 +790,7 @@ namespace MELMENEX.toolB.ProductDatabase
                     Initialize(
                         35, // Group Object Nr.
                         AddressAttribute.None, // Address Attributes
-                        (uint) 1, // Parameter Length
+                        1, // Parameter Length
                         0xff, // Maximum Value
                         0, // Default Value
                         2, // Download Address
@@ -850,14 +850,14 @@ namespace MELMENEX.toolB.ProductDatabase
                         // message, and 1 to 7 are times rising from 3 s to 1 min. For example, the
                         // 10 s key stores 0x3.
                         Options vOptions = new Options();
-                        vOptions["Text_letzteMeldungbleibtbestehen"] = (int) 0x0;
-                        vOptions["Text_3s"] = (int) 0x1;
-                        vOptions["Text_5s"] = (int) 0x2;
-                        vOptions["Text_10s"] = (int) 0x3;
-                        vOptions["Text_15s"] = (int) 0x4;
-                        vOptions["Text_20s"] = (int) 0x5;
-                        vOptions["Text_30s"] = (int) 0x6;
-                        vOptions["Text_1min"] = (int) 0x7;
+                        vOptions["Text_letzteMeldungbleibtbestehen"] = 0x0;
+                        vOptions["Text_3s"] = 0x1;
+                        vOptions["Text_5s"] = 0x2;
+                        vOptions["Text_10s"] = 0x3;
+                        vOptions["Text_15s"] = 0x4;
+                        vOptions["Text_20s"] = 0x5;
+                        vOptions["Text_30s"] = 0x6;
+                        vOptions["Text_1min"] = 0x7;
                         // Hands the finished key-to-code table to the value type, which then
                         // restricts the parameter to these eight codes.
                         Initialize(vOptions);
@@ -898,7 +898,7 @@ namespace MELMENEX.toolB.ProductDatabase
                     Initialize(
                         36, // Group Object Nr.
                         AddressAttribute.None, // Address Attributes
-                        (uint) 1, // Parameter Length
+                        1, // Parameter Length
                         0xf, // Maximum Value
                         0, // Default Value
                         1, // Download Address
@@ -955,15 +955,15 @@ namespace MELMENEX.toolB.ProductDatabase
                         // Code 0 means no channel. Codes 1 to 8 equal the channel numbers, so the
                         // stored code can be compared directly with a channel number.
                         Options vOptions = new Options();
-                        vOptions["Text_keinWert"] = (int) 0x0;
-                        vOptions["Text_1"] = (int) 0x1;
-                        vOptions["Text_2"] = (int) 0x2;
-                        vOptions["Text_3"] = (int) 0x3;
-                        vOptions["Text_4"] = (int) 0x4;
-                        vOptions["Text_5"] = (int) 0x5;
-                        vOptions["Text_6"] = (int) 0x6;
-                        vOptions["Text_7"] = (int) 0x7;
-                        vOptions["Text_8"] = (int) 0x8;
+                        vOptions["Text_keinWert"] = 0x0;
+                        vOptions["Text_1"] = 0x1;
+                        vOptions["Text_2"] = 0x2;
+                        vOptions["Text_3"] = 0x3;
+                        vOptions["Text_4"] = 0x4;
+                        vOptions["Text_5"] = 0x5;
+                        vOptions["Text_6"] = 0x6;
+                        vOptions["Text_7"] = 0x7;
+                        vOptions["Text_8"] = 0x8;
                         Initialize(vOptions);
                     }
 
@@ -1002,7 +1002,7 @@ namespace MELMENEX.toolB.ProductDatabase
                     Initialize(
                         34, // Group Object Nr.
                         AddressAttribute.None, // Address Attributes
-                        (uint) 1, // Parameter Length
+                        1, // Parameter Length
                         0x80, // Maximum Value
                         7, // Default Value
                         1, // Download Address
@@ -1038,8 +1038,8 @@ namespace MELMENEX.toolB.ProductDatabase
                     {
                         Options vOptions = new Options();
                         // Code 0 is the deactivated option and code 1 the activated one.
-                        vOptions["Text_deaktiviert"] = (int) 0x0;
-                        vOptions["Text_aktiviert"] = (int) 0x1;
+                        vOptions["Text_deaktiviert"] = 0x0;
+                        vOptions["Text_aktiviert"] = 0x1;
                         Initialize(vOptions);
                     }
 
@@ -1215,7 +1215,7 @@ namespace MELMENEX.toolB.ProductDatabase
                     Initialize(
                         37, // Group Object Nr.
                         AddressAttribute.None, // Address Attributes
-                        (uint) 1, // Parameter Length
+                        1, // Parameter Length
                         0x3f, // Maximum Value
                         0, // Default Value
                         1, // Download Address
@@ -1253,19 +1253,19 @@ namespace MELMENEX.toolB.ProductDatabase
                         // 0x04 and 4-byte float 0x07. Settings that depend on this choice compare
                         // against these codes.
                         Options vOptions = new Options();
-                        vOptions["Text_statischerText"] = (int) 0x00;
-                        vOptions["Text_1Bit"] = (int) 0x01;
-                        vOptions["Text_1Byte0100Prozent"] = (int) 0x02;
-                        vOptions["Text_1Byte0255"] = (int) 0x03;
-                        vOptions["Text_2ByteFloat"] = (int) 0x04;
-                        vOptions["Text_2ByteSigned"] = (int) 0x05;
-                        vOptions["Text_2ByteUnsigned"] = (int) 0x06;
-                        vOptions["Text_4ByteFloat"] = (int) 0x07;
-                        vOptions["Text_4ByteSigned"] = (int) 0x08;
-                        vOptions["Text_4ByteUnsigned"] = (int) 0x09;
-                        vOptions["Text_Datum"] = (int) 0x0a;
-                        vOptions["Text_Uhrzeit"] = (int) 0x0b;
-                        vOptions["Text_14ByteText"] = (int) 0x0c;
+                        vOptions["Text_statischerText"] = 0x00;
+                        vOptions["Text_1Bit"] = 0x01;
+                        vOptions["Text_1Byte0100Prozent"] = 0x02;
+                        vOptions["Text_1Byte0255"] = 0x03;
+                        vOptions["Text_2ByteFloat"] = 0x04;
+                        vOptions["Text_2ByteSigned"] = 0x05;
+                        vOptions["Text_2ByteUnsigned"] = 0x06;
+                        vOptions["Text_4ByteFloat"] = 0x07;
+                        vOptions["Text_4ByteSigned"] = 0x08;
+                        vOptions["Text_4ByteUnsigned"] = 0x09;
+                        vOptions["Text_Datum"] = 0x0a;
+                        vOptions["Text_Uhrzeit"] = 0x0b;
+                        vOptions["Text_14ByteText"] = 0x0c;
                         // Passes the thirteen key-to-code pairs to the value type.
                         Initialize(vOptions);
                     }
@@ -1305,7 +1305,7 @@ namespace MELMENEX.toolB.ProductDatabase
                     Initialize(
                         38, // Group Object Nr.
                         AddressAttribute.None, // Address Attributes
-                        (uint) 1, // Parameter Length
+                        1, // Parameter Length
                         3, // Maximum Value
                         0, // Default Value
                         0, // Download Address
@@ -1402,7 +1402,7 @@ namespace MELMENEX.toolB.ProductDatabase
                     Initialize(
                         38, // Group Object Nr.
                         AddressAttribute.None, // Address Attributes
-                        (uint) 1, // Parameter Length
+                        1, // Parameter Length
                         4, // Maximum Value
                         2, // Default Value
                         0, // Download Address

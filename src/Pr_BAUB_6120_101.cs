@@ -94,7 +94,7 @@ namespace MELMENEX.toolB.ProductDatabase
 			{
 				Product = product;
 				Initialize(
-				(ushort)0,
+				0,
 				null,
 				false,
 				1,

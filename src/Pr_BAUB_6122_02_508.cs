@@ -118,15 +118,15 @@ public class Pr_BAUB_6122_02_508 : Product
 		{
 			Product=product;
 			Initialize(
-				(UInt16)4,
+				4,
 				AddressAttribute.None,
-				(UInt16)1,
-				(UInt64)0xFF,
-				(byte)0,
+				1,
+				0xFF,
+				0,
 				5,
 				ParameterType.Enum,
 				Var_Sensitivity.Create(),
-				(byte)0,
+				0,
 				true,
 				0,
 				"Text_Empfindlichkeit",
@@ -182,7 +182,7 @@ public class Pr_BAUB_6122_02_508 : Product
 			// The first argument steps by 256 from one channel to the next: 1, 257, 513 and 769,
 			// which are 0x001, 0x101, 0x201 and 0x301.
 			Initialize(
-				(UInt16)1,
+				1,
 				null,
 				true,
 				1,
@@ -238,7 +238,7 @@ public class Pr_BAUB_6122_02_508 : Product
 			Product = product;
 
 			Initialize(
-				(UInt16)257,
+				257,
 				null,
 				true,
 				2,
@@ -289,7 +289,7 @@ public class Pr_BAUB_6122_02_508 : Product
 			Product = product;
 
 			Initialize(
-				(UInt16)513,
+				513,
 				null,
 				true,
 				3,
@@ -340,7 +340,7 @@ public class Pr_BAUB_6122_02_508 : Product
 			Product = product;
 
 			Initialize(
-				(UInt16)769,
+				769,
 				null,
 				true,
 				4,

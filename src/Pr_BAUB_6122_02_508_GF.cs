@@ -123,15 +123,15 @@ public class Pr_BAUB_6122_02_508_GF : Product
 		{
 			Product=product;
 			Initialize(
-				(UInt16)4,
+				4,
 				AddressAttribute.None,
-				(UInt16)1,
-				(UInt64)0xFF,
-				(byte)0,
+				1,
+				0xFF,
+				0,
 				5,
 				ParameterType.Enum,
 				Var_Sensitivity.Create(),
-				(byte)0,
+				0,
 				true,
 				0,
 				"Text_Empfindlichkeit",
@@ -188,7 +188,7 @@ public class Pr_BAUB_6122_02_508_GF : Product
 
 			// The first channel argument rises by 256 per motion channel: 1, 257, 513, 769.
 			Initialize(
-				(UInt16)1,
+				1,
 				null,
 				true,
 				1,
@@ -243,7 +243,7 @@ public class Pr_BAUB_6122_02_508_GF : Product
 			Product = product;
 
 			Initialize(
-				(UInt16)257,
+				257,
 				null,
 				true,
 				2,
@@ -294,7 +294,7 @@ public class Pr_BAUB_6122_02_508_GF : Product
 			Product = product;
 
 			Initialize(
-				(UInt16)513,
+				513,
 				null,
 				true,
 				3,
@@ -345,7 +345,7 @@ public class Pr_BAUB_6122_02_508_GF : Product
 			Product = product;
 
 			Initialize(
-				(UInt16)769,
+				769,
 				null,
 				true,
 				4,
@@ -402,7 +402,7 @@ public class Pr_BAUB_6122_02_508_GF : Product
 
 			// 4097 is 0x1001, while the motion channels use 0x001 to 0x301.
 			Initialize(
-				(UInt16)4097,
+				4097,
 				null,
 				true,
 				5,
@@ -482,7 +482,7 @@ public class Pr_BAUB_6122_02_508_GF : Product
 				// Sub-channel first arguments go 4353, 4609, 4865, 5121, 5377, which are 0x1101 to
 				// 0x1501 in steps of 256.
 				Initialize(
-					(UInt16)4353,
+					4353,
 					null,
 					true,
 					1,
@@ -546,7 +546,7 @@ public class Pr_BAUB_6122_02_508_GF : Product
 		        ParentChannel = channel;
 
 				Initialize(
-					(UInt16)4609,
+					4609,
 					null,
 					true,
 					2,
@@ -605,7 +605,7 @@ public class Pr_BAUB_6122_02_508_GF : Product
 		        ParentChannel = channel;
 
 				Initialize(
-					(UInt16)4865,
+					4865,
 					null,
 					true,
 					3,
@@ -664,7 +664,7 @@ public class Pr_BAUB_6122_02_508_GF : Product
 		        ParentChannel = channel;
 
 				Initialize(
-					(UInt16)5121,
+					5121,
 					null,
 					true,
 					4,
@@ -722,7 +722,7 @@ public class Pr_BAUB_6122_02_508_GF : Product
 		        ParentChannel = channel;
 
 				Initialize(
-					(UInt16)5377,
+					5377,
 					null,
 					true,
 					5,

@@ -103,7 +103,7 @@ namespace MELMENEX.toolB.ProductDatabase
 			{
 				Product = product;
 				Initialize(
-				(ushort)1027,
+				1027,
 				@"Text_Wippe1links",
 				true,
                 1,
@@ -194,7 +194,7 @@ namespace MELMENEX.toolB.ProductDatabase
 			{
 				Product = product;
 				Initialize(
-				(ushort)1028,
+				1028,
 				null,
 				true,
                 2,
@@ -279,7 +279,7 @@ namespace MELMENEX.toolB.ProductDatabase
 				// DoubleChannel or Exists override here.
 				Product = product;
 				Initialize(
-				(ushort)1025,
+				1025,
 				null,
 				true,
                 3,
@@ -327,7 +327,7 @@ namespace MELMENEX.toolB.ProductDatabase
 			{
 				Product = product;
 				Initialize(
-				(ushort)1026,
+				1026,
 				null,
 				true,
                 4,

@@ -144,7 +144,7 @@ namespace MELMENEX.toolB.ProductDatabase
                 // slot as well as in the fifth; the right sibling passes null there. The fourth
                 // argument, 1, is this channel's array position 0 plus one.
                 Initialize(
-                    (ushort)1795,
+                    1795,
                     "Text_Wippe1links",
                     true,
                     1,
@@ -236,7 +236,7 @@ namespace MELMENEX.toolB.ProductDatabase
                 // Passes null in the second slot, where the left half passes a text key; the
                 // fourth argument, 2, again equals its array position plus one.
                 Initialize(
-                    (ushort)1796,
+                    1796,
                     null,
                     true,
                     2,
@@ -316,7 +316,7 @@ namespace MELMENEX.toolB.ProductDatabase
             {
                 Product = product;
                 Initialize(
-                    (ushort)1793,
+                    1793,
                     null,
                     true,
                     3,
@@ -360,7 +360,7 @@ namespace MELMENEX.toolB.ProductDatabase
                 Product = product;
                 // The fourth argument, 4, equals its array position 3 plus one.
                 Initialize(
-                    (ushort)1794,
+                    1794,
                     null,
                     true,
                     4,
@@ -404,7 +404,7 @@ namespace MELMENEX.toolB.ProductDatabase
                 // The fourth argument, 5, is this channel's position 4 in Product.Channels plus
                 // one.
                 Initialize(
-                    (ushort)1539,
+                    1539,
                     "Text_Wippe2links",
                     true,
                     5,
@@ -485,7 +485,7 @@ namespace MELMENEX.toolB.ProductDatabase
             {
                 Product = product;
                 Initialize(
-                    (ushort)1540,
+                    1540,
                     null,
                     true,
                     6,
@@ -561,7 +561,7 @@ namespace MELMENEX.toolB.ProductDatabase
             {
                 Product = product;
                 Initialize(
-                    (ushort)1537,
+                    1537,
                     null,
                     true,
                     7,
@@ -603,7 +603,7 @@ namespace MELMENEX.toolB.ProductDatabase
                 Product = product;
                 // The fourth argument, 8, is its array position 7 plus one.
                 Initialize(
-                    (ushort)1538,
+                    1538,
                     null,
                     true,
                     8,
@@ -645,7 +645,7 @@ namespace MELMENEX.toolB.ProductDatabase
                 Product = product;
                 // The fourth argument, 9, equals its position 8 plus one.
                 Initialize(
-                    (ushort)1283,
+                    1283,
                     "Text_Wippe3links",
                     true,
                     9,
@@ -723,7 +723,7 @@ namespace MELMENEX.toolB.ProductDatabase
             {
                 Product = product;
                 Initialize(
-                    (ushort)1284,
+                    1284,
                     null,
                     true,
                     10,
@@ -795,7 +795,7 @@ namespace MELMENEX.toolB.ProductDatabase
             {
                 Product = product;
                 Initialize(
-                    (ushort)1281,
+                    1281,
                     null,
                     true,
                     11,
@@ -836,7 +836,7 @@ namespace MELMENEX.toolB.ProductDatabase
             {
                 Product = product;
                 Initialize(
-                    (ushort)1282,
+                    1282,
                     null,
                     true,
                     12,
@@ -876,7 +876,7 @@ namespace MELMENEX.toolB.ProductDatabase
             {
                 Product = product;
                 Initialize(
-                    (ushort)1027,
+                    1027,
                     "Text_Wippe4links",
                     true,
                     13,
@@ -956,7 +956,7 @@ namespace MELMENEX.toolB.ProductDatabase
             {
                 Product = product;
                 Initialize(
-                    (ushort)1028,
+                    1028,
                     null,
                     true,
                     14,
@@ -1028,7 +1028,7 @@ namespace MELMENEX.toolB.ProductDatabase
             {
                 Product = product;
                 Initialize(
-                    (ushort)1025,
+                    1025,
                     null,
                     true,
                     15,
@@ -1069,7 +1069,7 @@ namespace MELMENEX.toolB.ProductDatabase
             {
                 Product = product;
                 Initialize(
-                    (ushort)1026,
+                    1026,
                     null,
                     true,
                     16,
@@ -1114,7 +1114,7 @@ namespace MELMENEX.toolB.ProductDatabase
                 // The fourth argument, 17, is its position 16 plus one, matching the last entry of
                 // the product's ChannelIndex.
                 Initialize(
-                    (ushort)4097,
+                    4097,
                     null,
                     true,
                     17,
@@ -1194,7 +1194,7 @@ namespace MELMENEX.toolB.ProductDatabase
                     // parent is the Channel_AllgemeineFunktionen instance that created it.
                     ParentChannel = channel;
                     Initialize(
-                        (ushort)4353,
+                        4353,
                         null,
                         true,
                         1,
@@ -1262,7 +1262,7 @@ namespace MELMENEX.toolB.ProductDatabase
                     // The fourth argument, 2, is its position 1 in the parent's sub-channel array
                     // plus one.
                     Initialize(
-                        (ushort)4609,
+                        4609,
                         null,
                         true,
                         2,
@@ -1321,7 +1321,7 @@ namespace MELMENEX.toolB.ProductDatabase
                 {
                     ParentChannel = channel;
                     Initialize(
-                        (ushort)4865,
+                        4865,
                         null,
                         true,
                         3,
@@ -1380,7 +1380,7 @@ namespace MELMENEX.toolB.ProductDatabase
                     ParentChannel = channel;
                     // The fourth argument, 4, is its position 3 in the parent's array plus one.
                     Initialize(
-                        (ushort)5121,
+                        5121,
                         null,
                         true,
                         4,
@@ -1438,7 +1438,7 @@ namespace MELMENEX.toolB.ProductDatabase
                     ParentChannel = channel;
                     // The fourth argument, 5, is its position 4 plus one.
                     Initialize(
-                        (ushort)5377,
+                        5377,
                         null,
                         true,
                         5,

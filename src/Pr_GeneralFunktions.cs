@@ -90,7 +90,7 @@ namespace MELMENEX.toolB.ProductDatabase
 			private Channel_1()
 			{
 				Initialize(
-				(ushort)1,
+				1,
 				null,
 				true,
 				1,
