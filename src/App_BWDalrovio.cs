@@ -26,8 +26,8 @@ namespace MELMENEX.toolB.ProductDatabase
     {
         /// <summary>
         /// Numbers the pages in the order the Parameters array creates them; for example,
-        /// Pag_Brightness is 3 and sits at Parameters[3]. The Exists checks below use literal
-        /// indices, not these names. If the array or this enum is reordered without the other,
+        /// Pag_Brightness is 3 and sits at Parameters[3]. The Exists checks below index by these
+        /// names. If the array or this enum is reordered without the other,
         /// every such check reads the wrong page without any error.
         /// </summary>
         public enum ParameterIndex
@@ -174,8 +174,8 @@ namespace MELMENEX.toolB.ProductDatabase
                     // stored value into a long before it is compared with the int literal. The
                     // Exists test comes first, so a hidden switch hides the object even if the
                     // stored bit is 1.
-                    if (this.Application.Parameters[1].Parameters[0].Exists &&
-                        Convert.ToInt64((this.Application.Parameters[1].Parameters[0].ParameterValue)) == 1)
+                    if (this.Application.Parameters[(int)App_BWDalrovio.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_EnableEnableObj].Exists &&
+                        Convert.ToInt64((this.Application.Parameters[(int)App_BWDalrovio.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_EnableEnableObj].ParameterValue)) == 1)
                     {
                         return true;
                     }
@@ -221,8 +221,8 @@ namespace MELMENEX.toolB.ProductDatabase
                     // only while Par_OutputSelect is 0. Example: select 0 with switch 1 gives
                     // true; select 1 with switch 1 gives false, because the switch itself is then
                     // hidden and its Exists check fails first.
-                    if (this.Application.Parameters[1].Parameters[4].Exists &&
-                        Convert.ToInt64((this.Application.Parameters[1].Parameters[4].ParameterValue)) == 1)
+                    if (this.Application.Parameters[(int)App_BWDalrovio.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_EnableOutputControlTimeObj].Exists &&
+                        Convert.ToInt64((this.Application.Parameters[(int)App_BWDalrovio.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_EnableOutputControlTimeObj].ParameterValue)) == 1)
                     {
                         return true;
                     }
@@ -265,8 +265,8 @@ namespace MELMENEX.toolB.ProductDatabase
                     // declares no Exists override here, so its value alone decides.
                     // Par_MovementTriggerEvaluation tests the same switch with the same value, so
                     // the object and its evaluation setting always appear together.
-                    if (this.Application.Parameters[1].Parameters[7].Exists &&
-                        Convert.ToInt64((this.Application.Parameters[1].Parameters[7].ParameterValue)) == 1)
+                    if (this.Application.Parameters[(int)App_BWDalrovio.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_EnableMovementTriggerObj].Exists &&
+                        Convert.ToInt64((this.Application.Parameters[(int)App_BWDalrovio.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_EnableMovementTriggerObj].ParameterValue)) == 1)
                     {
                         return true;
                     }
@@ -309,8 +309,8 @@ namespace MELMENEX.toolB.ProductDatabase
                     // Parameters[2].Parameters[0] is Pag_StateDisplay.Par_EnableInfoOnOffObj,
                     // which is stored in bit 7 of memory position 8 and declares no Exists
                     // override. A stored 1 shows this object and 0 hides it.
-                    if (this.Application.Parameters[2].Parameters[0].Exists &&
-                        Convert.ToInt64((this.Application.Parameters[2].Parameters[0].ParameterValue)) == 1)
+                    if (this.Application.Parameters[(int)App_BWDalrovio.ParameterIndex.Pag_StateDisplay].Parameters[(int)Pag_StateDisplay.ParameterIndex.Par_EnableInfoOnOffObj].Exists &&
+                        Convert.ToInt64((this.Application.Parameters[(int)App_BWDalrovio.ParameterIndex.Pag_StateDisplay].Parameters[(int)Pag_StateDisplay.ParameterIndex.Par_EnableInfoOnOffObj].ParameterValue)) == 1)
                     {
                         return true;
                     }
@@ -352,8 +352,8 @@ namespace MELMENEX.toolB.ProductDatabase
                     // which is shown only while Par_BrightnessConfig is not 0. Setting that config
                     // to 0 hides the switch, and through this Exists test also hides the object,
                     // even if the switch was left at 1.
-                    if (this.Application.Parameters[3].Parameters[0].Exists &&
-                        Convert.ToInt64((this.Application.Parameters[3].Parameters[0].ParameterValue)) == 1)
+                    if (this.Application.Parameters[(int)App_BWDalrovio.ParameterIndex.Pag_Brightness].Parameters[(int)Pag_Brightness.ParameterIndex.Par_EnableEnableBrightnessIndependencyObj].Exists &&
+                        Convert.ToInt64((this.Application.Parameters[(int)App_BWDalrovio.ParameterIndex.Pag_Brightness].Parameters[(int)Pag_Brightness.ParameterIndex.Par_EnableEnableBrightnessIndependencyObj].ParameterValue)) == 1)
                     {
                         return true;
                     }
@@ -401,11 +401,11 @@ namespace MELMENEX.toolB.ProductDatabase
                     // accept the same pair, which keeps the external settings and this object in
                     // step.
                     if (
-                        (this.Application.Parameters[3].Parameters[3].Exists &&
-                        Convert.ToInt64((this.Application.Parameters[3].Parameters[3].ParameterValue)) == 2)
+                        (this.Application.Parameters[(int)App_BWDalrovio.ParameterIndex.Pag_Brightness].Parameters[(int)Pag_Brightness.ParameterIndex.Par_BrightnessConfig].Exists &&
+                        Convert.ToInt64((this.Application.Parameters[(int)App_BWDalrovio.ParameterIndex.Pag_Brightness].Parameters[(int)Pag_Brightness.ParameterIndex.Par_BrightnessConfig].ParameterValue)) == 2)
                         ||
-                        (this.Application.Parameters[3].Parameters[3].Exists &&
-                        Convert.ToInt64((this.Application.Parameters[3].Parameters[3].ParameterValue)) == 3)
+                        (this.Application.Parameters[(int)App_BWDalrovio.ParameterIndex.Pag_Brightness].Parameters[(int)Pag_Brightness.ParameterIndex.Par_BrightnessConfig].Exists &&
+                        Convert.ToInt64((this.Application.Parameters[(int)App_BWDalrovio.ParameterIndex.Pag_Brightness].Parameters[(int)Pag_Brightness.ParameterIndex.Par_BrightnessConfig].ParameterValue)) == 3)
                         )
                     {
                         return true;
@@ -449,8 +449,8 @@ namespace MELMENEX.toolB.ProductDatabase
                     // is present only for config values 2 or 3. Example: config 3 with the switch
                     // at 1 shows the object; config 1 hides the switch and so the object, whatever
                     // value is stored.
-                    if (this.Application.Parameters[3].Parameters[4].Exists &&
-                        Convert.ToInt64((this.Application.Parameters[3].Parameters[4].ParameterValue)) == 1)
+                    if (this.Application.Parameters[(int)App_BWDalrovio.ParameterIndex.Pag_Brightness].Parameters[(int)Pag_Brightness.ParameterIndex.Par_EnableBrightnessThresholdExternObj].Exists &&
+                        Convert.ToInt64((this.Application.Parameters[(int)App_BWDalrovio.ParameterIndex.Pag_Brightness].Parameters[(int)Pag_Brightness.ParameterIndex.Par_EnableBrightnessThresholdExternObj].ParameterValue)) == 1)
                     {
                         return true;
                     }
@@ -492,8 +492,8 @@ namespace MELMENEX.toolB.ProductDatabase
                     // config values 1 or 3. With config 3, this object and the external threshold
                     // object can both be shown. With config 2, only the external one can appear;
                     // with config 1, only this one.
-                    if (this.Application.Parameters[3].Parameters[5].Exists &&
-                        Convert.ToInt64((this.Application.Parameters[3].Parameters[5].ParameterValue)) == 1)
+                    if (this.Application.Parameters[(int)App_BWDalrovio.ParameterIndex.Pag_Brightness].Parameters[(int)Pag_Brightness.ParameterIndex.Par_EnableBrightnessThresholdInternObj].Exists &&
+                        Convert.ToInt64((this.Application.Parameters[(int)App_BWDalrovio.ParameterIndex.Pag_Brightness].Parameters[(int)Pag_Brightness.ParameterIndex.Par_EnableBrightnessThresholdInternObj].ParameterValue)) == 1)
                     {
                         return true;
                     }
@@ -539,8 +539,8 @@ namespace MELMENEX.toolB.ProductDatabase
                     // tested first, this object takes on that parameter's whole condition on
                     // operation mode and the external-switch toggle, plus its own requirement that
                     // the stored value is 1.
-                    if (this.Application.Parameters[2].Parameters[2].Exists &&
-                        Convert.ToInt64((this.Application.Parameters[2].Parameters[2].ParameterValue)) == 1)
+                    if (this.Application.Parameters[(int)App_BWDalrovio.ParameterIndex.Pag_StateDisplay].Parameters[(int)Pag_StateDisplay.ParameterIndex.Par_EnableLEDObj].Exists &&
+                        Convert.ToInt64((this.Application.Parameters[(int)App_BWDalrovio.ParameterIndex.Pag_StateDisplay].Parameters[(int)Pag_StateDisplay.ParameterIndex.Par_EnableLEDObj].ParameterValue)) == 1)
                     {
                         return true;
                     }
@@ -582,8 +582,8 @@ namespace MELMENEX.toolB.ProductDatabase
                     // tests the same parameter for 1, so the two are never shown together. Because
                     // the select occupies a single bit, one of them is present whenever the select
                     // itself is.
-                    if (this.Application.Parameters[0].Parameters[2].Exists &&
-                        Convert.ToInt64((this.Application.Parameters[0].Parameters[2].ParameterValue)) == 0)
+                    if (this.Application.Parameters[(int)App_BWDalrovio.ParameterIndex.Pag_Common].Parameters[(int)Pag_Common.ParameterIndex.Par_OutputSelect].Exists &&
+                        Convert.ToInt64((this.Application.Parameters[(int)App_BWDalrovio.ParameterIndex.Pag_Common].Parameters[(int)Pag_Common.ParameterIndex.Par_OutputSelect].ParameterValue)) == 0)
                     {
                         return true;
                     }
@@ -603,8 +603,8 @@ namespace MELMENEX.toolB.ProductDatabase
             {
                 get
                 {
-                    if (this.Application.Parameters[0].Parameters[3].Exists &&
-                        Convert.ToInt64((this.Application.Parameters[0].Parameters[3].ParameterValue)) == 1)
+                    if (this.Application.Parameters[(int)App_BWDalrovio.ParameterIndex.Pag_Common].Parameters[(int)Pag_Common.ParameterIndex.Par_OutputType].Exists &&
+                        Convert.ToInt64((this.Application.Parameters[(int)App_BWDalrovio.ParameterIndex.Pag_Common].Parameters[(int)Pag_Common.ParameterIndex.Par_OutputType].ParameterValue)) == 1)
                     {
                         ObjectType newtype = MELMENEX.toolB.PDBEnums.ObjectType.fourByteSigned;
                         if (newtype != ObjectType.none)
@@ -616,8 +616,8 @@ namespace MELMENEX.toolB.ProductDatabase
                             return base.Type;
                         }
                     }
-                    else if (this.Application.Parameters[0].Parameters[3].Exists &&
-                             Convert.ToInt64((this.Application.Parameters[0].Parameters[3].ParameterValue)) == 2)
+                    else if (this.Application.Parameters[(int)App_BWDalrovio.ParameterIndex.Pag_Common].Parameters[(int)Pag_Common.ParameterIndex.Par_OutputType].Exists &&
+                             Convert.ToInt64((this.Application.Parameters[(int)App_BWDalrovio.ParameterIndex.Pag_Common].Parameters[(int)Pag_Common.ParameterIndex.Par_OutputType].ParameterValue)) == 2)
                     {
                         ObjectType newtype = MELMENEX.toolB.PDBEnums.ObjectType.oneByteUnSigned;
                         if (newtype != ObjectType.none)
@@ -671,8 +671,8 @@ namespace MELMENEX.toolB.ProductDatabase
                     // Requires Par_OutputSelect to be 1, the opposite of Obj_SwitchOnOff.
                     // Par_OutputControlTimeRepeat uses the same condition, so this object and the
                     // repeat time appear together.
-                    if (this.Application.Parameters[0].Parameters[2].Exists &&
-                        Convert.ToInt64((this.Application.Parameters[0].Parameters[2].ParameterValue)) == 1)
+                    if (this.Application.Parameters[(int)App_BWDalrovio.ParameterIndex.Pag_Common].Parameters[(int)Pag_Common.ParameterIndex.Par_OutputSelect].Exists &&
+                        Convert.ToInt64((this.Application.Parameters[(int)App_BWDalrovio.ParameterIndex.Pag_Common].Parameters[(int)Pag_Common.ParameterIndex.Par_OutputSelect].ParameterValue)) == 1)
                     {
                         return true;
                     }
@@ -717,27 +717,27 @@ namespace MELMENEX.toolB.ProductDatabase
                     // the second part.
                     if (
                         (
-                        (this.Application.Parameters[0].Parameters[1].Exists &&
-                        Convert.ToInt64((this.Application.Parameters[0].Parameters[1].ParameterValue)) == 0)
+                        (this.Application.Parameters[(int)App_BWDalrovio.ParameterIndex.Pag_Common].Parameters[(int)Pag_Common.ParameterIndex.Par_OperationMode_TSS].Exists &&
+                        Convert.ToInt64((this.Application.Parameters[(int)App_BWDalrovio.ParameterIndex.Pag_Common].Parameters[(int)Pag_Common.ParameterIndex.Par_OperationMode_TSS].ParameterValue)) == 0)
                         ||
                         (
-                            (this.Application.Parameters[0].Parameters[0].Exists &&
-                            Convert.ToInt64((this.Application.Parameters[0].Parameters[0].ParameterValue)) == 0)
+                            (this.Application.Parameters[(int)App_BWDalrovio.ParameterIndex.Pag_Common].Parameters[(int)Pag_Common.ParameterIndex.Par_OperationMode_SOO].Exists &&
+                            Convert.ToInt64((this.Application.Parameters[(int)App_BWDalrovio.ParameterIndex.Pag_Common].Parameters[(int)Pag_Common.ParameterIndex.Par_OperationMode_SOO].ParameterValue)) == 0)
                             ||
-                            (this.Application.Parameters[0].Parameters[0].Exists &&
-                            Convert.ToInt64((this.Application.Parameters[0].Parameters[0].ParameterValue)) == 1)
+                            (this.Application.Parameters[(int)App_BWDalrovio.ParameterIndex.Pag_Common].Parameters[(int)Pag_Common.ParameterIndex.Par_OperationMode_SOO].Exists &&
+                            Convert.ToInt64((this.Application.Parameters[(int)App_BWDalrovio.ParameterIndex.Pag_Common].Parameters[(int)Pag_Common.ParameterIndex.Par_OperationMode_SOO].ParameterValue)) == 1)
                             ||
-                            (this.Application.Parameters[0].Parameters[0].Exists &&
-                            Convert.ToInt64((this.Application.Parameters[0].Parameters[0].ParameterValue)) == 2)
+                            (this.Application.Parameters[(int)App_BWDalrovio.ParameterIndex.Pag_Common].Parameters[(int)Pag_Common.ParameterIndex.Par_OperationMode_SOO].Exists &&
+                            Convert.ToInt64((this.Application.Parameters[(int)App_BWDalrovio.ParameterIndex.Pag_Common].Parameters[(int)Pag_Common.ParameterIndex.Par_OperationMode_SOO].ParameterValue)) == 2)
                             ||
-                            (this.Application.Parameters[0].Parameters[0].Exists &&
-                            Convert.ToInt64((this.Application.Parameters[0].Parameters[0].ParameterValue)) == 3)
+                            (this.Application.Parameters[(int)App_BWDalrovio.ParameterIndex.Pag_Common].Parameters[(int)Pag_Common.ParameterIndex.Par_OperationMode_SOO].Exists &&
+                            Convert.ToInt64((this.Application.Parameters[(int)App_BWDalrovio.ParameterIndex.Pag_Common].Parameters[(int)Pag_Common.ParameterIndex.Par_OperationMode_SOO].ParameterValue)) == 3)
                         )
                         )
                         &&
                         (
-                            this.Application.Parameters[4].Parameters[0].Exists &&
-                            Convert.ToInt64((this.Application.Parameters[4].Parameters[0].ParameterValue)) == 1
+                            this.Application.Parameters[(int)App_BWDalrovio.ParameterIndex.Pag_ExternalSwitch].Parameters[(int)Pag_ExternalSwitch.ParameterIndex.Par_EnableToggleDeviceContextObj].Exists &&
+                            Convert.ToInt64((this.Application.Parameters[(int)App_BWDalrovio.ParameterIndex.Pag_ExternalSwitch].Parameters[(int)Pag_ExternalSwitch.ParameterIndex.Par_EnableToggleDeviceContextObj].ParameterValue)) == 1
                         )
                     )
                     {
@@ -783,17 +783,17 @@ namespace MELMENEX.toolB.ProductDatabase
                     // off, and SOO 0 shows it only with the toggle on. Par_ExternalSwitchLogic
                     // uses the same expression, keeping the object and its logic setting together.
                     if (
-                        ((this.Application.Parameters[0].Parameters[0].Exists &&
-                        Convert.ToInt64((this.Application.Parameters[0].Parameters[0].ParameterValue)) == 1)
+                        ((this.Application.Parameters[(int)App_BWDalrovio.ParameterIndex.Pag_Common].Parameters[(int)Pag_Common.ParameterIndex.Par_OperationMode_SOO].Exists &&
+                        Convert.ToInt64((this.Application.Parameters[(int)App_BWDalrovio.ParameterIndex.Pag_Common].Parameters[(int)Pag_Common.ParameterIndex.Par_OperationMode_SOO].ParameterValue)) == 1)
                         ||
-                        (this.Application.Parameters[0].Parameters[0].Exists &&
-                        Convert.ToInt64((this.Application.Parameters[0].Parameters[0].ParameterValue)) == 2)
+                        (this.Application.Parameters[(int)App_BWDalrovio.ParameterIndex.Pag_Common].Parameters[(int)Pag_Common.ParameterIndex.Par_OperationMode_SOO].Exists &&
+                        Convert.ToInt64((this.Application.Parameters[(int)App_BWDalrovio.ParameterIndex.Pag_Common].Parameters[(int)Pag_Common.ParameterIndex.Par_OperationMode_SOO].ParameterValue)) == 2)
                         ||
-                        (this.Application.Parameters[0].Parameters[0].Exists &&
-                        Convert.ToInt64((this.Application.Parameters[0].Parameters[0].ParameterValue)) == 3))
+                        (this.Application.Parameters[(int)App_BWDalrovio.ParameterIndex.Pag_Common].Parameters[(int)Pag_Common.ParameterIndex.Par_OperationMode_SOO].Exists &&
+                        Convert.ToInt64((this.Application.Parameters[(int)App_BWDalrovio.ParameterIndex.Pag_Common].Parameters[(int)Pag_Common.ParameterIndex.Par_OperationMode_SOO].ParameterValue)) == 3))
                         ||
-                        (this.Application.Parameters[4].Parameters[0].Exists &&
-                        Convert.ToInt64((this.Application.Parameters[4].Parameters[0].ParameterValue)) == 1)
+                        (this.Application.Parameters[(int)App_BWDalrovio.ParameterIndex.Pag_ExternalSwitch].Parameters[(int)Pag_ExternalSwitch.ParameterIndex.Par_EnableToggleDeviceContextObj].Exists &&
+                        Convert.ToInt64((this.Application.Parameters[(int)App_BWDalrovio.ParameterIndex.Pag_ExternalSwitch].Parameters[(int)Pag_ExternalSwitch.ParameterIndex.Par_EnableToggleDeviceContextObj].ParameterValue)) == 1)
 
                     )
                     {
@@ -840,8 +840,8 @@ namespace MELMENEX.toolB.ProductDatabase
                     // memory position 21. That switch declares no Exists override here, so its
                     // value alone decides.
                     if (
-                        this.Application.Parameters[0].Parameters[16].Exists &&
-                        Convert.ToInt64((this.Application.Parameters[0].Parameters[16].ParameterValue)) == 1
+                        this.Application.Parameters[(int)App_BWDalrovio.ParameterIndex.Pag_Common].Parameters[(int)Pag_Common.ParameterIndex.Par_EnableModeSlideSwitchObj].Exists &&
+                        Convert.ToInt64((this.Application.Parameters[(int)App_BWDalrovio.ParameterIndex.Pag_Common].Parameters[(int)Pag_Common.ParameterIndex.Par_EnableModeSlideSwitchObj].ParameterValue)) == 1
                     )
                     {
                         return true;
@@ -864,8 +864,8 @@ namespace MELMENEX.toolB.ProductDatabase
         {
             /// <summary>
             /// Lists each parameter's position in the order the Parameters array creates them. The
-            /// literal indices used throughout this class, such as 2 for Par_OutputSelect, 3 for
-            /// Par_OutputType and 17 for Par_MotionDetectorType, must match these values.
+            /// Exists checks throughout this class index by these names, such as Par_OutputSelect,
+            /// Par_OutputType and Par_MotionDetectorType, so the array must keep this order.
             /// </summary>
             public enum ParameterIndex
             {
@@ -995,8 +995,8 @@ namespace MELMENEX.toolB.ProductDatabase
                         // Par_OperationMode_TSS. At most one editor for the shared mode bits is
                         // therefore present at a time.
                         if (
-                            this.Application.Parameters[0].Parameters[2].Exists &&
-                            Convert.ToInt64((this.Application.Parameters[0].Parameters[2].ParameterValue)) == 0
+                            this.Application.Parameters[(int)App_BWDalrovio.ParameterIndex.Pag_Common].Parameters[(int)Pag_Common.ParameterIndex.Par_OutputSelect].Exists &&
+                            Convert.ToInt64((this.Application.Parameters[(int)App_BWDalrovio.ParameterIndex.Pag_Common].Parameters[(int)Pag_Common.ParameterIndex.Par_OutputSelect].ParameterValue)) == 0
                         )
                         {
                             return true;
@@ -1063,8 +1063,8 @@ namespace MELMENEX.toolB.ProductDatabase
                     get
                     {
                         if (
-                            this.Application.Parameters[0].Parameters[2].Exists &&
-                            Convert.ToInt64((this.Application.Parameters[0].Parameters[2].ParameterValue)) == 1
+                            this.Application.Parameters[(int)App_BWDalrovio.ParameterIndex.Pag_Common].Parameters[(int)Pag_Common.ParameterIndex.Par_OutputSelect].Exists &&
+                            Convert.ToInt64((this.Application.Parameters[(int)App_BWDalrovio.ParameterIndex.Pag_Common].Parameters[(int)Pag_Common.ParameterIndex.Par_OutputSelect].ParameterValue)) == 1
                         )
                         {
                             return true;
@@ -1177,8 +1177,8 @@ namespace MELMENEX.toolB.ProductDatabase
                         // Shown under the same condition as Obj_SwitchOnOff, Par_OutputSelect 0.
                         // That object's Type getter reads this value.
                         if (
-                            this.Application.Parameters[0].Parameters[2].Exists &&
-                            Convert.ToInt64((this.Application.Parameters[0].Parameters[2].ParameterValue)) == 0
+                            this.Application.Parameters[(int)App_BWDalrovio.ParameterIndex.Pag_Common].Parameters[(int)Pag_Common.ParameterIndex.Par_OutputSelect].Exists &&
+                            Convert.ToInt64((this.Application.Parameters[(int)App_BWDalrovio.ParameterIndex.Pag_Common].Parameters[(int)Pag_Common.ParameterIndex.Par_OutputSelect].ParameterValue)) == 0
                         )
                         {
                             return true;
@@ -1244,8 +1244,8 @@ namespace MELMENEX.toolB.ProductDatabase
                         // require this switch to be 1, so setting Par_OutputSelect to 1 hides this
                         // switch and, through their Exists tests, all three of them.
                         if (
-                            this.Application.Parameters[0].Parameters[2].Exists &&
-                            Convert.ToInt64((this.Application.Parameters[0].Parameters[2].ParameterValue)) == 0
+                            this.Application.Parameters[(int)App_BWDalrovio.ParameterIndex.Pag_Common].Parameters[(int)Pag_Common.ParameterIndex.Par_OutputSelect].Exists &&
+                            Convert.ToInt64((this.Application.Parameters[(int)App_BWDalrovio.ParameterIndex.Pag_Common].Parameters[(int)Pag_Common.ParameterIndex.Par_OutputSelect].ParameterValue)) == 0
                         )
                         {
                             return true;
@@ -1308,11 +1308,11 @@ namespace MELMENEX.toolB.ProductDatabase
                         // Example: send switch 1 with type 0 shows this editor; type 1 switches to
                         // the percent editor and type 2 to the 0_255 editor, all on the same byte.
                         if (
-                            this.Application.Parameters[0].Parameters[4].Exists &&
-                            Convert.ToInt64((this.Application.Parameters[0].Parameters[4].ParameterValue)) == 1
+                            this.Application.Parameters[(int)App_BWDalrovio.ParameterIndex.Pag_Common].Parameters[(int)Pag_Common.ParameterIndex.Par_SendValueOn].Exists &&
+                            Convert.ToInt64((this.Application.Parameters[(int)App_BWDalrovio.ParameterIndex.Pag_Common].Parameters[(int)Pag_Common.ParameterIndex.Par_SendValueOn].ParameterValue)) == 1
                             &&
-                            this.Application.Parameters[0].Parameters[3].Exists &&
-                            Convert.ToInt64((this.Application.Parameters[0].Parameters[3].ParameterValue)) == 0
+                            this.Application.Parameters[(int)App_BWDalrovio.ParameterIndex.Pag_Common].Parameters[(int)Pag_Common.ParameterIndex.Par_OutputType].Exists &&
+                            Convert.ToInt64((this.Application.Parameters[(int)App_BWDalrovio.ParameterIndex.Pag_Common].Parameters[(int)Pag_Common.ParameterIndex.Par_OutputType].ParameterValue)) == 0
                         )
                         {
                             return true;
@@ -1376,11 +1376,11 @@ namespace MELMENEX.toolB.ProductDatabase
                         // Same send condition as the 1Bit editor, but with Par_OutputType at 1.
                         // Only one of the three on-value editors can therefore pass at a time.
                         if (
-                            this.Application.Parameters[0].Parameters[4].Exists &&
-                            Convert.ToInt64((this.Application.Parameters[0].Parameters[4].ParameterValue)) == 1
+                            this.Application.Parameters[(int)App_BWDalrovio.ParameterIndex.Pag_Common].Parameters[(int)Pag_Common.ParameterIndex.Par_SendValueOn].Exists &&
+                            Convert.ToInt64((this.Application.Parameters[(int)App_BWDalrovio.ParameterIndex.Pag_Common].Parameters[(int)Pag_Common.ParameterIndex.Par_SendValueOn].ParameterValue)) == 1
                             &&
-                            this.Application.Parameters[0].Parameters[3].Exists &&
-                            Convert.ToInt64((this.Application.Parameters[0].Parameters[3].ParameterValue)) == 1
+                            this.Application.Parameters[(int)App_BWDalrovio.ParameterIndex.Pag_Common].Parameters[(int)Pag_Common.ParameterIndex.Par_OutputType].Exists &&
+                            Convert.ToInt64((this.Application.Parameters[(int)App_BWDalrovio.ParameterIndex.Pag_Common].Parameters[(int)Pag_Common.ParameterIndex.Par_OutputType].ParameterValue)) == 1
                         )
                         {
                             return true;
@@ -1444,11 +1444,11 @@ namespace MELMENEX.toolB.ProductDatabase
                         // Completes the set: with Par_SendValueOn at 1, Par_OutputType values 0, 1
                         // and 2 map to the 1Bit, Prozent and 0_255 editors respectively.
                         if (
-                            this.Application.Parameters[0].Parameters[4].Exists &&
-                            Convert.ToInt64((this.Application.Parameters[0].Parameters[4].ParameterValue)) == 1
+                            this.Application.Parameters[(int)App_BWDalrovio.ParameterIndex.Pag_Common].Parameters[(int)Pag_Common.ParameterIndex.Par_SendValueOn].Exists &&
+                            Convert.ToInt64((this.Application.Parameters[(int)App_BWDalrovio.ParameterIndex.Pag_Common].Parameters[(int)Pag_Common.ParameterIndex.Par_SendValueOn].ParameterValue)) == 1
                             &&
-                            this.Application.Parameters[0].Parameters[3].Exists &&
-                            Convert.ToInt64((this.Application.Parameters[0].Parameters[3].ParameterValue)) == 2
+                            this.Application.Parameters[(int)App_BWDalrovio.ParameterIndex.Pag_Common].Parameters[(int)Pag_Common.ParameterIndex.Par_OutputType].Exists &&
+                            Convert.ToInt64((this.Application.Parameters[(int)App_BWDalrovio.ParameterIndex.Pag_Common].Parameters[(int)Pag_Common.ParameterIndex.Par_OutputType].ParameterValue)) == 2
                         )
                         {
                             return true;
@@ -1510,8 +1510,8 @@ namespace MELMENEX.toolB.ProductDatabase
                         // Par_ValueOFF_* editors test this switch at index 8 in the same way the
                         // on editors test index 4.
                         if (
-                            this.Application.Parameters[0].Parameters[2].Exists &&
-                            Convert.ToInt64((this.Application.Parameters[0].Parameters[2].ParameterValue)) == 0
+                            this.Application.Parameters[(int)App_BWDalrovio.ParameterIndex.Pag_Common].Parameters[(int)Pag_Common.ParameterIndex.Par_OutputSelect].Exists &&
+                            Convert.ToInt64((this.Application.Parameters[(int)App_BWDalrovio.ParameterIndex.Pag_Common].Parameters[(int)Pag_Common.ParameterIndex.Par_OutputSelect].ParameterValue)) == 0
                         )
                         {
                             return true;
@@ -1574,11 +1574,11 @@ namespace MELMENEX.toolB.ProductDatabase
                         // type values 0, 1 and 2 choose among the three off editors exactly as
                         // they do for the on values.
                         if (
-                            this.Application.Parameters[0].Parameters[8].Exists &&
-                            Convert.ToInt64((this.Application.Parameters[0].Parameters[8].ParameterValue)) == 1
+                            this.Application.Parameters[(int)App_BWDalrovio.ParameterIndex.Pag_Common].Parameters[(int)Pag_Common.ParameterIndex.Par_SendValueOff].Exists &&
+                            Convert.ToInt64((this.Application.Parameters[(int)App_BWDalrovio.ParameterIndex.Pag_Common].Parameters[(int)Pag_Common.ParameterIndex.Par_SendValueOff].ParameterValue)) == 1
                             &&
-                            this.Application.Parameters[0].Parameters[3].Exists &&
-                            Convert.ToInt64((this.Application.Parameters[0].Parameters[3].ParameterValue)) == 0
+                            this.Application.Parameters[(int)App_BWDalrovio.ParameterIndex.Pag_Common].Parameters[(int)Pag_Common.ParameterIndex.Par_OutputType].Exists &&
+                            Convert.ToInt64((this.Application.Parameters[(int)App_BWDalrovio.ParameterIndex.Pag_Common].Parameters[(int)Pag_Common.ParameterIndex.Par_OutputType].ParameterValue)) == 0
                         )
                         {
                             return true;
@@ -1640,11 +1640,11 @@ namespace MELMENEX.toolB.ProductDatabase
                         // Shown for Par_SendValueOff 1 with Par_OutputType 1. The same type value
                         // shows the on percent editor when Par_SendValueOn is also 1.
                         if (
-                            this.Application.Parameters[0].Parameters[8].Exists &&
-                            Convert.ToInt64((this.Application.Parameters[0].Parameters[8].ParameterValue)) == 1
+                            this.Application.Parameters[(int)App_BWDalrovio.ParameterIndex.Pag_Common].Parameters[(int)Pag_Common.ParameterIndex.Par_SendValueOff].Exists &&
+                            Convert.ToInt64((this.Application.Parameters[(int)App_BWDalrovio.ParameterIndex.Pag_Common].Parameters[(int)Pag_Common.ParameterIndex.Par_SendValueOff].ParameterValue)) == 1
                             &&
-                            this.Application.Parameters[0].Parameters[3].Exists &&
-                            Convert.ToInt64((this.Application.Parameters[0].Parameters[3].ParameterValue)) == 1
+                            this.Application.Parameters[(int)App_BWDalrovio.ParameterIndex.Pag_Common].Parameters[(int)Pag_Common.ParameterIndex.Par_OutputType].Exists &&
+                            Convert.ToInt64((this.Application.Parameters[(int)App_BWDalrovio.ParameterIndex.Pag_Common].Parameters[(int)Pag_Common.ParameterIndex.Par_OutputType].ParameterValue)) == 1
                         )
                         {
                             return true;
@@ -1707,11 +1707,11 @@ namespace MELMENEX.toolB.ProductDatabase
                         // The last of the six value editors. It is shown for Par_SendValueOff 1
                         // with Par_OutputType 2.
                         if (
-                            this.Application.Parameters[0].Parameters[8].Exists &&
-                            Convert.ToInt64((this.Application.Parameters[0].Parameters[8].ParameterValue)) == 1
+                            this.Application.Parameters[(int)App_BWDalrovio.ParameterIndex.Pag_Common].Parameters[(int)Pag_Common.ParameterIndex.Par_SendValueOff].Exists &&
+                            Convert.ToInt64((this.Application.Parameters[(int)App_BWDalrovio.ParameterIndex.Pag_Common].Parameters[(int)Pag_Common.ParameterIndex.Par_SendValueOff].ParameterValue)) == 1
                             &&
-                            this.Application.Parameters[0].Parameters[3].Exists &&
-                            Convert.ToInt64((this.Application.Parameters[0].Parameters[3].ParameterValue)) == 2
+                            this.Application.Parameters[(int)App_BWDalrovio.ParameterIndex.Pag_Common].Parameters[(int)Pag_Common.ParameterIndex.Par_OutputType].Exists &&
+                            Convert.ToInt64((this.Application.Parameters[(int)App_BWDalrovio.ParameterIndex.Pag_Common].Parameters[(int)Pag_Common.ParameterIndex.Par_OutputType].ParameterValue)) == 2
                         )
                         {
                             return true;
@@ -1821,8 +1821,8 @@ namespace MELMENEX.toolB.ProductDatabase
                         // shows this select. If the count's shift changed, the threshold would
                         // move with it; for example, a shift of 4 would require at least 16.
                         if (
-                            (this.Application.Parameters[0].Parameters[12].Exists &&
-                            Convert.ToInt64((this.Application.Parameters[0].Parameters[12].ParameterValue)) >= (1 << this.Application.Parameters[0].Parameters[12].Shift))
+                            (this.Application.Parameters[(int)App_BWDalrovio.ParameterIndex.Pag_Common].Parameters[(int)Pag_Common.ParameterIndex.Par_NumberOfSensors].Exists &&
+                            Convert.ToInt64((this.Application.Parameters[(int)App_BWDalrovio.ParameterIndex.Pag_Common].Parameters[(int)Pag_Common.ParameterIndex.Par_NumberOfSensors].ParameterValue)) >= (1 << this.Application.Parameters[(int)App_BWDalrovio.ParameterIndex.Pag_Common].Parameters[(int)Pag_Common.ParameterIndex.Par_NumberOfSensors].Shift))
                         )
                         {
                             return true;
@@ -1883,8 +1883,8 @@ namespace MELMENEX.toolB.ProductDatabase
                         // count of 2 or more shows it. Counts from 3 to 8 add no further selects,
                         // because only two are defined.
                         if (
-                            (this.Application.Parameters[0].Parameters[12].Exists &&
-                            Convert.ToInt64((this.Application.Parameters[0].Parameters[12].ParameterValue)) >= (2 << this.Application.Parameters[0].Parameters[12].Shift))
+                            (this.Application.Parameters[(int)App_BWDalrovio.ParameterIndex.Pag_Common].Parameters[(int)Pag_Common.ParameterIndex.Par_NumberOfSensors].Exists &&
+                            Convert.ToInt64((this.Application.Parameters[(int)App_BWDalrovio.ParameterIndex.Pag_Common].Parameters[(int)Pag_Common.ParameterIndex.Par_NumberOfSensors].ParameterValue)) >= (2 << this.Application.Parameters[(int)App_BWDalrovio.ParameterIndex.Pag_Common].Parameters[(int)Pag_Common.ParameterIndex.Par_NumberOfSensors].Shift))
                         )
                         {
                             return true;
@@ -2196,8 +2196,8 @@ namespace MELMENEX.toolB.ProductDatabase
                     get
                     {
                         if (
-                            this.Application.Parameters[1].Parameters[0].Exists &&
-                            Convert.ToInt64((this.Application.Parameters[1].Parameters[0].ParameterValue)) == 1
+                            this.Application.Parameters[(int)App_BWDalrovio.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_EnableEnableObj].Exists &&
+                            Convert.ToInt64((this.Application.Parameters[(int)App_BWDalrovio.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_EnableEnableObj].ParameterValue)) == 1
                         )
                         {
                             return true;
@@ -2261,8 +2261,8 @@ namespace MELMENEX.toolB.ProductDatabase
                         // Same condition as Par_EnableLogic, so the logic setting and this setting
                         // appear and disappear together with Obj_Enable.
                         if (
-                            this.Application.Parameters[1].Parameters[0].Exists &&
-                            Convert.ToInt64((this.Application.Parameters[1].Parameters[0].ParameterValue)) == 1
+                            this.Application.Parameters[(int)App_BWDalrovio.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_EnableEnableObj].Exists &&
+                            Convert.ToInt64((this.Application.Parameters[(int)App_BWDalrovio.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_EnableEnableObj].ParameterValue)) == 1
                         )
                         {
                             return true;
@@ -2323,11 +2323,11 @@ namespace MELMENEX.toolB.ProductDatabase
                         // select 1 hides it even while the enable object is switched on, although
                         // Par_EnableLogic and Par_EnableDefault stay visible.
                         if (
-                            this.Application.Parameters[0].Parameters[2].Exists &&
-                            Convert.ToInt64((this.Application.Parameters[0].Parameters[2].ParameterValue)) == 0
+                            this.Application.Parameters[(int)App_BWDalrovio.ParameterIndex.Pag_Common].Parameters[(int)Pag_Common.ParameterIndex.Par_OutputSelect].Exists &&
+                            Convert.ToInt64((this.Application.Parameters[(int)App_BWDalrovio.ParameterIndex.Pag_Common].Parameters[(int)Pag_Common.ParameterIndex.Par_OutputSelect].ParameterValue)) == 0
                             &&
-                            this.Application.Parameters[1].Parameters[0].Exists &&
-                            Convert.ToInt64((this.Application.Parameters[1].Parameters[0].ParameterValue)) == 1
+                            this.Application.Parameters[(int)App_BWDalrovio.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_EnableEnableObj].Exists &&
+                            Convert.ToInt64((this.Application.Parameters[(int)App_BWDalrovio.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_EnableEnableObj].ParameterValue)) == 1
                         )
                         {
                             return true;
@@ -2392,9 +2392,9 @@ namespace MELMENEX.toolB.ProductDatabase
                         // Obj_OutputControlTime, so choosing select 1 removes both this switch and
                         // that object.
                         if (
-                            this.Application.Parameters[0].Parameters[2].Exists
+                            this.Application.Parameters[(int)App_BWDalrovio.ParameterIndex.Pag_Common].Parameters[(int)Pag_Common.ParameterIndex.Par_OutputSelect].Exists
                             &&
-                            Convert.ToInt64((this.Application.Parameters[0].Parameters[2].ParameterValue)) == 0
+                            Convert.ToInt64((this.Application.Parameters[(int)App_BWDalrovio.ParameterIndex.Pag_Common].Parameters[(int)Pag_Common.ParameterIndex.Par_OutputSelect].ParameterValue)) == 0
                         )
                         {
                             return true;
@@ -2455,8 +2455,8 @@ namespace MELMENEX.toolB.ProductDatabase
                         // Shown for Par_OutputSelect 0, while Par_OutputControlTimeRepeat is shown
                         // for 1, so the shared two bytes have only one editor at a time.
                         if (
-                            this.Application.Parameters[0].Parameters[2].Exists &&
-                            Convert.ToInt64((this.Application.Parameters[0].Parameters[2].ParameterValue)) == 0
+                            this.Application.Parameters[(int)App_BWDalrovio.ParameterIndex.Pag_Common].Parameters[(int)Pag_Common.ParameterIndex.Par_OutputSelect].Exists &&
+                            Convert.ToInt64((this.Application.Parameters[(int)App_BWDalrovio.ParameterIndex.Pag_Common].Parameters[(int)Pag_Common.ParameterIndex.Par_OutputSelect].ParameterValue)) == 0
                         )
                         {
                             return true;
@@ -2516,8 +2516,8 @@ namespace MELMENEX.toolB.ProductDatabase
                         // Same condition as Obj_TimedStartStop, so this repeat time is offered
                         // exactly when that object exists.
                         if (
-                            this.Application.Parameters[0].Parameters[2].Exists &&
-                            Convert.ToInt64((this.Application.Parameters[0].Parameters[2].ParameterValue)) == 1
+                            this.Application.Parameters[(int)App_BWDalrovio.ParameterIndex.Pag_Common].Parameters[(int)Pag_Common.ParameterIndex.Par_OutputSelect].Exists &&
+                            Convert.ToInt64((this.Application.Parameters[(int)App_BWDalrovio.ParameterIndex.Pag_Common].Parameters[(int)Pag_Common.ParameterIndex.Par_OutputSelect].ParameterValue)) == 1
                         )
                         {
                             return true;
@@ -2616,8 +2616,8 @@ namespace MELMENEX.toolB.ProductDatabase
                         // Shown when the trigger switch at index 7 is 1, the same condition as
                         // Obj_MovementTrigger.
                         if (
-                            this.Application.Parameters[1].Parameters[7].Exists &&
-                            Convert.ToInt64((this.Application.Parameters[1].Parameters[7].ParameterValue)) == 1
+                            this.Application.Parameters[(int)App_BWDalrovio.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_EnableMovementTriggerObj].Exists &&
+                            Convert.ToInt64((this.Application.Parameters[(int)App_BWDalrovio.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_EnableMovementTriggerObj].ParameterValue)) == 1
                         )
                         {
                             return true;
@@ -2832,26 +2832,26 @@ namespace MELMENEX.toolB.ProductDatabase
                         // Par_OperationMode_SOO holds 0. Example: SOO 0 with the toggle off hides
                         // it, while SOO 2 shows it whatever the toggle says.
                         if (
-                            (this.Application.Parameters[0].Parameters[0].Exists
-                             && Convert.ToInt64((this.Application.Parameters[0].Parameters[0].ParameterValue)) == 1)
+                            (this.Application.Parameters[(int)App_BWDalrovio.ParameterIndex.Pag_Common].Parameters[(int)Pag_Common.ParameterIndex.Par_OperationMode_SOO].Exists
+                             && Convert.ToInt64((this.Application.Parameters[(int)App_BWDalrovio.ParameterIndex.Pag_Common].Parameters[(int)Pag_Common.ParameterIndex.Par_OperationMode_SOO].ParameterValue)) == 1)
                             ||
 
-                            (this.Application.Parameters[0].Parameters[0].Exists
-                             && Convert.ToInt64((this.Application.Parameters[0].Parameters[0].ParameterValue)) == 2)
+                            (this.Application.Parameters[(int)App_BWDalrovio.ParameterIndex.Pag_Common].Parameters[(int)Pag_Common.ParameterIndex.Par_OperationMode_SOO].Exists
+                             && Convert.ToInt64((this.Application.Parameters[(int)App_BWDalrovio.ParameterIndex.Pag_Common].Parameters[(int)Pag_Common.ParameterIndex.Par_OperationMode_SOO].ParameterValue)) == 2)
                             ||
 
-                            (this.Application.Parameters[0].Parameters[0].Exists
-                            && Convert.ToInt64((this.Application.Parameters[0].Parameters[0].ParameterValue)) == 3)
+                            (this.Application.Parameters[(int)App_BWDalrovio.ParameterIndex.Pag_Common].Parameters[(int)Pag_Common.ParameterIndex.Par_OperationMode_SOO].Exists
+                            && Convert.ToInt64((this.Application.Parameters[(int)App_BWDalrovio.ParameterIndex.Pag_Common].Parameters[(int)Pag_Common.ParameterIndex.Par_OperationMode_SOO].ParameterValue)) == 3)
                             ||
 
                             (
-                            ((this.Application.Parameters[0].Parameters[1].Exists
-                            && Convert.ToInt64((this.Application.Parameters[0].Parameters[1].ParameterValue)) == 0)
+                            ((this.Application.Parameters[(int)App_BWDalrovio.ParameterIndex.Pag_Common].Parameters[(int)Pag_Common.ParameterIndex.Par_OperationMode_TSS].Exists
+                            && Convert.ToInt64((this.Application.Parameters[(int)App_BWDalrovio.ParameterIndex.Pag_Common].Parameters[(int)Pag_Common.ParameterIndex.Par_OperationMode_TSS].ParameterValue)) == 0)
                             ||
-                            (this.Application.Parameters[0].Parameters[0].Exists
-                            && Convert.ToInt64((this.Application.Parameters[0].Parameters[0].ParameterValue)) == 0))
-                            && (this.Application.Parameters[4].Parameters[0].Exists
-                            && Convert.ToInt64((this.Application.Parameters[4].Parameters[0].ParameterValue)) == 1))
+                            (this.Application.Parameters[(int)App_BWDalrovio.ParameterIndex.Pag_Common].Parameters[(int)Pag_Common.ParameterIndex.Par_OperationMode_SOO].Exists
+                            && Convert.ToInt64((this.Application.Parameters[(int)App_BWDalrovio.ParameterIndex.Pag_Common].Parameters[(int)Pag_Common.ParameterIndex.Par_OperationMode_SOO].ParameterValue)) == 0))
+                            && (this.Application.Parameters[(int)App_BWDalrovio.ParameterIndex.Pag_ExternalSwitch].Parameters[(int)Pag_ExternalSwitch.ParameterIndex.Par_EnableToggleDeviceContextObj].Exists
+                            && Convert.ToInt64((this.Application.Parameters[(int)App_BWDalrovio.ParameterIndex.Pag_ExternalSwitch].Parameters[(int)Pag_ExternalSwitch.ParameterIndex.Par_EnableToggleDeviceContextObj].ParameterValue)) == 1))
                         )
                         {
                             return true;
@@ -2986,8 +2986,8 @@ namespace MELMENEX.toolB.ProductDatabase
                         // it. If Par_BrightnessConfig is hidden, the Exists test fails first and
                         // this switch is hidden too.
                         if (
-                            this.Application.Parameters[3].Parameters[3].Exists &&
-                            Convert.ToInt64((this.Application.Parameters[3].Parameters[3].ParameterValue)) != 0
+                            this.Application.Parameters[(int)App_BWDalrovio.ParameterIndex.Pag_Brightness].Parameters[(int)Pag_Brightness.ParameterIndex.Par_BrightnessConfig].Exists &&
+                            Convert.ToInt64((this.Application.Parameters[(int)App_BWDalrovio.ParameterIndex.Pag_Brightness].Parameters[(int)Pag_Brightness.ParameterIndex.Par_BrightnessConfig].ParameterValue)) != 0
                         )
                         {
                             return true;
@@ -3046,8 +3046,8 @@ namespace MELMENEX.toolB.ProductDatabase
                         // Shown when index 0 of this page is 1. Because that switch is hidden for
                         // config 0, a config of 0 also hides this setting.
                         if (
-                            this.Application.Parameters[3].Parameters[0].Exists &&
-                            Convert.ToInt64((this.Application.Parameters[3].Parameters[0].ParameterValue)) == 1
+                            this.Application.Parameters[(int)App_BWDalrovio.ParameterIndex.Pag_Brightness].Parameters[(int)Pag_Brightness.ParameterIndex.Par_EnableEnableBrightnessIndependencyObj].Exists &&
+                            Convert.ToInt64((this.Application.Parameters[(int)App_BWDalrovio.ParameterIndex.Pag_Brightness].Parameters[(int)Pag_Brightness.ParameterIndex.Par_EnableEnableBrightnessIndependencyObj].ParameterValue)) == 1
                         )
                         {
                             return true;
@@ -3104,8 +3104,8 @@ namespace MELMENEX.toolB.ProductDatabase
                     get
                     {
                         if (
-                            this.Application.Parameters[3].Parameters[0].Exists &&
-                            Convert.ToInt64((this.Application.Parameters[3].Parameters[0].ParameterValue)) == 1
+                            this.Application.Parameters[(int)App_BWDalrovio.ParameterIndex.Pag_Brightness].Parameters[(int)Pag_Brightness.ParameterIndex.Par_EnableEnableBrightnessIndependencyObj].Exists &&
+                            Convert.ToInt64((this.Application.Parameters[(int)App_BWDalrovio.ParameterIndex.Pag_Brightness].Parameters[(int)Pag_Brightness.ParameterIndex.Par_EnableEnableBrightnessIndependencyObj].ParameterValue)) == 1
                         )
                         {
                             return true;
@@ -3213,11 +3213,11 @@ namespace MELMENEX.toolB.ProductDatabase
                         // Same condition as Par_BrightnessThresholdExtern, so the switch and the
                         // threshold value always appear together.
                         if (
-                            (this.Application.Parameters[3].Parameters[3].Exists &&
-                            Convert.ToInt64((this.Application.Parameters[3].Parameters[3].ParameterValue)) == 3) //internoderextern
+                            (this.Application.Parameters[(int)App_BWDalrovio.ParameterIndex.Pag_Brightness].Parameters[(int)Pag_Brightness.ParameterIndex.Par_BrightnessConfig].Exists &&
+                            Convert.ToInt64((this.Application.Parameters[(int)App_BWDalrovio.ParameterIndex.Pag_Brightness].Parameters[(int)Pag_Brightness.ParameterIndex.Par_BrightnessConfig].ParameterValue)) == 3) //internoderextern
                             ||
-                            (this.Application.Parameters[3].Parameters[3].Exists &&
-                            Convert.ToInt64((this.Application.Parameters[3].Parameters[3].ParameterValue)) == 2) //nurextern
+                            (this.Application.Parameters[(int)App_BWDalrovio.ParameterIndex.Pag_Brightness].Parameters[(int)Pag_Brightness.ParameterIndex.Par_BrightnessConfig].Exists &&
+                            Convert.ToInt64((this.Application.Parameters[(int)App_BWDalrovio.ParameterIndex.Pag_Brightness].Parameters[(int)Pag_Brightness.ParameterIndex.Par_BrightnessConfig].ParameterValue)) == 2) //nurextern
                         )
                         {
                             return true;
@@ -3276,11 +3276,11 @@ namespace MELMENEX.toolB.ProductDatabase
                         // Same condition as Par_BrightnessThresholdIntern. With config 3, both
                         // this switch and the external one are shown.
                         if (
-                            (this.Application.Parameters[3].Parameters[3].Exists &&
-                            Convert.ToInt64((this.Application.Parameters[3].Parameters[3].ParameterValue)) == 3) //internoderextern
+                            (this.Application.Parameters[(int)App_BWDalrovio.ParameterIndex.Pag_Brightness].Parameters[(int)Pag_Brightness.ParameterIndex.Par_BrightnessConfig].Exists &&
+                            Convert.ToInt64((this.Application.Parameters[(int)App_BWDalrovio.ParameterIndex.Pag_Brightness].Parameters[(int)Pag_Brightness.ParameterIndex.Par_BrightnessConfig].ParameterValue)) == 3) //internoderextern
                             ||
-                            (this.Application.Parameters[3].Parameters[3].Exists &&
-                            Convert.ToInt64((this.Application.Parameters[3].Parameters[3].ParameterValue)) == 1) //nurintern
+                            (this.Application.Parameters[(int)App_BWDalrovio.ParameterIndex.Pag_Brightness].Parameters[(int)Pag_Brightness.ParameterIndex.Par_BrightnessConfig].Exists &&
+                            Convert.ToInt64((this.Application.Parameters[(int)App_BWDalrovio.ParameterIndex.Pag_Brightness].Parameters[(int)Pag_Brightness.ParameterIndex.Par_BrightnessConfig].ParameterValue)) == 1) //nurintern
                         )
                         {
                             return true;
@@ -3343,11 +3343,11 @@ namespace MELMENEX.toolB.ProductDatabase
                         // the external threshold and the external brightness object appear
                         // together.
                         if (
-                            (this.Application.Parameters[3].Parameters[3].Exists &&
-                            Convert.ToInt64((this.Application.Parameters[3].Parameters[3].ParameterValue)) == 3) //internoderextern
+                            (this.Application.Parameters[(int)App_BWDalrovio.ParameterIndex.Pag_Brightness].Parameters[(int)Pag_Brightness.ParameterIndex.Par_BrightnessConfig].Exists &&
+                            Convert.ToInt64((this.Application.Parameters[(int)App_BWDalrovio.ParameterIndex.Pag_Brightness].Parameters[(int)Pag_Brightness.ParameterIndex.Par_BrightnessConfig].ParameterValue)) == 3) //internoderextern
                             ||
-                            (this.Application.Parameters[3].Parameters[3].Exists &&
-                            Convert.ToInt64((this.Application.Parameters[3].Parameters[3].ParameterValue)) == 2) //nurextern
+                            (this.Application.Parameters[(int)App_BWDalrovio.ParameterIndex.Pag_Brightness].Parameters[(int)Pag_Brightness.ParameterIndex.Par_BrightnessConfig].Exists &&
+                            Convert.ToInt64((this.Application.Parameters[(int)App_BWDalrovio.ParameterIndex.Pag_Brightness].Parameters[(int)Pag_Brightness.ParameterIndex.Par_BrightnessConfig].ParameterValue)) == 2) //nurextern
                         )
                         {
                             return true;
@@ -3405,11 +3405,11 @@ namespace MELMENEX.toolB.ProductDatabase
                         // Accepts config values 1 and 3, the same pair as
                         // Par_EnableBrightnessThresholdInternObj, and never 2.
                         if (
-                            (this.Application.Parameters[3].Parameters[3].Exists &&
-                            Convert.ToInt64((this.Application.Parameters[3].Parameters[3].ParameterValue)) == 3) //internoderextern
+                            (this.Application.Parameters[(int)App_BWDalrovio.ParameterIndex.Pag_Brightness].Parameters[(int)Pag_Brightness.ParameterIndex.Par_BrightnessConfig].Exists &&
+                            Convert.ToInt64((this.Application.Parameters[(int)App_BWDalrovio.ParameterIndex.Pag_Brightness].Parameters[(int)Pag_Brightness.ParameterIndex.Par_BrightnessConfig].ParameterValue)) == 3) //internoderextern
                             ||
-                            (this.Application.Parameters[3].Parameters[3].Exists &&
-                            Convert.ToInt64((this.Application.Parameters[3].Parameters[3].ParameterValue)) == 1) //nurintern
+                            (this.Application.Parameters[(int)App_BWDalrovio.ParameterIndex.Pag_Brightness].Parameters[(int)Pag_Brightness.ParameterIndex.Par_BrightnessConfig].Exists &&
+                            Convert.ToInt64((this.Application.Parameters[(int)App_BWDalrovio.ParameterIndex.Pag_Brightness].Parameters[(int)Pag_Brightness.ParameterIndex.Par_BrightnessConfig].ParameterValue)) == 1) //nurintern
                         )
                         {
                             return true;
@@ -3533,20 +3533,20 @@ namespace MELMENEX.toolB.ProductDatabase
                         // equals 0, or SOO equals 0, 1, 2 or 3. This matches the first part of the
                         // Obj_ToggelDeviceContext condition.
                         if (
-                            this.Application.Parameters[0].Parameters[1].Exists &&
-                            Convert.ToInt64((this.Application.Parameters[0].Parameters[1].ParameterValue)) == 0
+                            this.Application.Parameters[(int)App_BWDalrovio.ParameterIndex.Pag_Common].Parameters[(int)Pag_Common.ParameterIndex.Par_OperationMode_TSS].Exists &&
+                            Convert.ToInt64((this.Application.Parameters[(int)App_BWDalrovio.ParameterIndex.Pag_Common].Parameters[(int)Pag_Common.ParameterIndex.Par_OperationMode_TSS].ParameterValue)) == 0
                             ||
-                            (this.Application.Parameters[0].Parameters[0].Exists &&
-                            Convert.ToInt64((this.Application.Parameters[0].Parameters[0].ParameterValue)) == 0
+                            (this.Application.Parameters[(int)App_BWDalrovio.ParameterIndex.Pag_Common].Parameters[(int)Pag_Common.ParameterIndex.Par_OperationMode_SOO].Exists &&
+                            Convert.ToInt64((this.Application.Parameters[(int)App_BWDalrovio.ParameterIndex.Pag_Common].Parameters[(int)Pag_Common.ParameterIndex.Par_OperationMode_SOO].ParameterValue)) == 0
                             ||
-                            (this.Application.Parameters[0].Parameters[0].Exists &&
-                            Convert.ToInt64((this.Application.Parameters[0].Parameters[0].ParameterValue)) == 1
+                            (this.Application.Parameters[(int)App_BWDalrovio.ParameterIndex.Pag_Common].Parameters[(int)Pag_Common.ParameterIndex.Par_OperationMode_SOO].Exists &&
+                            Convert.ToInt64((this.Application.Parameters[(int)App_BWDalrovio.ParameterIndex.Pag_Common].Parameters[(int)Pag_Common.ParameterIndex.Par_OperationMode_SOO].ParameterValue)) == 1
                             ||
-                            (this.Application.Parameters[0].Parameters[0].Exists &&
-                            Convert.ToInt64((this.Application.Parameters[0].Parameters[0].ParameterValue)) == 2
+                            (this.Application.Parameters[(int)App_BWDalrovio.ParameterIndex.Pag_Common].Parameters[(int)Pag_Common.ParameterIndex.Par_OperationMode_SOO].Exists &&
+                            Convert.ToInt64((this.Application.Parameters[(int)App_BWDalrovio.ParameterIndex.Pag_Common].Parameters[(int)Pag_Common.ParameterIndex.Par_OperationMode_SOO].ParameterValue)) == 2
                             ||
-                            (this.Application.Parameters[0].Parameters[0].Exists &&
-                            Convert.ToInt64((this.Application.Parameters[0].Parameters[0].ParameterValue)) == 3))))
+                            (this.Application.Parameters[(int)App_BWDalrovio.ParameterIndex.Pag_Common].Parameters[(int)Pag_Common.ParameterIndex.Par_OperationMode_SOO].Exists &&
+                            Convert.ToInt64((this.Application.Parameters[(int)App_BWDalrovio.ParameterIndex.Pag_Common].Parameters[(int)Pag_Common.ParameterIndex.Par_OperationMode_SOO].ParameterValue)) == 3))))
                         )
                         {
                             return true;
@@ -3605,8 +3605,8 @@ namespace MELMENEX.toolB.ProductDatabase
                         // itself be hidden by the operation mode, this setting is hidden along
                         // with it.
                         if (
-                            this.Application.Parameters[4].Parameters[0].Exists &&
-                            Convert.ToInt64((this.Application.Parameters[4].Parameters[0].ParameterValue)) == 1
+                            this.Application.Parameters[(int)App_BWDalrovio.ParameterIndex.Pag_ExternalSwitch].Parameters[(int)Pag_ExternalSwitch.ParameterIndex.Par_EnableToggleDeviceContextObj].Exists &&
+                            Convert.ToInt64((this.Application.Parameters[(int)App_BWDalrovio.ParameterIndex.Pag_ExternalSwitch].Parameters[(int)Pag_ExternalSwitch.ParameterIndex.Par_EnableToggleDeviceContextObj].ParameterValue)) == 1
                         )
                         {
                             return true;
@@ -3667,17 +3667,17 @@ namespace MELMENEX.toolB.ProductDatabase
                         // 1. The logic setting is therefore offered exactly when that object
                         // exists.
                         if (
-                            (this.Application.Parameters[0].Parameters[0].Exists &&
-                            Convert.ToInt64((this.Application.Parameters[0].Parameters[0].ParameterValue)) == 1)
+                            (this.Application.Parameters[(int)App_BWDalrovio.ParameterIndex.Pag_Common].Parameters[(int)Pag_Common.ParameterIndex.Par_OperationMode_SOO].Exists &&
+                            Convert.ToInt64((this.Application.Parameters[(int)App_BWDalrovio.ParameterIndex.Pag_Common].Parameters[(int)Pag_Common.ParameterIndex.Par_OperationMode_SOO].ParameterValue)) == 1)
                             ||
-                            (this.Application.Parameters[0].Parameters[0].Exists &&
-                            Convert.ToInt64((this.Application.Parameters[0].Parameters[0].ParameterValue)) == 2)
+                            (this.Application.Parameters[(int)App_BWDalrovio.ParameterIndex.Pag_Common].Parameters[(int)Pag_Common.ParameterIndex.Par_OperationMode_SOO].Exists &&
+                            Convert.ToInt64((this.Application.Parameters[(int)App_BWDalrovio.ParameterIndex.Pag_Common].Parameters[(int)Pag_Common.ParameterIndex.Par_OperationMode_SOO].ParameterValue)) == 2)
                             ||
-                            (this.Application.Parameters[0].Parameters[0].Exists &&
-                            Convert.ToInt64((this.Application.Parameters[0].Parameters[0].ParameterValue)) == 3)
+                            (this.Application.Parameters[(int)App_BWDalrovio.ParameterIndex.Pag_Common].Parameters[(int)Pag_Common.ParameterIndex.Par_OperationMode_SOO].Exists &&
+                            Convert.ToInt64((this.Application.Parameters[(int)App_BWDalrovio.ParameterIndex.Pag_Common].Parameters[(int)Pag_Common.ParameterIndex.Par_OperationMode_SOO].ParameterValue)) == 3)
                             ||
-                            (this.Application.Parameters[4].Parameters[0].Exists &&
-                            Convert.ToInt64((this.Application.Parameters[4].Parameters[0].ParameterValue)) == 1)
+                            (this.Application.Parameters[(int)App_BWDalrovio.ParameterIndex.Pag_ExternalSwitch].Parameters[(int)Pag_ExternalSwitch.ParameterIndex.Par_EnableToggleDeviceContextObj].Exists &&
+                            Convert.ToInt64((this.Application.Parameters[(int)App_BWDalrovio.ParameterIndex.Pag_ExternalSwitch].Parameters[(int)Pag_ExternalSwitch.ParameterIndex.Par_EnableToggleDeviceContextObj].ParameterValue)) == 1)
                         )
                         {
                             return true;
@@ -3751,8 +3751,8 @@ namespace MELMENEX.toolB.ProductDatabase
                     // Pag_Common index 17 is Par_MotionDetectorType, so the page appears only when
                     // that value is 1 and is hidden for 0.
                     if (
-                        this.Application.Parameters[0].Parameters[17].Exists &&
-                        Convert.ToInt64((this.Application.Parameters[0].Parameters[17].ParameterValue)) == 1
+                        this.Application.Parameters[(int)App_BWDalrovio.ParameterIndex.Pag_Common].Parameters[(int)Pag_Common.ParameterIndex.Par_MotionDetectorType].Exists &&
+                        Convert.ToInt64((this.Application.Parameters[(int)App_BWDalrovio.ParameterIndex.Pag_Common].Parameters[(int)Pag_Common.ParameterIndex.Par_MotionDetectorType].ParameterValue)) == 1
                     )
                     {
                         return true;
@@ -3813,8 +3813,8 @@ namespace MELMENEX.toolB.ProductDatabase
                         // Repeats the page's own condition, Par_MotionDetectorType at 1, so this
                         // switch is hidden whenever the page is.
                         if (
-                            this.Application.Parameters[0].Parameters[17].Exists &&
-                            Convert.ToInt64((this.Application.Parameters[0].Parameters[17].ParameterValue)) == 1
+                            this.Application.Parameters[(int)App_BWDalrovio.ParameterIndex.Pag_Common].Parameters[(int)Pag_Common.ParameterIndex.Par_MotionDetectorType].Exists &&
+                            Convert.ToInt64((this.Application.Parameters[(int)App_BWDalrovio.ParameterIndex.Pag_Common].Parameters[(int)Pag_Common.ParameterIndex.Par_MotionDetectorType].ParameterValue)) == 1
                         )
                         {
                             return true;

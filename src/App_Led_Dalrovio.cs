@@ -101,8 +101,7 @@ namespace MELMENEX.toolB.ProductDatabase
 				// access, so it is always present before any of them runs.
 				if (parameters == null) {
 					 // Position 0 must be the general page and position 1 the extended page,
-					 // matching ParameterIndex above, because the getters read Parameters[0] and
-					 // Parameters[1] directly.
+					 // matching ParameterIndex above, because the getters index by those names.
 					 parameters = new Parameter[] {
 						Pag_Allgemein.Create( this ),
 						Pag_Erweitert.Create( this )
@@ -147,8 +146,8 @@ namespace MELMENEX.toolB.ProductDatabase
 					// Visible only when the operating mode exists and holds 0; in orientation mode
 					// (value 1) the object is left out. Exists is tested before the value is read,
 					// so a hidden entry's stored value never counts.
-					if( Application.Parameters[0].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_Betriebsart].Exists 
-					   && Convert.ToInt64(Application.Parameters[0].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_Betriebsart].ParameterValue) == 0)
+					if( Application.Parameters[(int)App_Led_Dalrovio.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_Betriebsart].Exists 
+					   && Convert.ToInt64(Application.Parameters[(int)App_Led_Dalrovio.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_Betriebsart].ParameterValue) == 0)
 						return true;
 					else
 						return false;
@@ -164,8 +163,8 @@ namespace MELMENEX.toolB.ProductDatabase
 					// operating mode 0 with status object type 1 gives a visible object of type
 					// ValueProportional, while operating mode 1 hides both the object and the type
 					// entry, and Type then reports Datatype.
-					if( Application.Parameters[0].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_StatusObjekttyp].Exists 
-					   && Convert.ToInt64( Application.Parameters[0].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_StatusObjekttyp].ParameterValue) == 1)
+					if( Application.Parameters[(int)App_Led_Dalrovio.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_StatusObjekttyp].Exists 
+					   && Convert.ToInt64( Application.Parameters[(int)App_Led_Dalrovio.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_StatusObjekttyp].ParameterValue) == 1)
 						return ObjectType.ValueProportional;
 					else
 						return ObjectType.Datatype;
@@ -196,8 +195,8 @@ namespace MELMENEX.toolB.ProductDatabase
 					// Shown only when the extended page's day/night entry exists and is set to 1.
 					// That entry only exists once some colour has been chosen on the general page,
 					// so with every colour choice at 0 this object disappears as well.
-					if( Application.Parameters[1].Parameters[(int)Pag_Erweitert.ParameterIndex.Par_TagNachtBetrieb].Exists 
-					   && Convert.ToInt64(Application.Parameters[1].Parameters[(int)Pag_Erweitert.ParameterIndex.Par_TagNachtBetrieb].ParameterValue) == 1)
+					if( Application.Parameters[(int)App_Led_Dalrovio.ParameterIndex.Pag_Erweitert].Parameters[(int)Pag_Erweitert.ParameterIndex.Par_TagNachtBetrieb].Exists 
+					   && Convert.ToInt64(Application.Parameters[(int)App_Led_Dalrovio.ParameterIndex.Pag_Erweitert].Parameters[(int)Pag_Erweitert.ParameterIndex.Par_TagNachtBetrieb].ParameterValue) == 1)
 						return true;
 					else
 						return false;
@@ -228,8 +227,8 @@ namespace MELMENEX.toolB.ProductDatabase
 					// Follows the same pattern as the day/night object, keyed to
 					// Par_Naeherungsfunktion: it is present only when that entry is visible and
 					// set to 1.
-					if( Application.Parameters[1].Parameters[(int)Pag_Erweitert.ParameterIndex.Par_Naeherungsfunktion].Exists 
-					   && Convert.ToInt64(Application.Parameters[1].Parameters[(int)Pag_Erweitert.ParameterIndex.Par_Naeherungsfunktion].ParameterValue) == 1)
+					if( Application.Parameters[(int)App_Led_Dalrovio.ParameterIndex.Pag_Erweitert].Parameters[(int)Pag_Erweitert.ParameterIndex.Par_Naeherungsfunktion].Exists 
+					   && Convert.ToInt64(Application.Parameters[(int)App_Led_Dalrovio.ParameterIndex.Pag_Erweitert].Parameters[(int)Pag_Erweitert.ParameterIndex.Par_Naeherungsfunktion].ParameterValue) == 1)
 						return true;
 					else
 						return false;
@@ -261,8 +260,8 @@ namespace MELMENEX.toolB.ProductDatabase
 					// Present only when the alarm entry exists and holds 1. The alarm entry has
 					// the stricter visibility rule described on Par_Alarmfunktion, so this object
 					// can stay hidden while the day/night and proximity objects are shown.
-					if( Application.Parameters[1].Parameters[(int)Pag_Erweitert.ParameterIndex.Par_Alarmfunktion].Exists 
-					   && Convert.ToInt64(Application.Parameters[1].Parameters[(int)Pag_Erweitert.ParameterIndex.Par_Alarmfunktion].ParameterValue) == 1)
+					if( Application.Parameters[(int)App_Led_Dalrovio.ParameterIndex.Pag_Erweitert].Parameters[(int)Pag_Erweitert.ParameterIndex.Par_Alarmfunktion].Exists 
+					   && Convert.ToInt64(Application.Parameters[(int)App_Led_Dalrovio.ParameterIndex.Pag_Erweitert].Parameters[(int)Pag_Erweitert.ParameterIndex.Par_Alarmfunktion].ParameterValue) == 1)
 						return true;
 					else
 						return false;
@@ -293,8 +292,8 @@ namespace MELMENEX.toolB.ProductDatabase
 					// Follows Par_SzenenSpeicherung the way the alarm object follows
 					// Par_Alarmfunktion. Through that entry it shares the rule that every colour
 					// of the active model must be chosen.
-					if( Application.Parameters[1].Parameters[(int)Pag_Erweitert.ParameterIndex.Par_SzenenSpeicherung].Exists 
-					   && Convert.ToInt64(Application.Parameters[1].Parameters[(int)Pag_Erweitert.ParameterIndex.Par_SzenenSpeicherung].ParameterValue) == 1)
+					if( Application.Parameters[(int)App_Led_Dalrovio.ParameterIndex.Pag_Erweitert].Parameters[(int)Pag_Erweitert.ParameterIndex.Par_SzenenSpeicherung].Exists 
+					   && Convert.ToInt64(Application.Parameters[(int)App_Led_Dalrovio.ParameterIndex.Pag_Erweitert].Parameters[(int)Pag_Erweitert.ParameterIndex.Par_SzenenSpeicherung].ParameterValue) == 1)
 						return true;
 					else
 						return false;
@@ -572,11 +571,11 @@ namespace MELMENEX.toolB.ProductDatabase
 				{
 					get
 					{
-						// Literal index 0 is Par_Betriebsart, so this entry exists only in status
+						// Par_Betriebsart is read here, so this entry exists only in status
 						// lighting mode (value 0). In orientation mode it vanishes, and every
 						// entry that needs it to be 0 or 1 vanishes with it.
-						if( Application.Parameters[0].Parameters[0].Exists 
-						   && Convert.ToInt64(Application.Parameters[0].Parameters[0].ParameterValue) == 0)
+						if( Application.Parameters[(int)App_Led_Dalrovio.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_Betriebsart].Exists 
+						   && Convert.ToInt64(Application.Parameters[(int)App_Led_Dalrovio.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_Betriebsart].ParameterValue) == 0)
 							return true;
 						else
 							return false;
@@ -632,13 +631,13 @@ namespace MELMENEX.toolB.ProductDatabase
 						// those five alternatives, and Par_FarbeBereich3 is not among them.
 						// Example: status mode, 1-bit, zone 1 set to 2 and day/night at 0 make
 						// this entry visible; switching day/night to 1 hides it.
-						if( Application.Parameters[1].Parameters[(int)Pag_Erweitert.ParameterIndex.Par_TagNachtBetrieb].Exists 
-						   && Convert.ToInt64(Application.Parameters[1].Parameters[(int)Pag_Erweitert.ParameterIndex.Par_TagNachtBetrieb].ParameterValue) == 0
-						   && (Application.Parameters[0].Parameters[(int)ParameterIndex.Par_FarbeFunktion].Exists && Convert.ToInt64(Application.Parameters[0].Parameters[(int)ParameterIndex.Par_FarbeFunktion].ParameterValue) != 0
-						       || Application.Parameters[0].Parameters[(int)ParameterIndex.Par_FarbeBereich1_1Bit].Exists && Convert.ToInt64(Application.Parameters[0].Parameters[(int)ParameterIndex.Par_FarbeBereich1_1Bit].ParameterValue) != 0
-						       || Application.Parameters[0].Parameters[(int)ParameterIndex.Par_FarbeBereich5_1Bit].Exists && Convert.ToInt64(Application.Parameters[0].Parameters[(int)ParameterIndex.Par_FarbeBereich5_1Bit].ParameterValue) != 0
-						       || Application.Parameters[0].Parameters[(int)ParameterIndex.Par_FarbeBereich1_1Byte].Exists && Convert.ToInt64(Application.Parameters[0].Parameters[(int)ParameterIndex.Par_FarbeBereich1_1Byte].ParameterValue) != 0
-						       || Application.Parameters[0].Parameters[(int)ParameterIndex.Par_FarbeBereich5_1Byte].Exists && Convert.ToInt64(Application.Parameters[0].Parameters[(int)ParameterIndex.Par_FarbeBereich5_1Byte].ParameterValue) != 0
+						if( Application.Parameters[(int)App_Led_Dalrovio.ParameterIndex.Pag_Erweitert].Parameters[(int)Pag_Erweitert.ParameterIndex.Par_TagNachtBetrieb].Exists 
+						   && Convert.ToInt64(Application.Parameters[(int)App_Led_Dalrovio.ParameterIndex.Pag_Erweitert].Parameters[(int)Pag_Erweitert.ParameterIndex.Par_TagNachtBetrieb].ParameterValue) == 0
+						   && (Application.Parameters[(int)App_Led_Dalrovio.ParameterIndex.Pag_Allgemein].Parameters[(int)ParameterIndex.Par_FarbeFunktion].Exists && Convert.ToInt64(Application.Parameters[(int)App_Led_Dalrovio.ParameterIndex.Pag_Allgemein].Parameters[(int)ParameterIndex.Par_FarbeFunktion].ParameterValue) != 0
+						       || Application.Parameters[(int)App_Led_Dalrovio.ParameterIndex.Pag_Allgemein].Parameters[(int)ParameterIndex.Par_FarbeBereich1_1Bit].Exists && Convert.ToInt64(Application.Parameters[(int)App_Led_Dalrovio.ParameterIndex.Pag_Allgemein].Parameters[(int)ParameterIndex.Par_FarbeBereich1_1Bit].ParameterValue) != 0
+						       || Application.Parameters[(int)App_Led_Dalrovio.ParameterIndex.Pag_Allgemein].Parameters[(int)ParameterIndex.Par_FarbeBereich5_1Bit].Exists && Convert.ToInt64(Application.Parameters[(int)App_Led_Dalrovio.ParameterIndex.Pag_Allgemein].Parameters[(int)ParameterIndex.Par_FarbeBereich5_1Bit].ParameterValue) != 0
+						       || Application.Parameters[(int)App_Led_Dalrovio.ParameterIndex.Pag_Allgemein].Parameters[(int)ParameterIndex.Par_FarbeBereich1_1Byte].Exists && Convert.ToInt64(Application.Parameters[(int)App_Led_Dalrovio.ParameterIndex.Pag_Allgemein].Parameters[(int)ParameterIndex.Par_FarbeBereich1_1Byte].ParameterValue) != 0
+						       || Application.Parameters[(int)App_Led_Dalrovio.ParameterIndex.Pag_Allgemein].Parameters[(int)ParameterIndex.Par_FarbeBereich5_1Byte].Exists && Convert.ToInt64(Application.Parameters[(int)App_Led_Dalrovio.ParameterIndex.Pag_Allgemein].Parameters[(int)ParameterIndex.Par_FarbeBereich5_1Byte].ParameterValue) != 0
 						      )
 						   )
 							return true;
@@ -759,11 +758,11 @@ namespace MELMENEX.toolB.ProductDatabase
 				{
 					get
 					{
-						// Literal index 1 is Par_StatusObjekttyp, so this entry exists only for
+						// Par_StatusObjekttyp is read here, so this entry exists only for
 						// the 1-bit type. That entry in turn needs status lighting mode, so
 						// orientation mode hides this one too.
-						if( Application.Parameters[0].Parameters[1].Exists 
-						   && Convert.ToInt64( Application.Parameters[0].Parameters[1].ParameterValue) == 0)
+						if( Application.Parameters[(int)App_Led_Dalrovio.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_StatusObjekttyp].Exists 
+						   && Convert.ToInt64( Application.Parameters[(int)App_Led_Dalrovio.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_StatusObjekttyp].ParameterValue) == 0)
 							return true;
 						else
 							return false;
@@ -816,8 +815,8 @@ namespace MELMENEX.toolB.ProductDatabase
 						// Exists only for status object type 1, the exact complement of
 						// Par_FarbeBereich1_1Bit, so in status mode exactly one of the two zone 1
 						// choices is visible.
-						if( Application.Parameters[0].Parameters[1].Exists 
-						   && Convert.ToInt64( Application.Parameters[0].Parameters[1].ParameterValue) == 1)
+						if( Application.Parameters[(int)App_Led_Dalrovio.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_StatusObjekttyp].Exists 
+						   && Convert.ToInt64( Application.Parameters[(int)App_Led_Dalrovio.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_StatusObjekttyp].ParameterValue) == 1)
 							return true;
 						else
 							return false;
@@ -872,8 +871,8 @@ namespace MELMENEX.toolB.ProductDatabase
 						// holding 0. Only one of them can exist at a time, so whichever is visible
 						// decides; if neither exists, as in orientation mode, this entry is
 						// hidden.
-						if( Application.Parameters[0].Parameters[5].Exists && Convert.ToInt64( Application.Parameters[0].Parameters[5].ParameterValue) == 0
-						   || Application.Parameters[0].Parameters[6].Exists && Convert.ToInt64( Application.Parameters[0].Parameters[6].ParameterValue) == 0
+						if( Application.Parameters[(int)App_Led_Dalrovio.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_FarbeBereich1_1Bit].Exists && Convert.ToInt64( Application.Parameters[(int)App_Led_Dalrovio.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_FarbeBereich1_1Bit].ParameterValue) == 0
+						   || Application.Parameters[(int)App_Led_Dalrovio.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_FarbeBereich1_1Byte].Exists && Convert.ToInt64( Application.Parameters[(int)App_Led_Dalrovio.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_FarbeBereich1_1Byte].ParameterValue) == 0
 						  )
 							return true;
 						else
@@ -925,8 +924,8 @@ namespace MELMENEX.toolB.ProductDatabase
 						// Example: status mode, 1-byte type and position 6 set to 1 make this
 						// entry and Par_FarbeBereich1RotHell visible and hide the other six zone 1
 						// colour entries.
-						if( Application.Parameters[0].Parameters[5].Exists && Convert.ToInt64( Application.Parameters[0].Parameters[5].ParameterValue) == 1
-						   || Application.Parameters[0].Parameters[6].Exists && Convert.ToInt64( Application.Parameters[0].Parameters[6].ParameterValue) == 1
+						if( Application.Parameters[(int)App_Led_Dalrovio.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_FarbeBereich1_1Bit].Exists && Convert.ToInt64( Application.Parameters[(int)App_Led_Dalrovio.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_FarbeBereich1_1Bit].ParameterValue) == 1
+						   || Application.Parameters[(int)App_Led_Dalrovio.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_FarbeBereich1_1Byte].Exists && Convert.ToInt64( Application.Parameters[(int)App_Led_Dalrovio.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_FarbeBereich1_1Byte].ParameterValue) == 1
 						  )
 							return true;
 						else
@@ -973,8 +972,8 @@ namespace MELMENEX.toolB.ProductDatabase
 					{
 						// Tests both zone 1 choices for 2. The || lets the 1-bit and 1-byte models
 						// share this single entry.
-						if( Application.Parameters[0].Parameters[5].Exists && Convert.ToInt64( Application.Parameters[0].Parameters[5].ParameterValue) == 2
-						   || Application.Parameters[0].Parameters[6].Exists && Convert.ToInt64( Application.Parameters[0].Parameters[6].ParameterValue) == 2
+						if( Application.Parameters[(int)App_Led_Dalrovio.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_FarbeBereich1_1Bit].Exists && Convert.ToInt64( Application.Parameters[(int)App_Led_Dalrovio.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_FarbeBereich1_1Bit].ParameterValue) == 2
+						   || Application.Parameters[(int)App_Led_Dalrovio.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_FarbeBereich1_1Byte].Exists && Convert.ToInt64( Application.Parameters[(int)App_Led_Dalrovio.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_FarbeBereich1_1Byte].ParameterValue) == 2
 						  )
 							return true;
 						else
@@ -1021,8 +1020,8 @@ namespace MELMENEX.toolB.ProductDatabase
 					{
 						// Needs value 3 in whichever zone 1 choice exists; with neither choice
 						// existing the result is false.
-						if( Application.Parameters[0].Parameters[5].Exists && Convert.ToInt64( Application.Parameters[0].Parameters[5].ParameterValue) == 3
-						   || Application.Parameters[0].Parameters[6].Exists && Convert.ToInt64( Application.Parameters[0].Parameters[6].ParameterValue) == 3
+						if( Application.Parameters[(int)App_Led_Dalrovio.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_FarbeBereich1_1Bit].Exists && Convert.ToInt64( Application.Parameters[(int)App_Led_Dalrovio.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_FarbeBereich1_1Bit].ParameterValue) == 3
+						   || Application.Parameters[(int)App_Led_Dalrovio.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_FarbeBereich1_1Byte].Exists && Convert.ToInt64( Application.Parameters[(int)App_Led_Dalrovio.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_FarbeBereich1_1Byte].ParameterValue) == 3
 						  )
 							return true;
 						else
@@ -1070,8 +1069,8 @@ namespace MELMENEX.toolB.ProductDatabase
 					{
 						// Uses the same condition as Par_FarbeBereich1AusDunkel, so the dark and
 						// bright entries of one colour are always shown or hidden together.
-						if( Application.Parameters[0].Parameters[5].Exists && Convert.ToInt64( Application.Parameters[0].Parameters[5].ParameterValue) == 0
-						   || Application.Parameters[0].Parameters[6].Exists && Convert.ToInt64( Application.Parameters[0].Parameters[6].ParameterValue) == 0
+						if( Application.Parameters[(int)App_Led_Dalrovio.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_FarbeBereich1_1Bit].Exists && Convert.ToInt64( Application.Parameters[(int)App_Led_Dalrovio.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_FarbeBereich1_1Bit].ParameterValue) == 0
+						   || Application.Parameters[(int)App_Led_Dalrovio.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_FarbeBereich1_1Byte].Exists && Convert.ToInt64( Application.Parameters[(int)App_Led_Dalrovio.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_FarbeBereich1_1Byte].ParameterValue) == 0
 						  )
 							return true;
 						else
@@ -1117,8 +1116,8 @@ namespace MELMENEX.toolB.ProductDatabase
 					get
 					{
 						// Shown together with the dark red entry when a zone 1 choice holds 1.
-						if( Application.Parameters[0].Parameters[5].Exists && Convert.ToInt64( Application.Parameters[0].Parameters[5].ParameterValue) == 1
-						   || Application.Parameters[0].Parameters[6].Exists && Convert.ToInt64( Application.Parameters[0].Parameters[6].ParameterValue) == 1
+						if( Application.Parameters[(int)App_Led_Dalrovio.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_FarbeBereich1_1Bit].Exists && Convert.ToInt64( Application.Parameters[(int)App_Led_Dalrovio.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_FarbeBereich1_1Bit].ParameterValue) == 1
+						   || Application.Parameters[(int)App_Led_Dalrovio.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_FarbeBereich1_1Byte].Exists && Convert.ToInt64( Application.Parameters[(int)App_Led_Dalrovio.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_FarbeBereich1_1Byte].ParameterValue) == 1
 						  )
 							return true;
 						else
@@ -1164,8 +1163,8 @@ namespace MELMENEX.toolB.ProductDatabase
 					get
 					{
 						// Needs value 2 at position 5 or position 6 of this page.
-						if( Application.Parameters[0].Parameters[5].Exists && Convert.ToInt64( Application.Parameters[0].Parameters[5].ParameterValue) == 2
-						   || Application.Parameters[0].Parameters[6].Exists && Convert.ToInt64( Application.Parameters[0].Parameters[6].ParameterValue) == 2
+						if( Application.Parameters[(int)App_Led_Dalrovio.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_FarbeBereich1_1Bit].Exists && Convert.ToInt64( Application.Parameters[(int)App_Led_Dalrovio.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_FarbeBereich1_1Bit].ParameterValue) == 2
+						   || Application.Parameters[(int)App_Led_Dalrovio.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_FarbeBereich1_1Byte].Exists && Convert.ToInt64( Application.Parameters[(int)App_Led_Dalrovio.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_FarbeBereich1_1Byte].ParameterValue) == 2
 						  )
 							return true;
 						else
@@ -1213,8 +1212,8 @@ namespace MELMENEX.toolB.ProductDatabase
 						// Needs value 3 in either zone 1 choice. As with the other zone 1 entries,
 						// a hidden choice is skipped because Exists is tested before its value is
 						// read.
-						if( Application.Parameters[0].Parameters[5].Exists && Convert.ToInt64( Application.Parameters[0].Parameters[5].ParameterValue) == 3
-						   || Application.Parameters[0].Parameters[6].Exists && Convert.ToInt64( Application.Parameters[0].Parameters[6].ParameterValue) == 3
+						if( Application.Parameters[(int)App_Led_Dalrovio.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_FarbeBereich1_1Bit].Exists && Convert.ToInt64( Application.Parameters[(int)App_Led_Dalrovio.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_FarbeBereich1_1Bit].ParameterValue) == 3
+						   || Application.Parameters[(int)App_Led_Dalrovio.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_FarbeBereich1_1Byte].Exists && Convert.ToInt64( Application.Parameters[(int)App_Led_Dalrovio.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_FarbeBereich1_1Byte].ParameterValue) == 3
 						  )
 							return true;
 						else
@@ -1265,8 +1264,8 @@ namespace MELMENEX.toolB.ProductDatabase
 						// Both tests must hold: status object type 1 and position 6
 						// (Par_FarbeBereich1_1Byte) at 0. The 1-bit model never shows zone 2,
 						// because position 6 does not exist there.
-						if( Application.Parameters[0].Parameters[1].Exists && Convert.ToInt64( Application.Parameters[0].Parameters[1].ParameterValue) == 1
-						   && Application.Parameters[0].Parameters[6].Exists && Convert.ToInt64( Application.Parameters[0].Parameters[6].ParameterValue) == 0
+						if( Application.Parameters[(int)App_Led_Dalrovio.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_StatusObjekttyp].Exists && Convert.ToInt64( Application.Parameters[(int)App_Led_Dalrovio.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_StatusObjekttyp].ParameterValue) == 1
+						   && Application.Parameters[(int)App_Led_Dalrovio.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_FarbeBereich1_1Byte].Exists && Convert.ToInt64( Application.Parameters[(int)App_Led_Dalrovio.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_FarbeBereich1_1Byte].ParameterValue) == 0
 						  )
 							return true;
 						else
@@ -1313,8 +1312,8 @@ namespace MELMENEX.toolB.ProductDatabase
 					{
 						// Needs type 1 and a zone 1 byte choice of 1. Example: position 6 set to 1
 						// shows red entries for both zone 1 and zone 2.
-						if( Application.Parameters[0].Parameters[1].Exists && Convert.ToInt64( Application.Parameters[0].Parameters[1].ParameterValue) == 1
-						   && Application.Parameters[0].Parameters[6].Exists && Convert.ToInt64( Application.Parameters[0].Parameters[6].ParameterValue) == 1
+						if( Application.Parameters[(int)App_Led_Dalrovio.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_StatusObjekttyp].Exists && Convert.ToInt64( Application.Parameters[(int)App_Led_Dalrovio.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_StatusObjekttyp].ParameterValue) == 1
+						   && Application.Parameters[(int)App_Led_Dalrovio.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_FarbeBereich1_1Byte].Exists && Convert.ToInt64( Application.Parameters[(int)App_Led_Dalrovio.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_FarbeBereich1_1Byte].ParameterValue) == 1
 						  )
 							return true;
 						else
@@ -1361,8 +1360,8 @@ namespace MELMENEX.toolB.ProductDatabase
 					{
 						// Needs type 1 and value 2 at position 6. The type test already follows
 						// from position 6 existing, since that entry exists only for type 1.
-						if( Application.Parameters[0].Parameters[1].Exists && Convert.ToInt64( Application.Parameters[0].Parameters[1].ParameterValue) == 1
-						   && Application.Parameters[0].Parameters[6].Exists && Convert.ToInt64( Application.Parameters[0].Parameters[6].ParameterValue) == 2
+						if( Application.Parameters[(int)App_Led_Dalrovio.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_StatusObjekttyp].Exists && Convert.ToInt64( Application.Parameters[(int)App_Led_Dalrovio.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_StatusObjekttyp].ParameterValue) == 1
+						   && Application.Parameters[(int)App_Led_Dalrovio.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_FarbeBereich1_1Byte].Exists && Convert.ToInt64( Application.Parameters[(int)App_Led_Dalrovio.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_FarbeBereich1_1Byte].ParameterValue) == 2
 						  )
 							return true;
 						else
@@ -1408,8 +1407,8 @@ namespace MELMENEX.toolB.ProductDatabase
 					get
 					{
 						// Needs value 3 at position 6 under type 1.
-						if( Application.Parameters[0].Parameters[1].Exists && Convert.ToInt64( Application.Parameters[0].Parameters[1].ParameterValue) == 1
-						   && Application.Parameters[0].Parameters[6].Exists && Convert.ToInt64( Application.Parameters[0].Parameters[6].ParameterValue) == 3
+						if( Application.Parameters[(int)App_Led_Dalrovio.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_StatusObjekttyp].Exists && Convert.ToInt64( Application.Parameters[(int)App_Led_Dalrovio.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_StatusObjekttyp].ParameterValue) == 1
+						   && Application.Parameters[(int)App_Led_Dalrovio.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_FarbeBereich1_1Byte].Exists && Convert.ToInt64( Application.Parameters[(int)App_Led_Dalrovio.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_FarbeBereich1_1Byte].ParameterValue) == 3
 						  )
 							return true;
 						else
@@ -1456,8 +1455,8 @@ namespace MELMENEX.toolB.ProductDatabase
 					{
 						// Uses the same condition as the dark off entry of zone 2, so both appear
 						// together.
-						if( Application.Parameters[0].Parameters[1].Exists && Convert.ToInt64( Application.Parameters[0].Parameters[1].ParameterValue) == 1
-						   && Application.Parameters[0].Parameters[6].Exists && Convert.ToInt64( Application.Parameters[0].Parameters[6].ParameterValue) == 0
+						if( Application.Parameters[(int)App_Led_Dalrovio.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_StatusObjekttyp].Exists && Convert.ToInt64( Application.Parameters[(int)App_Led_Dalrovio.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_StatusObjekttyp].ParameterValue) == 1
+						   && Application.Parameters[(int)App_Led_Dalrovio.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_FarbeBereich1_1Byte].Exists && Convert.ToInt64( Application.Parameters[(int)App_Led_Dalrovio.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_FarbeBereich1_1Byte].ParameterValue) == 0
 						  )
 							return true;
 						else
@@ -1503,8 +1502,8 @@ namespace MELMENEX.toolB.ProductDatabase
 					get
 					{
 						// Shown with the dark red entry of zone 2 when position 6 holds 1.
-						if( Application.Parameters[0].Parameters[1].Exists && Convert.ToInt64( Application.Parameters[0].Parameters[1].ParameterValue) == 1
-						   && Application.Parameters[0].Parameters[6].Exists && Convert.ToInt64( Application.Parameters[0].Parameters[6].ParameterValue) == 1
+						if( Application.Parameters[(int)App_Led_Dalrovio.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_StatusObjekttyp].Exists && Convert.ToInt64( Application.Parameters[(int)App_Led_Dalrovio.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_StatusObjekttyp].ParameterValue) == 1
+						   && Application.Parameters[(int)App_Led_Dalrovio.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_FarbeBereich1_1Byte].Exists && Convert.ToInt64( Application.Parameters[(int)App_Led_Dalrovio.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_FarbeBereich1_1Byte].ParameterValue) == 1
 						  )
 							return true;
 						else
@@ -1550,8 +1549,8 @@ namespace MELMENEX.toolB.ProductDatabase
 					get
 					{
 						// Needs value 2 at position 6 under type 1.
-						if( Application.Parameters[0].Parameters[1].Exists && Convert.ToInt64( Application.Parameters[0].Parameters[1].ParameterValue) == 1
-						   && Application.Parameters[0].Parameters[6].Exists && Convert.ToInt64( Application.Parameters[0].Parameters[6].ParameterValue) == 2
+						if( Application.Parameters[(int)App_Led_Dalrovio.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_StatusObjekttyp].Exists && Convert.ToInt64( Application.Parameters[(int)App_Led_Dalrovio.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_StatusObjekttyp].ParameterValue) == 1
+						   && Application.Parameters[(int)App_Led_Dalrovio.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_FarbeBereich1_1Byte].Exists && Convert.ToInt64( Application.Parameters[(int)App_Led_Dalrovio.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_FarbeBereich1_1Byte].ParameterValue) == 2
 						  )
 							return true;
 						else
@@ -1598,8 +1597,8 @@ namespace MELMENEX.toolB.ProductDatabase
 					{
 						// Needs value 3 at position 6 under type 1. Zones 1 and 2 therefore always
 						// show the same colour in the 1-byte model.
-						if( Application.Parameters[0].Parameters[1].Exists && Convert.ToInt64( Application.Parameters[0].Parameters[1].ParameterValue) == 1
-						   && Application.Parameters[0].Parameters[6].Exists && Convert.ToInt64( Application.Parameters[0].Parameters[6].ParameterValue) == 3
+						if( Application.Parameters[(int)App_Led_Dalrovio.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_StatusObjekttyp].Exists && Convert.ToInt64( Application.Parameters[(int)App_Led_Dalrovio.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_StatusObjekttyp].ParameterValue) == 1
+						   && Application.Parameters[(int)App_Led_Dalrovio.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_FarbeBereich1_1Byte].Exists && Convert.ToInt64( Application.Parameters[(int)App_Led_Dalrovio.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_FarbeBereich1_1Byte].ParameterValue) == 3
 						  )
 							return true;
 						else
@@ -1649,8 +1648,8 @@ namespace MELMENEX.toolB.ProductDatabase
 					{
 						// Shown only for status object type 1, the same condition used by
 						// Par_Schwelle2 and Par_FarbeBereich3.
-						if( Application.Parameters[0].Parameters[1].Exists 
-						   && Convert.ToInt64( Application.Parameters[0].Parameters[1].ParameterValue) == 1)
+						if( Application.Parameters[(int)App_Led_Dalrovio.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_StatusObjekttyp].Exists 
+						   && Convert.ToInt64( Application.Parameters[(int)App_Led_Dalrovio.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_StatusObjekttyp].ParameterValue) == 1)
 							return true;
 						else
 							return false;
@@ -1699,8 +1698,8 @@ namespace MELMENEX.toolB.ProductDatabase
 					{
 						// Exists for status object type 1 only, so in the 1-bit model zone 3 and
 						// its eight colour entries are hidden.
-						if( Application.Parameters[0].Parameters[1].Exists 
-						   && Convert.ToInt64( Application.Parameters[0].Parameters[1].ParameterValue) == 1)
+						if( Application.Parameters[(int)App_Led_Dalrovio.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_StatusObjekttyp].Exists 
+						   && Convert.ToInt64( Application.Parameters[(int)App_Led_Dalrovio.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_StatusObjekttyp].ParameterValue) == 1)
 							return true;
 						else
 							return false;
@@ -1753,10 +1752,10 @@ namespace MELMENEX.toolB.ProductDatabase
 				{
 					get
 					{
-						// Literal 24 is Par_FarbeBereich3; both type 1 and a zone 3 choice of 0
+						// Par_FarbeBereich3 is read here; both type 1 and a zone 3 choice of 0
 						// are required.
-						if( Application.Parameters[0].Parameters[1].Exists && Convert.ToInt64( Application.Parameters[0].Parameters[1].ParameterValue) == 1
-						   && Application.Parameters[0].Parameters[24].Exists && Convert.ToInt64( Application.Parameters[0].Parameters[24].ParameterValue) == 0
+						if( Application.Parameters[(int)App_Led_Dalrovio.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_StatusObjekttyp].Exists && Convert.ToInt64( Application.Parameters[(int)App_Led_Dalrovio.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_StatusObjekttyp].ParameterValue) == 1
+						   && Application.Parameters[(int)App_Led_Dalrovio.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_FarbeBereich3].Exists && Convert.ToInt64( Application.Parameters[(int)App_Led_Dalrovio.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_FarbeBereich3].ParameterValue) == 0
 						  )
 							return true;
 						else
@@ -1802,8 +1801,8 @@ namespace MELMENEX.toolB.ProductDatabase
 					get
 					{
 						// Needs a zone 3 choice of 1 under type 1.
-						if( Application.Parameters[0].Parameters[1].Exists && Convert.ToInt64( Application.Parameters[0].Parameters[1].ParameterValue) == 1
-						   && Application.Parameters[0].Parameters[24].Exists && Convert.ToInt64( Application.Parameters[0].Parameters[24].ParameterValue) == 1
+						if( Application.Parameters[(int)App_Led_Dalrovio.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_StatusObjekttyp].Exists && Convert.ToInt64( Application.Parameters[(int)App_Led_Dalrovio.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_StatusObjekttyp].ParameterValue) == 1
+						   && Application.Parameters[(int)App_Led_Dalrovio.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_FarbeBereich3].Exists && Convert.ToInt64( Application.Parameters[(int)App_Led_Dalrovio.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_FarbeBereich3].ParameterValue) == 1
 						  )
 							return true;
 						else
@@ -1850,8 +1849,8 @@ namespace MELMENEX.toolB.ProductDatabase
 					{
 						// Needs a zone 3 choice of 2. As with zone 2, the type test is implied by
 						// position 24 existing.
-						if( Application.Parameters[0].Parameters[1].Exists && Convert.ToInt64( Application.Parameters[0].Parameters[1].ParameterValue) == 1
-						   && Application.Parameters[0].Parameters[24].Exists && Convert.ToInt64( Application.Parameters[0].Parameters[24].ParameterValue) == 2
+						if( Application.Parameters[(int)App_Led_Dalrovio.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_StatusObjekttyp].Exists && Convert.ToInt64( Application.Parameters[(int)App_Led_Dalrovio.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_StatusObjekttyp].ParameterValue) == 1
+						   && Application.Parameters[(int)App_Led_Dalrovio.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_FarbeBereich3].Exists && Convert.ToInt64( Application.Parameters[(int)App_Led_Dalrovio.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_FarbeBereich3].ParameterValue) == 2
 						  )
 							return true;
 						else
@@ -1897,8 +1896,8 @@ namespace MELMENEX.toolB.ProductDatabase
 					get
 					{
 						// Needs a zone 3 choice of 3 under type 1.
-						if( Application.Parameters[0].Parameters[1].Exists && Convert.ToInt64( Application.Parameters[0].Parameters[1].ParameterValue) == 1
-						   && Application.Parameters[0].Parameters[24].Exists && Convert.ToInt64( Application.Parameters[0].Parameters[24].ParameterValue) == 3
+						if( Application.Parameters[(int)App_Led_Dalrovio.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_StatusObjekttyp].Exists && Convert.ToInt64( Application.Parameters[(int)App_Led_Dalrovio.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_StatusObjekttyp].ParameterValue) == 1
+						   && Application.Parameters[(int)App_Led_Dalrovio.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_FarbeBereich3].Exists && Convert.ToInt64( Application.Parameters[(int)App_Led_Dalrovio.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_FarbeBereich3].ParameterValue) == 3
 						  )
 							return true;
 						else
@@ -1945,8 +1944,8 @@ namespace MELMENEX.toolB.ProductDatabase
 					{
 						// Mirrors the dark off condition of zone 3, so both entries appear
 						// together.
-						if( Application.Parameters[0].Parameters[1].Exists && Convert.ToInt64( Application.Parameters[0].Parameters[1].ParameterValue) == 1
-						   && Application.Parameters[0].Parameters[24].Exists && Convert.ToInt64( Application.Parameters[0].Parameters[24].ParameterValue) == 0
+						if( Application.Parameters[(int)App_Led_Dalrovio.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_StatusObjekttyp].Exists && Convert.ToInt64( Application.Parameters[(int)App_Led_Dalrovio.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_StatusObjekttyp].ParameterValue) == 1
+						   && Application.Parameters[(int)App_Led_Dalrovio.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_FarbeBereich3].Exists && Convert.ToInt64( Application.Parameters[(int)App_Led_Dalrovio.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_FarbeBereich3].ParameterValue) == 0
 						  )
 							return true;
 						else
@@ -1992,8 +1991,8 @@ namespace MELMENEX.toolB.ProductDatabase
 					get
 					{
 						// Shown with the dark red entry of zone 3 when position 24 holds 1.
-						if( Application.Parameters[0].Parameters[1].Exists && Convert.ToInt64( Application.Parameters[0].Parameters[1].ParameterValue) == 1
-						   && Application.Parameters[0].Parameters[24].Exists && Convert.ToInt64( Application.Parameters[0].Parameters[24].ParameterValue) == 1
+						if( Application.Parameters[(int)App_Led_Dalrovio.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_StatusObjekttyp].Exists && Convert.ToInt64( Application.Parameters[(int)App_Led_Dalrovio.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_StatusObjekttyp].ParameterValue) == 1
+						   && Application.Parameters[(int)App_Led_Dalrovio.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_FarbeBereich3].Exists && Convert.ToInt64( Application.Parameters[(int)App_Led_Dalrovio.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_FarbeBereich3].ParameterValue) == 1
 						  )
 							return true;
 						else
@@ -2039,8 +2038,8 @@ namespace MELMENEX.toolB.ProductDatabase
 					get
 					{
 						// Needs value 2 at position 24 under type 1.
-						if( Application.Parameters[0].Parameters[1].Exists && Convert.ToInt64( Application.Parameters[0].Parameters[1].ParameterValue) == 1
-						   && Application.Parameters[0].Parameters[24].Exists && Convert.ToInt64( Application.Parameters[0].Parameters[24].ParameterValue) == 2
+						if( Application.Parameters[(int)App_Led_Dalrovio.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_StatusObjekttyp].Exists && Convert.ToInt64( Application.Parameters[(int)App_Led_Dalrovio.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_StatusObjekttyp].ParameterValue) == 1
+						   && Application.Parameters[(int)App_Led_Dalrovio.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_FarbeBereich3].Exists && Convert.ToInt64( Application.Parameters[(int)App_Led_Dalrovio.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_FarbeBereich3].ParameterValue) == 2
 						  )
 							return true;
 						else
@@ -2086,8 +2085,8 @@ namespace MELMENEX.toolB.ProductDatabase
 					get
 					{
 						// Needs value 3 at position 24 under type 1.
-						if( Application.Parameters[0].Parameters[1].Exists && Convert.ToInt64( Application.Parameters[0].Parameters[1].ParameterValue) == 1
-						   && Application.Parameters[0].Parameters[24].Exists && Convert.ToInt64( Application.Parameters[0].Parameters[24].ParameterValue) == 3
+						if( Application.Parameters[(int)App_Led_Dalrovio.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_StatusObjekttyp].Exists && Convert.ToInt64( Application.Parameters[(int)App_Led_Dalrovio.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_StatusObjekttyp].ParameterValue) == 1
+						   && Application.Parameters[(int)App_Led_Dalrovio.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_FarbeBereich3].Exists && Convert.ToInt64( Application.Parameters[(int)App_Led_Dalrovio.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_FarbeBereich3].ParameterValue) == 3
 						  )
 							return true;
 						else
@@ -2135,8 +2134,8 @@ namespace MELMENEX.toolB.ProductDatabase
 					get
 					{
 						// Same visibility as the lower threshold: type 1 only.
-						if( Application.Parameters[0].Parameters[1].Exists 
-						   && Convert.ToInt64( Application.Parameters[0].Parameters[1].ParameterValue) == 1)
+						if( Application.Parameters[(int)App_Led_Dalrovio.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_StatusObjekttyp].Exists 
+						   && Convert.ToInt64( Application.Parameters[(int)App_Led_Dalrovio.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_StatusObjekttyp].ParameterValue) == 1)
 							return true;
 						else
 							return false;
@@ -2184,8 +2183,8 @@ namespace MELMENEX.toolB.ProductDatabase
 					get
 					{
 						// Needs type 1 and position 43 (Par_FarbeBereich5_1Byte) at 0.
-						if( Application.Parameters[0].Parameters[1].Exists && Convert.ToInt64( Application.Parameters[0].Parameters[1].ParameterValue) == 1
-						   && Application.Parameters[0].Parameters[43].Exists && Convert.ToInt64( Application.Parameters[0].Parameters[43].ParameterValue) == 0
+						if( Application.Parameters[(int)App_Led_Dalrovio.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_StatusObjekttyp].Exists && Convert.ToInt64( Application.Parameters[(int)App_Led_Dalrovio.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_StatusObjekttyp].ParameterValue) == 1
+						   && Application.Parameters[(int)App_Led_Dalrovio.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_FarbeBereich5_1Byte].Exists && Convert.ToInt64( Application.Parameters[(int)App_Led_Dalrovio.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_FarbeBereich5_1Byte].ParameterValue) == 0
 						  )
 							return true;
 						else
@@ -2232,8 +2231,8 @@ namespace MELMENEX.toolB.ProductDatabase
 					{
 						// Needs value 1 at position 43. Example: position 43 set to 1 shows red
 						// entries for both zone 4 and zone 5.
-						if( Application.Parameters[0].Parameters[1].Exists && Convert.ToInt64( Application.Parameters[0].Parameters[1].ParameterValue) == 1
-						   && Application.Parameters[0].Parameters[43].Exists && Convert.ToInt64( Application.Parameters[0].Parameters[43].ParameterValue) == 1
+						if( Application.Parameters[(int)App_Led_Dalrovio.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_StatusObjekttyp].Exists && Convert.ToInt64( Application.Parameters[(int)App_Led_Dalrovio.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_StatusObjekttyp].ParameterValue) == 1
+						   && Application.Parameters[(int)App_Led_Dalrovio.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_FarbeBereich5_1Byte].Exists && Convert.ToInt64( Application.Parameters[(int)App_Led_Dalrovio.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_FarbeBereich5_1Byte].ParameterValue) == 1
 						  )
 							return true;
 						else
@@ -2279,8 +2278,8 @@ namespace MELMENEX.toolB.ProductDatabase
 					get
 					{
 						// Needs value 2 at position 43 under type 1.
-						if( Application.Parameters[0].Parameters[1].Exists && Convert.ToInt64( Application.Parameters[0].Parameters[1].ParameterValue) == 1
-						   && Application.Parameters[0].Parameters[43].Exists && Convert.ToInt64( Application.Parameters[0].Parameters[43].ParameterValue) == 2
+						if( Application.Parameters[(int)App_Led_Dalrovio.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_StatusObjekttyp].Exists && Convert.ToInt64( Application.Parameters[(int)App_Led_Dalrovio.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_StatusObjekttyp].ParameterValue) == 1
+						   && Application.Parameters[(int)App_Led_Dalrovio.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_FarbeBereich5_1Byte].Exists && Convert.ToInt64( Application.Parameters[(int)App_Led_Dalrovio.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_FarbeBereich5_1Byte].ParameterValue) == 2
 						  )
 							return true;
 						else
@@ -2326,8 +2325,8 @@ namespace MELMENEX.toolB.ProductDatabase
 					get
 					{
 						// Needs value 3 at position 43 under type 1.
-						if( Application.Parameters[0].Parameters[1].Exists && Convert.ToInt64( Application.Parameters[0].Parameters[1].ParameterValue) == 1
-						   && Application.Parameters[0].Parameters[43].Exists && Convert.ToInt64( Application.Parameters[0].Parameters[43].ParameterValue) == 3
+						if( Application.Parameters[(int)App_Led_Dalrovio.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_StatusObjekttyp].Exists && Convert.ToInt64( Application.Parameters[(int)App_Led_Dalrovio.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_StatusObjekttyp].ParameterValue) == 1
+						   && Application.Parameters[(int)App_Led_Dalrovio.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_FarbeBereich5_1Byte].Exists && Convert.ToInt64( Application.Parameters[(int)App_Led_Dalrovio.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_FarbeBereich5_1Byte].ParameterValue) == 3
 						  )
 							return true;
 						else
@@ -2374,8 +2373,8 @@ namespace MELMENEX.toolB.ProductDatabase
 					{
 						// Uses the same condition as the dark off entry of zone 4, so both show
 						// together.
-						if( Application.Parameters[0].Parameters[1].Exists && Convert.ToInt64( Application.Parameters[0].Parameters[1].ParameterValue) == 1
-						   && Application.Parameters[0].Parameters[43].Exists && Convert.ToInt64( Application.Parameters[0].Parameters[43].ParameterValue) == 0
+						if( Application.Parameters[(int)App_Led_Dalrovio.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_StatusObjekttyp].Exists && Convert.ToInt64( Application.Parameters[(int)App_Led_Dalrovio.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_StatusObjekttyp].ParameterValue) == 1
+						   && Application.Parameters[(int)App_Led_Dalrovio.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_FarbeBereich5_1Byte].Exists && Convert.ToInt64( Application.Parameters[(int)App_Led_Dalrovio.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_FarbeBereich5_1Byte].ParameterValue) == 0
 						  )
 							return true;
 						else
@@ -2421,8 +2420,8 @@ namespace MELMENEX.toolB.ProductDatabase
 					get
 					{
 						// Needs value 1 at position 43 under type 1.
-						if( Application.Parameters[0].Parameters[1].Exists && Convert.ToInt64( Application.Parameters[0].Parameters[1].ParameterValue) == 1
-						   && Application.Parameters[0].Parameters[43].Exists && Convert.ToInt64( Application.Parameters[0].Parameters[43].ParameterValue) == 1
+						if( Application.Parameters[(int)App_Led_Dalrovio.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_StatusObjekttyp].Exists && Convert.ToInt64( Application.Parameters[(int)App_Led_Dalrovio.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_StatusObjekttyp].ParameterValue) == 1
+						   && Application.Parameters[(int)App_Led_Dalrovio.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_FarbeBereich5_1Byte].Exists && Convert.ToInt64( Application.Parameters[(int)App_Led_Dalrovio.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_FarbeBereich5_1Byte].ParameterValue) == 1
 						  )
 							return true;
 						else
@@ -2468,8 +2467,8 @@ namespace MELMENEX.toolB.ProductDatabase
 					get
 					{
 						// Needs value 2 at position 43 under type 1.
-						if( Application.Parameters[0].Parameters[1].Exists && Convert.ToInt64( Application.Parameters[0].Parameters[1].ParameterValue) == 1
-						   && Application.Parameters[0].Parameters[43].Exists && Convert.ToInt64( Application.Parameters[0].Parameters[43].ParameterValue) == 2
+						if( Application.Parameters[(int)App_Led_Dalrovio.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_StatusObjekttyp].Exists && Convert.ToInt64( Application.Parameters[(int)App_Led_Dalrovio.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_StatusObjekttyp].ParameterValue) == 1
+						   && Application.Parameters[(int)App_Led_Dalrovio.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_FarbeBereich5_1Byte].Exists && Convert.ToInt64( Application.Parameters[(int)App_Led_Dalrovio.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_FarbeBereich5_1Byte].ParameterValue) == 2
 						  )
 							return true;
 						else
@@ -2516,8 +2515,8 @@ namespace MELMENEX.toolB.ProductDatabase
 					{
 						// Needs value 3 at position 43. Zone 4 therefore always matches zone 5 in
 						// the 1-byte model.
-						if( Application.Parameters[0].Parameters[1].Exists && Convert.ToInt64( Application.Parameters[0].Parameters[1].ParameterValue) == 1
-						   && Application.Parameters[0].Parameters[43].Exists && Convert.ToInt64( Application.Parameters[0].Parameters[43].ParameterValue) == 3
+						if( Application.Parameters[(int)App_Led_Dalrovio.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_StatusObjekttyp].Exists && Convert.ToInt64( Application.Parameters[(int)App_Led_Dalrovio.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_StatusObjekttyp].ParameterValue) == 1
+						   && Application.Parameters[(int)App_Led_Dalrovio.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_FarbeBereich5_1Byte].Exists && Convert.ToInt64( Application.Parameters[(int)App_Led_Dalrovio.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_FarbeBereich5_1Byte].ParameterValue) == 3
 						  )
 							return true;
 						else
@@ -2565,8 +2564,8 @@ namespace MELMENEX.toolB.ProductDatabase
 					{
 						// Exists for type 0 only, like Par_FarbeBereich1_1Bit. These two 1-bit
 						// choices are the only colour choices the 1-bit model shows.
-						if( Application.Parameters[0].Parameters[1].Exists 
-						   && Convert.ToInt64( Application.Parameters[0].Parameters[1].ParameterValue) == 0)
+						if( Application.Parameters[(int)App_Led_Dalrovio.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_StatusObjekttyp].Exists 
+						   && Convert.ToInt64( Application.Parameters[(int)App_Led_Dalrovio.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_StatusObjekttyp].ParameterValue) == 0)
 							return true;
 						else
 							return false;
@@ -2617,8 +2616,8 @@ namespace MELMENEX.toolB.ProductDatabase
 					get
 					{
 						// Exists for type 1 only, the complement of Par_FarbeBereich5_1Bit.
-						if( Application.Parameters[0].Parameters[1].Exists 
-						   && Convert.ToInt64( Application.Parameters[0].Parameters[1].ParameterValue) == 1)
+						if( Application.Parameters[(int)App_Led_Dalrovio.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_StatusObjekttyp].Exists 
+						   && Convert.ToInt64( Application.Parameters[(int)App_Led_Dalrovio.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_StatusObjekttyp].ParameterValue) == 1)
 							return true;
 						else
 							return false;
@@ -2669,8 +2668,8 @@ namespace MELMENEX.toolB.ProductDatabase
 					{
 						// Needs either zone 5 choice, position 42 or position 43, at 0. At most
 						// one of them exists, so the visible one decides.
-						if( Application.Parameters[0].Parameters[42].Exists && Convert.ToInt64( Application.Parameters[0].Parameters[42].ParameterValue) == 0
-						   || Application.Parameters[0].Parameters[43].Exists && Convert.ToInt64( Application.Parameters[0].Parameters[43].ParameterValue) == 0
+						if( Application.Parameters[(int)App_Led_Dalrovio.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_FarbeBereich5_1Bit].Exists && Convert.ToInt64( Application.Parameters[(int)App_Led_Dalrovio.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_FarbeBereich5_1Bit].ParameterValue) == 0
+						   || Application.Parameters[(int)App_Led_Dalrovio.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_FarbeBereich5_1Byte].Exists && Convert.ToInt64( Application.Parameters[(int)App_Led_Dalrovio.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_FarbeBereich5_1Byte].ParameterValue) == 0
 						  )
 							return true;
 						else
@@ -2716,8 +2715,8 @@ namespace MELMENEX.toolB.ProductDatabase
 					get
 					{
 						// Needs either zone 5 choice at 1.
-						if( Application.Parameters[0].Parameters[42].Exists && Convert.ToInt64( Application.Parameters[0].Parameters[42].ParameterValue) == 1
-						   || Application.Parameters[0].Parameters[43].Exists && Convert.ToInt64( Application.Parameters[0].Parameters[43].ParameterValue) == 1
+						if( Application.Parameters[(int)App_Led_Dalrovio.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_FarbeBereich5_1Bit].Exists && Convert.ToInt64( Application.Parameters[(int)App_Led_Dalrovio.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_FarbeBereich5_1Bit].ParameterValue) == 1
+						   || Application.Parameters[(int)App_Led_Dalrovio.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_FarbeBereich5_1Byte].Exists && Convert.ToInt64( Application.Parameters[(int)App_Led_Dalrovio.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_FarbeBereich5_1Byte].ParameterValue) == 1
 						  )
 							return true;
 						else
@@ -2763,8 +2762,8 @@ namespace MELMENEX.toolB.ProductDatabase
 					get
 					{
 						// Needs either zone 5 choice at 2.
-						if( Application.Parameters[0].Parameters[42].Exists && Convert.ToInt64( Application.Parameters[0].Parameters[42].ParameterValue) == 2
-						   || Application.Parameters[0].Parameters[43].Exists && Convert.ToInt64( Application.Parameters[0].Parameters[43].ParameterValue) == 2
+						if( Application.Parameters[(int)App_Led_Dalrovio.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_FarbeBereich5_1Bit].Exists && Convert.ToInt64( Application.Parameters[(int)App_Led_Dalrovio.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_FarbeBereich5_1Bit].ParameterValue) == 2
+						   || Application.Parameters[(int)App_Led_Dalrovio.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_FarbeBereich5_1Byte].Exists && Convert.ToInt64( Application.Parameters[(int)App_Led_Dalrovio.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_FarbeBereich5_1Byte].ParameterValue) == 2
 						  )
 							return true;
 						else
@@ -2811,8 +2810,8 @@ namespace MELMENEX.toolB.ProductDatabase
 					{
 						// Needs either zone 5 choice at 3. With neither choice existing, as in
 						// orientation mode, the result is false.
-						if( Application.Parameters[0].Parameters[42].Exists && Convert.ToInt64( Application.Parameters[0].Parameters[42].ParameterValue) == 3
-						   || Application.Parameters[0].Parameters[43].Exists && Convert.ToInt64( Application.Parameters[0].Parameters[43].ParameterValue) == 3
+						if( Application.Parameters[(int)App_Led_Dalrovio.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_FarbeBereich5_1Bit].Exists && Convert.ToInt64( Application.Parameters[(int)App_Led_Dalrovio.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_FarbeBereich5_1Bit].ParameterValue) == 3
+						   || Application.Parameters[(int)App_Led_Dalrovio.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_FarbeBereich5_1Byte].Exists && Convert.ToInt64( Application.Parameters[(int)App_Led_Dalrovio.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_FarbeBereich5_1Byte].ParameterValue) == 3
 						  )
 							return true;
 						else
@@ -2859,8 +2858,8 @@ namespace MELMENEX.toolB.ProductDatabase
 					{
 						// Uses the same condition as the dark off entry of zone 5, so both appear
 						// together.
-						if( Application.Parameters[0].Parameters[42].Exists && Convert.ToInt64( Application.Parameters[0].Parameters[42].ParameterValue) == 0
-						   || Application.Parameters[0].Parameters[43].Exists && Convert.ToInt64( Application.Parameters[0].Parameters[43].ParameterValue) == 0
+						if( Application.Parameters[(int)App_Led_Dalrovio.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_FarbeBereich5_1Bit].Exists && Convert.ToInt64( Application.Parameters[(int)App_Led_Dalrovio.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_FarbeBereich5_1Bit].ParameterValue) == 0
+						   || Application.Parameters[(int)App_Led_Dalrovio.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_FarbeBereich5_1Byte].Exists && Convert.ToInt64( Application.Parameters[(int)App_Led_Dalrovio.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_FarbeBereich5_1Byte].ParameterValue) == 0
 						  )
 							return true;
 						else
@@ -2906,8 +2905,8 @@ namespace MELMENEX.toolB.ProductDatabase
 					get
 					{
 						// Needs position 42 or position 43 at 1.
-						if( Application.Parameters[0].Parameters[42].Exists && Convert.ToInt64( Application.Parameters[0].Parameters[42].ParameterValue) == 1
-						   || Application.Parameters[0].Parameters[43].Exists && Convert.ToInt64( Application.Parameters[0].Parameters[43].ParameterValue) == 1
+						if( Application.Parameters[(int)App_Led_Dalrovio.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_FarbeBereich5_1Bit].Exists && Convert.ToInt64( Application.Parameters[(int)App_Led_Dalrovio.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_FarbeBereich5_1Bit].ParameterValue) == 1
+						   || Application.Parameters[(int)App_Led_Dalrovio.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_FarbeBereich5_1Byte].Exists && Convert.ToInt64( Application.Parameters[(int)App_Led_Dalrovio.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_FarbeBereich5_1Byte].ParameterValue) == 1
 						  )
 							return true;
 						else
@@ -2953,8 +2952,8 @@ namespace MELMENEX.toolB.ProductDatabase
 					get
 					{
 						// Needs position 42 or position 43 at 2.
-						if( Application.Parameters[0].Parameters[42].Exists && Convert.ToInt64( Application.Parameters[0].Parameters[42].ParameterValue) == 2
-						   || Application.Parameters[0].Parameters[43].Exists && Convert.ToInt64( Application.Parameters[0].Parameters[43].ParameterValue) == 2
+						if( Application.Parameters[(int)App_Led_Dalrovio.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_FarbeBereich5_1Bit].Exists && Convert.ToInt64( Application.Parameters[(int)App_Led_Dalrovio.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_FarbeBereich5_1Bit].ParameterValue) == 2
+						   || Application.Parameters[(int)App_Led_Dalrovio.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_FarbeBereich5_1Byte].Exists && Convert.ToInt64( Application.Parameters[(int)App_Led_Dalrovio.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_FarbeBereich5_1Byte].ParameterValue) == 2
 						  )
 							return true;
 						else
@@ -3000,8 +2999,8 @@ namespace MELMENEX.toolB.ProductDatabase
 					get
 					{
 						// Needs position 42 or position 43 at 3.
-						if( Application.Parameters[0].Parameters[42].Exists && Convert.ToInt64( Application.Parameters[0].Parameters[42].ParameterValue) == 3
-						   || Application.Parameters[0].Parameters[43].Exists && Convert.ToInt64( Application.Parameters[0].Parameters[43].ParameterValue) == 3
+						if( Application.Parameters[(int)App_Led_Dalrovio.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_FarbeBereich5_1Bit].Exists && Convert.ToInt64( Application.Parameters[(int)App_Led_Dalrovio.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_FarbeBereich5_1Bit].ParameterValue) == 3
+						   || Application.Parameters[(int)App_Led_Dalrovio.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_FarbeBereich5_1Byte].Exists && Convert.ToInt64( Application.Parameters[(int)App_Led_Dalrovio.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_FarbeBereich5_1Byte].ParameterValue) == 3
 						  )
 							return true;
 						else
@@ -3050,8 +3049,8 @@ namespace MELMENEX.toolB.ProductDatabase
 						// Exists only for operating mode 1, while the zone choices need mode 0
 						// through the status type, so this choice and the zone choices are never
 						// shown together.
-						if( Application.Parameters[0].Parameters[(int)ParameterIndex.Par_Betriebsart].Exists 
-						   && Convert.ToInt64( Application.Parameters[0].Parameters[(int)ParameterIndex.Par_Betriebsart].ParameterValue) == 1)
+						if( Application.Parameters[(int)App_Led_Dalrovio.ParameterIndex.Pag_Allgemein].Parameters[(int)ParameterIndex.Par_Betriebsart].Exists 
+						   && Convert.ToInt64( Application.Parameters[(int)App_Led_Dalrovio.ParameterIndex.Pag_Allgemein].Parameters[(int)ParameterIndex.Par_Betriebsart].ParameterValue) == 1)
 							return true;
 						else
 							return false;
@@ -3107,7 +3106,7 @@ namespace MELMENEX.toolB.ProductDatabase
 						// Only position 52, Par_FarbeFunktion, is tested. There is no second
 						// choice to fall back on, and position 52 already requires orientation
 						// mode.
-						if( Application.Parameters[0].Parameters[52].Exists && Convert.ToInt64( Application.Parameters[0].Parameters[52].ParameterValue) == 0
+						if( Application.Parameters[(int)App_Led_Dalrovio.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_FarbeFunktion].Exists && Convert.ToInt64( Application.Parameters[(int)App_Led_Dalrovio.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_FarbeFunktion].ParameterValue) == 0
 						  )
 							return true;
 						else
@@ -3153,7 +3152,7 @@ namespace MELMENEX.toolB.ProductDatabase
 					get
 					{
 						// Needs value 1 at position 52.
-						if( Application.Parameters[0].Parameters[52].Exists && Convert.ToInt64( Application.Parameters[0].Parameters[52].ParameterValue) == 1
+						if( Application.Parameters[(int)App_Led_Dalrovio.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_FarbeFunktion].Exists && Convert.ToInt64( Application.Parameters[(int)App_Led_Dalrovio.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_FarbeFunktion].ParameterValue) == 1
 						  )
 							return true;
 						else
@@ -3199,7 +3198,7 @@ namespace MELMENEX.toolB.ProductDatabase
 					get
 					{
 						// Needs value 2 at position 52.
-						if( Application.Parameters[0].Parameters[52].Exists && Convert.ToInt64( Application.Parameters[0].Parameters[52].ParameterValue) == 2
+						if( Application.Parameters[(int)App_Led_Dalrovio.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_FarbeFunktion].Exists && Convert.ToInt64( Application.Parameters[(int)App_Led_Dalrovio.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_FarbeFunktion].ParameterValue) == 2
 						  )
 							return true;
 						else
@@ -3245,7 +3244,7 @@ namespace MELMENEX.toolB.ProductDatabase
 					get
 					{
 						// Needs value 3 at position 52.
-						if( Application.Parameters[0].Parameters[52].Exists && Convert.ToInt64( Application.Parameters[0].Parameters[52].ParameterValue) == 3
+						if( Application.Parameters[(int)App_Led_Dalrovio.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_FarbeFunktion].Exists && Convert.ToInt64( Application.Parameters[(int)App_Led_Dalrovio.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_FarbeFunktion].ParameterValue) == 3
 						  )
 							return true;
 						else
@@ -3291,7 +3290,7 @@ namespace MELMENEX.toolB.ProductDatabase
 					get
 					{
 						// Uses the same condition as the dark off entry, so both appear together.
-						if( Application.Parameters[0].Parameters[52].Exists && Convert.ToInt64( Application.Parameters[0].Parameters[52].ParameterValue) == 0
+						if( Application.Parameters[(int)App_Led_Dalrovio.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_FarbeFunktion].Exists && Convert.ToInt64( Application.Parameters[(int)App_Led_Dalrovio.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_FarbeFunktion].ParameterValue) == 0
 						  )
 							return true;
 						else
@@ -3339,7 +3338,7 @@ namespace MELMENEX.toolB.ProductDatabase
 					{
 						// Needs value 1 at position 52, shown together with
 						// Par_FarbeFunktionRotDunkel.
-						if( Application.Parameters[0].Parameters[52].Exists && Convert.ToInt64( Application.Parameters[0].Parameters[52].ParameterValue) == 1
+						if( Application.Parameters[(int)App_Led_Dalrovio.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_FarbeFunktion].Exists && Convert.ToInt64( Application.Parameters[(int)App_Led_Dalrovio.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_FarbeFunktion].ParameterValue) == 1
 						  )
 							return true;
 						else
@@ -3385,7 +3384,7 @@ namespace MELMENEX.toolB.ProductDatabase
 					get
 					{
 						// Needs value 2 at position 52.
-						if( Application.Parameters[0].Parameters[52].Exists && Convert.ToInt64( Application.Parameters[0].Parameters[52].ParameterValue) == 2
+						if( Application.Parameters[(int)App_Led_Dalrovio.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_FarbeFunktion].Exists && Convert.ToInt64( Application.Parameters[(int)App_Led_Dalrovio.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_FarbeFunktion].ParameterValue) == 2
 						  )
 							return true;
 						else
@@ -3431,7 +3430,7 @@ namespace MELMENEX.toolB.ProductDatabase
 					get
 					{
 						// Needs value 3 at position 52.
-						if( Application.Parameters[0].Parameters[52].Exists && Convert.ToInt64( Application.Parameters[0].Parameters[52].ParameterValue) == 3
+						if( Application.Parameters[(int)App_Led_Dalrovio.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_FarbeFunktion].Exists && Convert.ToInt64( Application.Parameters[(int)App_Led_Dalrovio.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_FarbeFunktion].ParameterValue) == 3
 						  )
 							return true;
 						else
@@ -3538,12 +3537,12 @@ namespace MELMENEX.toolB.ProductDatabase
 						// zone 5 bit or byte (42, 43). Example: status mode, 1-byte, zones 1 and 5
 						// at 0 and zone 3 at 2 make this entry visible; all at 0 hide it, and
 						// Obj_TagNacht with it.
-						if( Application.Parameters[0].Parameters[52].Exists && Convert.ToInt64( Application.Parameters[0].Parameters[52].ParameterValue) != 0
-						   || Application.Parameters[0].Parameters[5].Exists && Convert.ToInt64( Application.Parameters[0].Parameters[5].ParameterValue) != 0
-						   || Application.Parameters[0].Parameters[42].Exists && Convert.ToInt64( Application.Parameters[0].Parameters[42].ParameterValue) != 0
-						   || Application.Parameters[0].Parameters[6].Exists && Convert.ToInt64( Application.Parameters[0].Parameters[6].ParameterValue) != 0
-						   || Application.Parameters[0].Parameters[24].Exists && Convert.ToInt64( Application.Parameters[0].Parameters[24].ParameterValue) != 0
-						   || Application.Parameters[0].Parameters[43].Exists && Convert.ToInt64( Application.Parameters[0].Parameters[43].ParameterValue) != 0
+						if( Application.Parameters[(int)App_Led_Dalrovio.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_FarbeFunktion].Exists && Convert.ToInt64( Application.Parameters[(int)App_Led_Dalrovio.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_FarbeFunktion].ParameterValue) != 0
+						   || Application.Parameters[(int)App_Led_Dalrovio.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_FarbeBereich1_1Bit].Exists && Convert.ToInt64( Application.Parameters[(int)App_Led_Dalrovio.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_FarbeBereich1_1Bit].ParameterValue) != 0
+						   || Application.Parameters[(int)App_Led_Dalrovio.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_FarbeBereich5_1Bit].Exists && Convert.ToInt64( Application.Parameters[(int)App_Led_Dalrovio.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_FarbeBereich5_1Bit].ParameterValue) != 0
+						   || Application.Parameters[(int)App_Led_Dalrovio.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_FarbeBereich1_1Byte].Exists && Convert.ToInt64( Application.Parameters[(int)App_Led_Dalrovio.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_FarbeBereich1_1Byte].ParameterValue) != 0
+						   || Application.Parameters[(int)App_Led_Dalrovio.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_FarbeBereich3].Exists && Convert.ToInt64( Application.Parameters[(int)App_Led_Dalrovio.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_FarbeBereich3].ParameterValue) != 0
+						   || Application.Parameters[(int)App_Led_Dalrovio.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_FarbeBereich5_1Byte].Exists && Convert.ToInt64( Application.Parameters[(int)App_Led_Dalrovio.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_FarbeBereich5_1Byte].ParameterValue) != 0
 						  )
 							return true;
 						else
@@ -3592,12 +3591,12 @@ namespace MELMENEX.toolB.ProductDatabase
 					{
 						// Uses the same any-colour test as the day/night entry, so the two always
 						// appear together.
-						if( Application.Parameters[0].Parameters[52].Exists && Convert.ToInt64( Application.Parameters[0].Parameters[52].ParameterValue) != 0
-						   || Application.Parameters[0].Parameters[5].Exists && Convert.ToInt64( Application.Parameters[0].Parameters[5].ParameterValue) != 0
-						   || Application.Parameters[0].Parameters[42].Exists && Convert.ToInt64( Application.Parameters[0].Parameters[42].ParameterValue) != 0
-						   || Application.Parameters[0].Parameters[6].Exists && Convert.ToInt64( Application.Parameters[0].Parameters[6].ParameterValue) != 0
-						   || Application.Parameters[0].Parameters[24].Exists && Convert.ToInt64( Application.Parameters[0].Parameters[24].ParameterValue) != 0
-						   || Application.Parameters[0].Parameters[43].Exists && Convert.ToInt64( Application.Parameters[0].Parameters[43].ParameterValue) != 0
+						if( Application.Parameters[(int)App_Led_Dalrovio.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_FarbeFunktion].Exists && Convert.ToInt64( Application.Parameters[(int)App_Led_Dalrovio.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_FarbeFunktion].ParameterValue) != 0
+						   || Application.Parameters[(int)App_Led_Dalrovio.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_FarbeBereich1_1Bit].Exists && Convert.ToInt64( Application.Parameters[(int)App_Led_Dalrovio.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_FarbeBereich1_1Bit].ParameterValue) != 0
+						   || Application.Parameters[(int)App_Led_Dalrovio.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_FarbeBereich5_1Bit].Exists && Convert.ToInt64( Application.Parameters[(int)App_Led_Dalrovio.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_FarbeBereich5_1Bit].ParameterValue) != 0
+						   || Application.Parameters[(int)App_Led_Dalrovio.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_FarbeBereich1_1Byte].Exists && Convert.ToInt64( Application.Parameters[(int)App_Led_Dalrovio.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_FarbeBereich1_1Byte].ParameterValue) != 0
+						   || Application.Parameters[(int)App_Led_Dalrovio.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_FarbeBereich3].Exists && Convert.ToInt64( Application.Parameters[(int)App_Led_Dalrovio.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_FarbeBereich3].ParameterValue) != 0
+						   || Application.Parameters[(int)App_Led_Dalrovio.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_FarbeBereich5_1Byte].Exists && Convert.ToInt64( Application.Parameters[(int)App_Led_Dalrovio.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_FarbeBereich5_1Byte].ParameterValue) != 0
 						  )
 							return true;
 						else
@@ -3646,8 +3645,8 @@ namespace MELMENEX.toolB.ProductDatabase
 						// Depends only on the extended page: Par_Naeherungsfunktion must exist and
 						// hold 1. Since that entry needs a chosen colour, clearing every colour
 						// hides this one too.
-						if( Application.Parameters[1].Parameters[(int)Pag_Erweitert.ParameterIndex.Par_Naeherungsfunktion].Exists 
-						   && Convert.ToInt64( Application.Parameters[1].Parameters[(int)Pag_Erweitert.ParameterIndex.Par_Naeherungsfunktion].ParameterValue) == 1)
+						if( Application.Parameters[(int)App_Led_Dalrovio.ParameterIndex.Pag_Erweitert].Parameters[(int)Pag_Erweitert.ParameterIndex.Par_Naeherungsfunktion].Exists 
+						   && Convert.ToInt64( Application.Parameters[(int)App_Led_Dalrovio.ParameterIndex.Pag_Erweitert].Parameters[(int)Pag_Erweitert.ParameterIndex.Par_Naeherungsfunktion].ParameterValue) == 1)
 							return true;
 						else
 							return false;
@@ -3698,9 +3697,9 @@ namespace MELMENEX.toolB.ProductDatabase
 						// Example: 1-byte with position 6 at 1, position 24 at 0 and position 43
 						// at 2 fails, even though day/night and proximity are shown; setting
 						// position 24 to 3 makes it pass.
-						if( Application.Parameters[0].Parameters[52].Exists && Convert.ToInt64( Application.Parameters[0].Parameters[52].ParameterValue) != 0
-						   || Application.Parameters[0].Parameters[5].Exists && Convert.ToInt64( Application.Parameters[0].Parameters[5].ParameterValue) != 0 && Application.Parameters[0].Parameters[42].Exists && Convert.ToInt64( Application.Parameters[0].Parameters[42].ParameterValue) != 0
-						   || Application.Parameters[0].Parameters[6].Exists && Convert.ToInt64( Application.Parameters[0].Parameters[6].ParameterValue) != 0 && Application.Parameters[0].Parameters[24].Exists && Convert.ToInt64( Application.Parameters[0].Parameters[24].ParameterValue) != 0 && Application.Parameters[0].Parameters[43].Exists && Convert.ToInt64( Application.Parameters[0].Parameters[43].ParameterValue) != 0
+						if( Application.Parameters[(int)App_Led_Dalrovio.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_FarbeFunktion].Exists && Convert.ToInt64( Application.Parameters[(int)App_Led_Dalrovio.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_FarbeFunktion].ParameterValue) != 0
+						   || Application.Parameters[(int)App_Led_Dalrovio.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_FarbeBereich1_1Bit].Exists && Convert.ToInt64( Application.Parameters[(int)App_Led_Dalrovio.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_FarbeBereich1_1Bit].ParameterValue) != 0 && Application.Parameters[(int)App_Led_Dalrovio.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_FarbeBereich5_1Bit].Exists && Convert.ToInt64( Application.Parameters[(int)App_Led_Dalrovio.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_FarbeBereich5_1Bit].ParameterValue) != 0
+						   || Application.Parameters[(int)App_Led_Dalrovio.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_FarbeBereich1_1Byte].Exists && Convert.ToInt64( Application.Parameters[(int)App_Led_Dalrovio.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_FarbeBereich1_1Byte].ParameterValue) != 0 && Application.Parameters[(int)App_Led_Dalrovio.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_FarbeBereich3].Exists && Convert.ToInt64( Application.Parameters[(int)App_Led_Dalrovio.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_FarbeBereich3].ParameterValue) != 0 && Application.Parameters[(int)App_Led_Dalrovio.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_FarbeBereich5_1Byte].Exists && Convert.ToInt64( Application.Parameters[(int)App_Led_Dalrovio.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_FarbeBereich5_1Byte].ParameterValue) != 0
 						  )
 							return true;
 						else
@@ -3751,9 +3750,9 @@ namespace MELMENEX.toolB.ProductDatabase
 						// the active model must be non-zero. Example: 1-bit with position 5 at 2
 						// and position 42 at 0 hides this entry; setting position 42 to 1 shows
 						// it.
-						if( Application.Parameters[0].Parameters[52].Exists && Convert.ToInt64( Application.Parameters[0].Parameters[52].ParameterValue) != 0
-						   || Application.Parameters[0].Parameters[5].Exists && Convert.ToInt64( Application.Parameters[0].Parameters[5].ParameterValue) != 0 && Application.Parameters[0].Parameters[42].Exists && Convert.ToInt64( Application.Parameters[0].Parameters[42].ParameterValue) != 0
-						   || Application.Parameters[0].Parameters[6].Exists && Convert.ToInt64( Application.Parameters[0].Parameters[6].ParameterValue) != 0 && Application.Parameters[0].Parameters[24].Exists && Convert.ToInt64( Application.Parameters[0].Parameters[24].ParameterValue) != 0 && Application.Parameters[0].Parameters[43].Exists && Convert.ToInt64( Application.Parameters[0].Parameters[43].ParameterValue) != 0
+						if( Application.Parameters[(int)App_Led_Dalrovio.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_FarbeFunktion].Exists && Convert.ToInt64( Application.Parameters[(int)App_Led_Dalrovio.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_FarbeFunktion].ParameterValue) != 0
+						   || Application.Parameters[(int)App_Led_Dalrovio.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_FarbeBereich1_1Bit].Exists && Convert.ToInt64( Application.Parameters[(int)App_Led_Dalrovio.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_FarbeBereich1_1Bit].ParameterValue) != 0 && Application.Parameters[(int)App_Led_Dalrovio.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_FarbeBereich5_1Bit].Exists && Convert.ToInt64( Application.Parameters[(int)App_Led_Dalrovio.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_FarbeBereich5_1Bit].ParameterValue) != 0
+						   || Application.Parameters[(int)App_Led_Dalrovio.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_FarbeBereich1_1Byte].Exists && Convert.ToInt64( Application.Parameters[(int)App_Led_Dalrovio.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_FarbeBereich1_1Byte].ParameterValue) != 0 && Application.Parameters[(int)App_Led_Dalrovio.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_FarbeBereich3].Exists && Convert.ToInt64( Application.Parameters[(int)App_Led_Dalrovio.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_FarbeBereich3].ParameterValue) != 0 && Application.Parameters[(int)App_Led_Dalrovio.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_FarbeBereich5_1Byte].Exists && Convert.ToInt64( Application.Parameters[(int)App_Led_Dalrovio.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_FarbeBereich5_1Byte].ParameterValue) != 0
 						  )
 							return true;
 						else

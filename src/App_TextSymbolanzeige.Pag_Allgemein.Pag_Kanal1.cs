@@ -142,7 +142,7 @@ namespace MELMENEX.toolB.ProductDatabase
           get
           {
             // exists, if "Par_AnzahlKanaele (0x0323).Par_Anzahl_Kanäle (0x0323: 0...8)" > "0"
-            if (Application.Parameters[11].Parameters[0].Exists && System.Convert.ToInt64(Application.Parameters[11].Parameters[0].ParameterValue) > 0)
+            if (Application.Parameters[11].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_AnzahlKanaele].Exists && System.Convert.ToInt64(Application.Parameters[11].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_AnzahlKanaele].ParameterValue) > 0)
             {
                 return true;
             }
@@ -203,7 +203,7 @@ namespace MELMENEX.toolB.ProductDatabase
           get
           {
             // exists, if "Par_AnzahlKanaele (0x0323).Par_Anzahl_Kanäle (0x0323: 0...8)" > "0"
-            if (Application.Parameters[11].Parameters[0].Exists && System.Convert.ToInt64(Application.Parameters[11].Parameters[0].ParameterValue) > 0)
+            if (Application.Parameters[11].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_AnzahlKanaele].Exists && System.Convert.ToInt64(Application.Parameters[11].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_AnzahlKanaele].ParameterValue) > 0)
             {
                 return true;
             }
@@ -297,7 +297,7 @@ namespace MELMENEX.toolB.ProductDatabase
         get
         {
           // exists, if "Par_AnzahlKanaele (0x0323).Par_Anzahl_Kanäle (0x0323: 0...8)" > "0"
-          if (Application.Parameters[11].Parameters[0].Exists && System.Convert.ToInt64(Application.Parameters[11].Parameters[0].ParameterValue) > 0)
+          if (Application.Parameters[11].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_AnzahlKanaele].Exists && System.Convert.ToInt64(Application.Parameters[11].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_AnzahlKanaele].ParameterValue) > 0)
           {
               return true;
           }

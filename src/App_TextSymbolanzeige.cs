@@ -168,7 +168,7 @@ public partial class App_TextSymbolanzeige : GenericApplication
 			{
 				// Each Exists test comes before its value read, so through && short-circuiting the
 				// value of a hidden entry is never converted.
-				if (Application.Parameters[0x0b].Parameters[0].Exists && (System.Convert.ToInt64(Application.Parameters[0x0b].Parameters[0].ParameterValue) > (Application.Parameters[0x0b].Parameters[0].Shift * 0)) && Application.Parameters[0x0c].Parameters[0].Exists && (System.Convert.ToInt64(Application.Parameters[0x0c].Parameters[0].ParameterValue) != 0))
+				if (Application.Parameters[0x0b].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_AnzahlKanaele].Exists && (System.Convert.ToInt64(Application.Parameters[0x0b].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_AnzahlKanaele].ParameterValue) > (Application.Parameters[0x0b].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_AnzahlKanaele].Shift * 0)) && Application.Parameters[0x0c].Parameters[0].Exists && (System.Convert.ToInt64(Application.Parameters[0x0c].Parameters[0].ParameterValue) != 0))
 				{
 					return true;
 				}
@@ -309,7 +309,7 @@ public partial class App_TextSymbolanzeige : GenericApplication
 		{
 			get
 			{
-				if (Application.Parameters[0x0b].Parameters[0].Exists && (System.Convert.ToInt64(Application.Parameters[0x0b].Parameters[0].ParameterValue) > (1 << Application.Parameters[0x0b].Parameters[0].Shift)) && Application.Parameters[0x0d].Parameters[0].Exists && (System.Convert.ToInt64(Application.Parameters[0x0d].Parameters[0].ParameterValue) != 0))
+				if (Application.Parameters[0x0b].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_AnzahlKanaele].Exists && (System.Convert.ToInt64(Application.Parameters[0x0b].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_AnzahlKanaele].ParameterValue) > (1 << Application.Parameters[0x0b].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_AnzahlKanaele].Shift)) && Application.Parameters[0x0d].Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal2.ParameterIndex.Par_Objekttyp].Exists && (System.Convert.ToInt64(Application.Parameters[0x0d].Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal2.ParameterIndex.Par_Objekttyp].ParameterValue) != 0))
 				{
 					return true;
 				}
@@ -325,7 +325,7 @@ public partial class App_TextSymbolanzeige : GenericApplication
 			{
 				// Same mapping as channel 1, applied to the value of Pag_Kanal2: for example, 7
 				// gives FL6_Status1 and 13 falls through to Undefined.
-				if (Application.Parameters[0x0d].Parameters[0].Exists && (System.Convert.ToInt64(Application.Parameters[0x0d].Parameters[0].ParameterValue) == 2))
+				if (Application.Parameters[0x0d].Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal2.ParameterIndex.Par_Objekttyp].Exists && (System.Convert.ToInt64(Application.Parameters[0x0d].Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal2.ParameterIndex.Par_Objekttyp].ParameterValue) == 2))
 				{
 					if (ObjectType.FL1_Status1 != ObjectType.NoType)
 						return ObjectType.FL1_Status1;
@@ -333,7 +333,7 @@ public partial class App_TextSymbolanzeige : GenericApplication
 						return base.Type;
 				}
 				else
-					if (Application.Parameters[0x0d].Parameters[0].Exists && (System.Convert.ToInt64(Application.Parameters[0x0d].Parameters[0].ParameterValue) == 3))
+					if (Application.Parameters[0x0d].Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal2.ParameterIndex.Par_Objekttyp].Exists && (System.Convert.ToInt64(Application.Parameters[0x0d].Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal2.ParameterIndex.Par_Objekttyp].ParameterValue) == 3))
 				{
 					if (ObjectType.FL2_Status1 != ObjectType.NoType)
 						return ObjectType.FL2_Status1;
@@ -341,7 +341,7 @@ public partial class App_TextSymbolanzeige : GenericApplication
 						return base.Type;
 				}
 				else
-					if (Application.Parameters[0x0d].Parameters[0].Exists && (System.Convert.ToInt64(Application.Parameters[0x0d].Parameters[0].ParameterValue) == 4))
+					if (Application.Parameters[0x0d].Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal2.ParameterIndex.Par_Objekttyp].Exists && (System.Convert.ToInt64(Application.Parameters[0x0d].Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal2.ParameterIndex.Par_Objekttyp].ParameterValue) == 4))
 				{
 					if (ObjectType.FL3_Status1 != ObjectType.NoType)
 						return ObjectType.FL3_Status1;
@@ -349,7 +349,7 @@ public partial class App_TextSymbolanzeige : GenericApplication
 						return base.Type;
 				}
 				else
-					if (Application.Parameters[0x0d].Parameters[0].Exists && (System.Convert.ToInt64(Application.Parameters[0x0d].Parameters[0].ParameterValue) == 5))
+					if (Application.Parameters[0x0d].Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal2.ParameterIndex.Par_Objekttyp].Exists && (System.Convert.ToInt64(Application.Parameters[0x0d].Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal2.ParameterIndex.Par_Objekttyp].ParameterValue) == 5))
 				{
 					if (ObjectType.FL4_Status1 != ObjectType.NoType)
 						return ObjectType.FL4_Status1;
@@ -357,7 +357,7 @@ public partial class App_TextSymbolanzeige : GenericApplication
 						return base.Type;
 				}
 				else
-					if (Application.Parameters[0x0d].Parameters[0].Exists && (System.Convert.ToInt64(Application.Parameters[0x0d].Parameters[0].ParameterValue) == 6))
+					if (Application.Parameters[0x0d].Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal2.ParameterIndex.Par_Objekttyp].Exists && (System.Convert.ToInt64(Application.Parameters[0x0d].Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal2.ParameterIndex.Par_Objekttyp].ParameterValue) == 6))
 				{
 					if (ObjectType.FL5_Status1 != ObjectType.NoType)
 						return ObjectType.FL5_Status1;
@@ -365,7 +365,7 @@ public partial class App_TextSymbolanzeige : GenericApplication
 						return base.Type;
 				}
 				else
-					if (Application.Parameters[0x0d].Parameters[0].Exists && (System.Convert.ToInt64(Application.Parameters[0x0d].Parameters[0].ParameterValue) == 7))
+					if (Application.Parameters[0x0d].Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal2.ParameterIndex.Par_Objekttyp].Exists && (System.Convert.ToInt64(Application.Parameters[0x0d].Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal2.ParameterIndex.Par_Objekttyp].ParameterValue) == 7))
 				{
 					if (ObjectType.FL6_Status1 != ObjectType.NoType)
 						return ObjectType.FL6_Status1;
@@ -373,7 +373,7 @@ public partial class App_TextSymbolanzeige : GenericApplication
 						return base.Type;
 				}
 				else
-					if (Application.Parameters[0x0d].Parameters[0].Exists && (System.Convert.ToInt64(Application.Parameters[0x0d].Parameters[0].ParameterValue) == 8))
+					if (Application.Parameters[0x0d].Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal2.ParameterIndex.Par_Objekttyp].Exists && (System.Convert.ToInt64(Application.Parameters[0x0d].Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal2.ParameterIndex.Par_Objekttyp].ParameterValue) == 8))
 				{
 					if (ObjectType.FL7_Status1 != ObjectType.NoType)
 						return ObjectType.FL7_Status1;
@@ -381,7 +381,7 @@ public partial class App_TextSymbolanzeige : GenericApplication
 						return base.Type;
 				}
 				else
-					if (Application.Parameters[0x0d].Parameters[0].Exists && (System.Convert.ToInt64(Application.Parameters[0x0d].Parameters[0].ParameterValue) == 9))
+					if (Application.Parameters[0x0d].Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal2.ParameterIndex.Par_Objekttyp].Exists && (System.Convert.ToInt64(Application.Parameters[0x0d].Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal2.ParameterIndex.Par_Objekttyp].ParameterValue) == 9))
 				{
 					if (ObjectType.FL8_Status1 != ObjectType.NoType)
 						return ObjectType.FL8_Status1;
@@ -389,7 +389,7 @@ public partial class App_TextSymbolanzeige : GenericApplication
 						return base.Type;
 				}
 				else
-					if (Application.Parameters[0x0d].Parameters[0].Exists && (System.Convert.ToInt64(Application.Parameters[0x0d].Parameters[0].ParameterValue) == 10))
+					if (Application.Parameters[0x0d].Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal2.ParameterIndex.Par_Objekttyp].Exists && (System.Convert.ToInt64(Application.Parameters[0x0d].Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal2.ParameterIndex.Par_Objekttyp].ParameterValue) == 10))
 				{
 					if (ObjectType.FL9_Status1 != ObjectType.NoType)
 						return ObjectType.FL9_Status1;
@@ -397,7 +397,7 @@ public partial class App_TextSymbolanzeige : GenericApplication
 						return base.Type;
 				}
 				else
-					if (Application.Parameters[0x0d].Parameters[0].Exists && (System.Convert.ToInt64(Application.Parameters[0x0d].Parameters[0].ParameterValue) == 11))
+					if (Application.Parameters[0x0d].Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal2.ParameterIndex.Par_Objekttyp].Exists && (System.Convert.ToInt64(Application.Parameters[0x0d].Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal2.ParameterIndex.Par_Objekttyp].ParameterValue) == 11))
 				{
 					if (ObjectType.FL10_Status1 != ObjectType.NoType)
 						return ObjectType.FL10_Status1;
@@ -405,7 +405,7 @@ public partial class App_TextSymbolanzeige : GenericApplication
 						return base.Type;
 				}
 				else
-					if (Application.Parameters[0x0d].Parameters[0].Exists && (System.Convert.ToInt64(Application.Parameters[0x0d].Parameters[0].ParameterValue) == 12))
+					if (Application.Parameters[0x0d].Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal2.ParameterIndex.Par_Objekttyp].Exists && (System.Convert.ToInt64(Application.Parameters[0x0d].Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal2.ParameterIndex.Par_Objekttyp].ParameterValue) == 12))
 				{
 					if (ObjectType.FL11_Status1 != ObjectType.NoType)
 						return ObjectType.FL11_Status1;
@@ -445,7 +445,7 @@ public partial class App_TextSymbolanzeige : GenericApplication
 		{
 			get
 			{
-				if (Application.Parameters[0x0b].Parameters[0].Exists && (System.Convert.ToInt64(Application.Parameters[0x0b].Parameters[0].ParameterValue) > (2 << Application.Parameters[0x0b].Parameters[0].Shift)) && Application.Parameters[0x0e].Parameters[0].Exists && (System.Convert.ToInt64(Application.Parameters[0x0e].Parameters[0].ParameterValue) != 0))
+				if (Application.Parameters[0x0b].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_AnzahlKanaele].Exists && (System.Convert.ToInt64(Application.Parameters[0x0b].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_AnzahlKanaele].ParameterValue) > (2 << Application.Parameters[0x0b].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_AnzahlKanaele].Shift)) && Application.Parameters[0x0e].Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal3.ParameterIndex.Par_Objekttyp].Exists && (System.Convert.ToInt64(Application.Parameters[0x0e].Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal3.ParameterIndex.Par_Objekttyp].ParameterValue) != 0))
 				{
 					return true;
 				}
@@ -463,7 +463,7 @@ public partial class App_TextSymbolanzeige : GenericApplication
 		{
 			get
 			{
-				if (Application.Parameters[0x0e].Parameters[0].Exists && (System.Convert.ToInt64(Application.Parameters[0x0e].Parameters[0].ParameterValue) == 2))
+				if (Application.Parameters[0x0e].Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal3.ParameterIndex.Par_Objekttyp].Exists && (System.Convert.ToInt64(Application.Parameters[0x0e].Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal3.ParameterIndex.Par_Objekttyp].ParameterValue) == 2))
 				{
 					if (ObjectType.FL1_Status1 != ObjectType.NoType)
 						return ObjectType.FL1_Status1;
@@ -471,7 +471,7 @@ public partial class App_TextSymbolanzeige : GenericApplication
 						return base.Type;
 				}
 				else
-					if (Application.Parameters[0x0e].Parameters[0].Exists && (System.Convert.ToInt64(Application.Parameters[0x0e].Parameters[0].ParameterValue) == 3))
+					if (Application.Parameters[0x0e].Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal3.ParameterIndex.Par_Objekttyp].Exists && (System.Convert.ToInt64(Application.Parameters[0x0e].Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal3.ParameterIndex.Par_Objekttyp].ParameterValue) == 3))
 				{
 					if (ObjectType.FL2_Status1 != ObjectType.NoType)
 						return ObjectType.FL2_Status1;
@@ -479,7 +479,7 @@ public partial class App_TextSymbolanzeige : GenericApplication
 						return base.Type;
 				}
 				else
-					if (Application.Parameters[0x0e].Parameters[0].Exists && (System.Convert.ToInt64(Application.Parameters[0x0e].Parameters[0].ParameterValue) == 4))
+					if (Application.Parameters[0x0e].Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal3.ParameterIndex.Par_Objekttyp].Exists && (System.Convert.ToInt64(Application.Parameters[0x0e].Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal3.ParameterIndex.Par_Objekttyp].ParameterValue) == 4))
 				{
 					if (ObjectType.FL3_Status1 != ObjectType.NoType)
 						return ObjectType.FL3_Status1;
@@ -487,7 +487,7 @@ public partial class App_TextSymbolanzeige : GenericApplication
 						return base.Type;
 				}
 				else
-					if (Application.Parameters[0x0e].Parameters[0].Exists && (System.Convert.ToInt64(Application.Parameters[0x0e].Parameters[0].ParameterValue) == 5))
+					if (Application.Parameters[0x0e].Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal3.ParameterIndex.Par_Objekttyp].Exists && (System.Convert.ToInt64(Application.Parameters[0x0e].Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal3.ParameterIndex.Par_Objekttyp].ParameterValue) == 5))
 				{
 					if (ObjectType.FL4_Status1 != ObjectType.NoType)
 						return ObjectType.FL4_Status1;
@@ -495,7 +495,7 @@ public partial class App_TextSymbolanzeige : GenericApplication
 						return base.Type;
 				}
 				else
-					if (Application.Parameters[0x0e].Parameters[0].Exists && (System.Convert.ToInt64(Application.Parameters[0x0e].Parameters[0].ParameterValue) == 6))
+					if (Application.Parameters[0x0e].Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal3.ParameterIndex.Par_Objekttyp].Exists && (System.Convert.ToInt64(Application.Parameters[0x0e].Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal3.ParameterIndex.Par_Objekttyp].ParameterValue) == 6))
 				{
 					if (ObjectType.FL5_Status1 != ObjectType.NoType)
 						return ObjectType.FL5_Status1;
@@ -503,7 +503,7 @@ public partial class App_TextSymbolanzeige : GenericApplication
 						return base.Type;
 				}
 				else
-					if (Application.Parameters[0x0e].Parameters[0].Exists && (System.Convert.ToInt64(Application.Parameters[0x0e].Parameters[0].ParameterValue) == 7))
+					if (Application.Parameters[0x0e].Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal3.ParameterIndex.Par_Objekttyp].Exists && (System.Convert.ToInt64(Application.Parameters[0x0e].Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal3.ParameterIndex.Par_Objekttyp].ParameterValue) == 7))
 				{
 					if (ObjectType.FL6_Status1 != ObjectType.NoType)
 						return ObjectType.FL6_Status1;
@@ -511,7 +511,7 @@ public partial class App_TextSymbolanzeige : GenericApplication
 						return base.Type;
 				}
 				else
-					if (Application.Parameters[0x0e].Parameters[0].Exists && (System.Convert.ToInt64(Application.Parameters[0x0e].Parameters[0].ParameterValue) == 8))
+					if (Application.Parameters[0x0e].Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal3.ParameterIndex.Par_Objekttyp].Exists && (System.Convert.ToInt64(Application.Parameters[0x0e].Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal3.ParameterIndex.Par_Objekttyp].ParameterValue) == 8))
 				{
 					if (ObjectType.FL7_Status1 != ObjectType.NoType)
 						return ObjectType.FL7_Status1;
@@ -519,7 +519,7 @@ public partial class App_TextSymbolanzeige : GenericApplication
 						return base.Type;
 				}
 				else
-					if (Application.Parameters[0x0e].Parameters[0].Exists && (System.Convert.ToInt64(Application.Parameters[0x0e].Parameters[0].ParameterValue) == 9))
+					if (Application.Parameters[0x0e].Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal3.ParameterIndex.Par_Objekttyp].Exists && (System.Convert.ToInt64(Application.Parameters[0x0e].Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal3.ParameterIndex.Par_Objekttyp].ParameterValue) == 9))
 				{
 					if (ObjectType.FL8_Status1 != ObjectType.NoType)
 						return ObjectType.FL8_Status1;
@@ -527,7 +527,7 @@ public partial class App_TextSymbolanzeige : GenericApplication
 						return base.Type;
 				}
 				else
-					if (Application.Parameters[0x0e].Parameters[0].Exists && (System.Convert.ToInt64(Application.Parameters[0x0e].Parameters[0].ParameterValue) == 10))
+					if (Application.Parameters[0x0e].Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal3.ParameterIndex.Par_Objekttyp].Exists && (System.Convert.ToInt64(Application.Parameters[0x0e].Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal3.ParameterIndex.Par_Objekttyp].ParameterValue) == 10))
 				{
 					if (ObjectType.FL9_Status1 != ObjectType.NoType)
 						return ObjectType.FL9_Status1;
@@ -535,7 +535,7 @@ public partial class App_TextSymbolanzeige : GenericApplication
 						return base.Type;
 				}
 				else
-					if (Application.Parameters[0x0e].Parameters[0].Exists && (System.Convert.ToInt64(Application.Parameters[0x0e].Parameters[0].ParameterValue) == 11))
+					if (Application.Parameters[0x0e].Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal3.ParameterIndex.Par_Objekttyp].Exists && (System.Convert.ToInt64(Application.Parameters[0x0e].Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal3.ParameterIndex.Par_Objekttyp].ParameterValue) == 11))
 				{
 					if (ObjectType.FL10_Status1 != ObjectType.NoType)
 						return ObjectType.FL10_Status1;
@@ -543,7 +543,7 @@ public partial class App_TextSymbolanzeige : GenericApplication
 						return base.Type;
 				}
 				else
-					if (Application.Parameters[0x0e].Parameters[0].Exists && (System.Convert.ToInt64(Application.Parameters[0x0e].Parameters[0].ParameterValue) == 12))
+					if (Application.Parameters[0x0e].Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal3.ParameterIndex.Par_Objekttyp].Exists && (System.Convert.ToInt64(Application.Parameters[0x0e].Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal3.ParameterIndex.Par_Objekttyp].ParameterValue) == 12))
 				{
 					if (ObjectType.FL11_Status1 != ObjectType.NoType)
 						return ObjectType.FL11_Status1;
@@ -581,7 +581,7 @@ public partial class App_TextSymbolanzeige : GenericApplication
 		{
 			get
 			{
-				if (Application.Parameters[0x0b].Parameters[0].Exists && (System.Convert.ToInt64(Application.Parameters[0x0b].Parameters[0].ParameterValue) > (3 << Application.Parameters[0x0b].Parameters[0].Shift)) && Application.Parameters[0x0f].Parameters[0].Exists && (System.Convert.ToInt64(Application.Parameters[0x0f].Parameters[0].ParameterValue) != 0))
+				if (Application.Parameters[0x0b].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_AnzahlKanaele].Exists && (System.Convert.ToInt64(Application.Parameters[0x0b].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_AnzahlKanaele].ParameterValue) > (3 << Application.Parameters[0x0b].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_AnzahlKanaele].Shift)) && Application.Parameters[0x0f].Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal4.ParameterIndex.Par_Objekttyp].Exists && (System.Convert.ToInt64(Application.Parameters[0x0f].Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal4.ParameterIndex.Par_Objekttyp].ParameterValue) != 0))
 				{
 					return true;
 				}
@@ -599,7 +599,7 @@ public partial class App_TextSymbolanzeige : GenericApplication
 		{
 			get
 			{
-				if (Application.Parameters[0x0f].Parameters[0].Exists && (System.Convert.ToInt64(Application.Parameters[0x0f].Parameters[0].ParameterValue) == 2))
+				if (Application.Parameters[0x0f].Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal4.ParameterIndex.Par_Objekttyp].Exists && (System.Convert.ToInt64(Application.Parameters[0x0f].Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal4.ParameterIndex.Par_Objekttyp].ParameterValue) == 2))
 				{
 					if (ObjectType.FL1_Status1 != ObjectType.NoType)
 						return ObjectType.FL1_Status1;
@@ -607,7 +607,7 @@ public partial class App_TextSymbolanzeige : GenericApplication
 						return base.Type;
 				}
 				else
-					if (Application.Parameters[0x0f].Parameters[0].Exists && (System.Convert.ToInt64(Application.Parameters[0x0f].Parameters[0].ParameterValue) == 3))
+					if (Application.Parameters[0x0f].Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal4.ParameterIndex.Par_Objekttyp].Exists && (System.Convert.ToInt64(Application.Parameters[0x0f].Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal4.ParameterIndex.Par_Objekttyp].ParameterValue) == 3))
 				{
 					if (ObjectType.FL2_Status1 != ObjectType.NoType)
 						return ObjectType.FL2_Status1;
@@ -615,7 +615,7 @@ public partial class App_TextSymbolanzeige : GenericApplication
 						return base.Type;
 				}
 				else
-					if (Application.Parameters[0x0f].Parameters[0].Exists && (System.Convert.ToInt64(Application.Parameters[0x0f].Parameters[0].ParameterValue) == 4))
+					if (Application.Parameters[0x0f].Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal4.ParameterIndex.Par_Objekttyp].Exists && (System.Convert.ToInt64(Application.Parameters[0x0f].Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal4.ParameterIndex.Par_Objekttyp].ParameterValue) == 4))
 				{
 					if (ObjectType.FL3_Status1 != ObjectType.NoType)
 						return ObjectType.FL3_Status1;
@@ -623,7 +623,7 @@ public partial class App_TextSymbolanzeige : GenericApplication
 						return base.Type;
 				}
 				else
-					if (Application.Parameters[0x0f].Parameters[0].Exists && (System.Convert.ToInt64(Application.Parameters[0x0f].Parameters[0].ParameterValue) == 5))
+					if (Application.Parameters[0x0f].Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal4.ParameterIndex.Par_Objekttyp].Exists && (System.Convert.ToInt64(Application.Parameters[0x0f].Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal4.ParameterIndex.Par_Objekttyp].ParameterValue) == 5))
 				{
 					if (ObjectType.FL4_Status1 != ObjectType.NoType)
 						return ObjectType.FL4_Status1;
@@ -631,7 +631,7 @@ public partial class App_TextSymbolanzeige : GenericApplication
 						return base.Type;
 				}
 				else
-					if (Application.Parameters[0x0f].Parameters[0].Exists && (System.Convert.ToInt64(Application.Parameters[0x0f].Parameters[0].ParameterValue) == 6))
+					if (Application.Parameters[0x0f].Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal4.ParameterIndex.Par_Objekttyp].Exists && (System.Convert.ToInt64(Application.Parameters[0x0f].Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal4.ParameterIndex.Par_Objekttyp].ParameterValue) == 6))
 				{
 					if (ObjectType.FL5_Status1 != ObjectType.NoType)
 						return ObjectType.FL5_Status1;
@@ -639,7 +639,7 @@ public partial class App_TextSymbolanzeige : GenericApplication
 						return base.Type;
 				}
 				else
-					if (Application.Parameters[0x0f].Parameters[0].Exists && (System.Convert.ToInt64(Application.Parameters[0x0f].Parameters[0].ParameterValue) == 7))
+					if (Application.Parameters[0x0f].Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal4.ParameterIndex.Par_Objekttyp].Exists && (System.Convert.ToInt64(Application.Parameters[0x0f].Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal4.ParameterIndex.Par_Objekttyp].ParameterValue) == 7))
 				{
 					if (ObjectType.FL6_Status1 != ObjectType.NoType)
 						return ObjectType.FL6_Status1;
@@ -647,7 +647,7 @@ public partial class App_TextSymbolanzeige : GenericApplication
 						return base.Type;
 				}
 				else
-					if (Application.Parameters[0x0f].Parameters[0].Exists && (System.Convert.ToInt64(Application.Parameters[0x0f].Parameters[0].ParameterValue) == 8))
+					if (Application.Parameters[0x0f].Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal4.ParameterIndex.Par_Objekttyp].Exists && (System.Convert.ToInt64(Application.Parameters[0x0f].Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal4.ParameterIndex.Par_Objekttyp].ParameterValue) == 8))
 				{
 					if (ObjectType.FL7_Status1 != ObjectType.NoType)
 						return ObjectType.FL7_Status1;
@@ -655,7 +655,7 @@ public partial class App_TextSymbolanzeige : GenericApplication
 						return base.Type;
 				}
 				else
-					if (Application.Parameters[0x0f].Parameters[0].Exists && (System.Convert.ToInt64(Application.Parameters[0x0f].Parameters[0].ParameterValue) == 9))
+					if (Application.Parameters[0x0f].Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal4.ParameterIndex.Par_Objekttyp].Exists && (System.Convert.ToInt64(Application.Parameters[0x0f].Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal4.ParameterIndex.Par_Objekttyp].ParameterValue) == 9))
 				{
 					if (ObjectType.FL8_Status1 != ObjectType.NoType)
 						return ObjectType.FL8_Status1;
@@ -663,7 +663,7 @@ public partial class App_TextSymbolanzeige : GenericApplication
 						return base.Type;
 				}
 				else
-					if (Application.Parameters[0x0f].Parameters[0].Exists && (System.Convert.ToInt64(Application.Parameters[0x0f].Parameters[0].ParameterValue) == 10))
+					if (Application.Parameters[0x0f].Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal4.ParameterIndex.Par_Objekttyp].Exists && (System.Convert.ToInt64(Application.Parameters[0x0f].Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal4.ParameterIndex.Par_Objekttyp].ParameterValue) == 10))
 				{
 					if (ObjectType.FL9_Status1 != ObjectType.NoType)
 						return ObjectType.FL9_Status1;
@@ -671,7 +671,7 @@ public partial class App_TextSymbolanzeige : GenericApplication
 						return base.Type;
 				}
 				else
-					if (Application.Parameters[0x0f].Parameters[0].Exists && (System.Convert.ToInt64(Application.Parameters[0x0f].Parameters[0].ParameterValue) == 11))
+					if (Application.Parameters[0x0f].Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal4.ParameterIndex.Par_Objekttyp].Exists && (System.Convert.ToInt64(Application.Parameters[0x0f].Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal4.ParameterIndex.Par_Objekttyp].ParameterValue) == 11))
 				{
 					if (ObjectType.FL10_Status1 != ObjectType.NoType)
 						return ObjectType.FL10_Status1;
@@ -679,7 +679,7 @@ public partial class App_TextSymbolanzeige : GenericApplication
 						return base.Type;
 				}
 				else
-					if (Application.Parameters[0x0f].Parameters[0].Exists && (System.Convert.ToInt64(Application.Parameters[0x0f].Parameters[0].ParameterValue) == 12))
+					if (Application.Parameters[0x0f].Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal4.ParameterIndex.Par_Objekttyp].Exists && (System.Convert.ToInt64(Application.Parameters[0x0f].Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal4.ParameterIndex.Par_Objekttyp].ParameterValue) == 12))
 				{
 					if (ObjectType.FL11_Status1 != ObjectType.NoType)
 						return ObjectType.FL11_Status1;
@@ -717,7 +717,7 @@ public partial class App_TextSymbolanzeige : GenericApplication
 		{
 			get
 			{
-				if (Application.Parameters[0x0b].Parameters[0].Exists && (System.Convert.ToInt64(Application.Parameters[0x0b].Parameters[0].ParameterValue) > (4 << Application.Parameters[0x0b].Parameters[0].Shift)) && Application.Parameters[0x10].Parameters[0].Exists && (System.Convert.ToInt64(Application.Parameters[0x10].Parameters[0].ParameterValue) != 0))
+				if (Application.Parameters[0x0b].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_AnzahlKanaele].Exists && (System.Convert.ToInt64(Application.Parameters[0x0b].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_AnzahlKanaele].ParameterValue) > (4 << Application.Parameters[0x0b].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_AnzahlKanaele].Shift)) && Application.Parameters[0x10].Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal5.ParameterIndex.Par_Objekttyp].Exists && (System.Convert.ToInt64(Application.Parameters[0x10].Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal5.ParameterIndex.Par_Objekttyp].ParameterValue) != 0))
 				{
 					return true;
 				}

@@ -36,19 +36,19 @@ namespace MELMENEX.toolB.ProductDatabase
 				{
 					// Without the count parameter no channel from five upward can exist, so the
 					// code reads no further.
-					if (base.Application.Parameters[11].Parameters[0].Exists)
+					if (base.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_AnzahlKanaele].Exists)
 					{
 						// The threshold is the channel index shifted into the stored bit position
 						// of the count value. With Shift 0, a count of 5 passes because 5 > 4,
 						// while a count of 4 fails. With Shift 2, the threshold is 16, so a stored
 						// 20 (5 << 2) passes. Convert.ToInt64 throws if ParameterValue cannot be
 						// converted.
-						if (Convert.ToInt64(base.Application.Parameters[11].Parameters[0].ParameterValue) > (4 << base.Application.Parameters[11].Parameters[0].Shift))
+						if (Convert.ToInt64(base.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_AnzahlKanaele].ParameterValue) > (4 << base.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_AnzahlKanaele].Shift))
 						{
 							// A setting of 0 switches the channel off even when the count is large
 							// enough; any other value, including ones with no data type below,
 							// keeps it on.
-							if (base.Application.Parameters[16].Parameters[0].Exists && (Convert.ToInt64(base.Application.Parameters[16].Parameters[0].ParameterValue) != 0))
+							if (base.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal5].Parameters[(int)Pag_Kanal5.ParameterIndex.Par_Objekttyp].Exists && (Convert.ToInt64(base.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal5].Parameters[(int)Pag_Kanal5.ParameterIndex.Par_Objekttyp].ParameterValue) != 0))
 							{
 								return true;
 							}
@@ -71,7 +71,7 @@ namespace MELMENEX.toolB.ProductDatabase
 					// Each branch repeats the Exists test and converts the value again, so when
 					// the setting is absent every branch fails and control falls through to the
 					// text display type.
-					if (base.Application.Parameters[16].Parameters[0].Exists && (Convert.ToInt64(base.Application.Parameters[16].Parameters[0].ParameterValue) == 2))
+					if (base.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal5].Parameters[(int)Pag_Kanal5.ParameterIndex.Par_Objekttyp].Exists && (Convert.ToInt64(base.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal5].Parameters[(int)Pag_Kanal5.ParameterIndex.Par_Objekttyp].ParameterValue) == 2))
 					{
 						MELMENEX.toolB.PDBEnums.ObjectType type = ObjectType.OT_1BIT;
 						if (type != ObjectType.OT_UNDEFINED)
@@ -80,7 +80,7 @@ namespace MELMENEX.toolB.ProductDatabase
 						}
 						return base.Type;
 					}
-					else if (base.Application.Parameters[16].Parameters[0].Exists && (Convert.ToInt64(base.Application.Parameters[16].Parameters[0].ParameterValue) == 3))
+					else if (base.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal5].Parameters[(int)Pag_Kanal5.ParameterIndex.Par_Objekttyp].Exists && (Convert.ToInt64(base.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal5].Parameters[(int)Pag_Kanal5.ParameterIndex.Par_Objekttyp].ParameterValue) == 3))
 					{
 						MELMENEX.toolB.PDBEnums.ObjectType type2 = ObjectType.OT_2BIT;
 						if (type2 != ObjectType.OT_UNDEFINED)
@@ -89,7 +89,7 @@ namespace MELMENEX.toolB.ProductDatabase
 						}
 						return base.Type;
 					}
-					else if (base.Application.Parameters[16].Parameters[0].Exists && (Convert.ToInt64(base.Application.Parameters[16].Parameters[0].ParameterValue) == 4))
+					else if (base.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal5].Parameters[(int)Pag_Kanal5.ParameterIndex.Par_Objekttyp].Exists && (Convert.ToInt64(base.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal5].Parameters[(int)Pag_Kanal5.ParameterIndex.Par_Objekttyp].ParameterValue) == 4))
 					{
 						MELMENEX.toolB.PDBEnums.ObjectType type3 = ObjectType.OT_4BIT;
 						if (type3 != ObjectType.OT_UNDEFINED)
@@ -98,7 +98,7 @@ namespace MELMENEX.toolB.ProductDatabase
 						}
 						return base.Type;
 					}
-					else if (base.Application.Parameters[16].Parameters[0].Exists && (Convert.ToInt64(base.Application.Parameters[16].Parameters[0].ParameterValue) == 5))
+					else if (base.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal5].Parameters[(int)Pag_Kanal5.ParameterIndex.Par_Objekttyp].Exists && (Convert.ToInt64(base.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal5].Parameters[(int)Pag_Kanal5.ParameterIndex.Par_Objekttyp].ParameterValue) == 5))
 					{
 						MELMENEX.toolB.PDBEnums.ObjectType type4 = ObjectType.OT_1BYTE_SI;
 						if (type4 != ObjectType.OT_UNDEFINED)
@@ -107,7 +107,7 @@ namespace MELMENEX.toolB.ProductDatabase
 						}
 						return base.Type;
 					}
-					else if (base.Application.Parameters[16].Parameters[0].Exists && (Convert.ToInt64(base.Application.Parameters[16].Parameters[0].ParameterValue) == 6))
+					else if (base.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal5].Parameters[(int)Pag_Kanal5.ParameterIndex.Par_Objekttyp].Exists && (Convert.ToInt64(base.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal5].Parameters[(int)Pag_Kanal5.ParameterIndex.Par_Objekttyp].ParameterValue) == 6))
 					{
 						MELMENEX.toolB.PDBEnums.ObjectType type5 = ObjectType.OT_1BYTE_V;
 						if (type5 != ObjectType.OT_UNDEFINED)
@@ -116,7 +116,7 @@ namespace MELMENEX.toolB.ProductDatabase
 						}
 						return base.Type;
 					}
-					else if (base.Application.Parameters[16].Parameters[0].Exists && (Convert.ToInt64(base.Application.Parameters[16].Parameters[0].ParameterValue) == 7))
+					else if (base.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal5].Parameters[(int)Pag_Kanal5.ParameterIndex.Par_Objekttyp].Exists && (Convert.ToInt64(base.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal5].Parameters[(int)Pag_Kanal5.ParameterIndex.Par_Objekttyp].ParameterValue) == 7))
 					{
 						MELMENEX.toolB.PDBEnums.ObjectType type6 = ObjectType.OT_1BYTE_OS;
 						if (type6 != ObjectType.OT_UNDEFINED)
@@ -125,7 +125,7 @@ namespace MELMENEX.toolB.ProductDatabase
 						}
 						return base.Type;
 					}
-					else if (base.Application.Parameters[16].Parameters[0].Exists && (Convert.ToInt64(base.Application.Parameters[16].Parameters[0].ParameterValue) == 8))
+					else if (base.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal5].Parameters[(int)Pag_Kanal5.ParameterIndex.Par_Objekttyp].Exists && (Convert.ToInt64(base.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal5].Parameters[(int)Pag_Kanal5.ParameterIndex.Par_Objekttyp].ParameterValue) == 8))
 					{
 						MELMENEX.toolB.PDBEnums.ObjectType type7 = ObjectType.OT_2BYTE_F;
 						if (type7 != ObjectType.OT_UNDEFINED)
@@ -134,7 +134,7 @@ namespace MELMENEX.toolB.ProductDatabase
 						}
 						return base.Type;
 					}
-					else if (base.Application.Parameters[16].Parameters[0].Exists && (Convert.ToInt64(base.Application.Parameters[16].Parameters[0].ParameterValue) == 9))
+					else if (base.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal5].Parameters[(int)Pag_Kanal5.ParameterIndex.Par_Objekttyp].Exists && (Convert.ToInt64(base.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal5].Parameters[(int)Pag_Kanal5.ParameterIndex.Par_Objekttyp].ParameterValue) == 9))
 					{
 						MELMENEX.toolB.PDBEnums.ObjectType type8 = ObjectType.OT_2BYTE;
 						if (type8 != ObjectType.OT_UNDEFINED)
@@ -143,7 +143,7 @@ namespace MELMENEX.toolB.ProductDatabase
 						}
 						return base.Type;
 					}
-					else if (base.Application.Parameters[16].Parameters[0].Exists && (Convert.ToInt64(base.Application.Parameters[16].Parameters[0].ParameterValue) == 10))
+					else if (base.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal5].Parameters[(int)Pag_Kanal5.ParameterIndex.Par_Objekttyp].Exists && (Convert.ToInt64(base.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal5].Parameters[(int)Pag_Kanal5.ParameterIndex.Par_Objekttyp].ParameterValue) == 10))
 					{
 						MELMENEX.toolB.PDBEnums.ObjectType type9 = ObjectType.OT_2BYTE_V;
 						if (type9 != ObjectType.OT_UNDEFINED)
@@ -152,7 +152,7 @@ namespace MELMENEX.toolB.ProductDatabase
 						}
 						return base.Type;
 					}
-					else if (base.Application.Parameters[16].Parameters[0].Exists && (Convert.ToInt64(base.Application.Parameters[16].Parameters[0].ParameterValue) == 11))
+					else if (base.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal5].Parameters[(int)Pag_Kanal5.ParameterIndex.Par_Objekttyp].Exists && (Convert.ToInt64(base.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal5].Parameters[(int)Pag_Kanal5.ParameterIndex.Par_Objekttyp].ParameterValue) == 11))
 					{
 						MELMENEX.toolB.PDBEnums.ObjectType type10 = ObjectType.OT_2BYTE_OS;
 						if (type10 != ObjectType.OT_UNDEFINED)
@@ -161,7 +161,7 @@ namespace MELMENEX.toolB.ProductDatabase
 						}
 						return base.Type;
 					}
-					else if (base.Application.Parameters[16].Parameters[0].Exists && (Convert.ToInt64(base.Application.Parameters[16].Parameters[0].ParameterValue) == 12))
+					else if (base.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal5].Parameters[(int)Pag_Kanal5.ParameterIndex.Par_Objekttyp].Exists && (Convert.ToInt64(base.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal5].Parameters[(int)Pag_Kanal5.ParameterIndex.Par_Objekttyp].ParameterValue) == 12))
 					{
 						MELMENEX.toolB.PDBEnums.ObjectType type11 = ObjectType.OT_14BYTE;
 						if (type11 != ObjectType.OT_UNDEFINED)
@@ -210,13 +210,13 @@ namespace MELMENEX.toolB.ProductDatabase
 			{
 				get
 				{
-					if (base.Application.Parameters[11].Parameters[0].Exists)
+					if (base.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_AnzahlKanaele].Exists)
 					{
 						// With Shift 0, a count of 6 gives 6 > 5 and the channel exists; a count
 						// of 5 hides channel six while channel five can still appear.
-						if (Convert.ToInt64(base.Application.Parameters[11].Parameters[0].ParameterValue) > (5 << base.Application.Parameters[11].Parameters[0].Shift))
+						if (Convert.ToInt64(base.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_AnzahlKanaele].ParameterValue) > (5 << base.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_AnzahlKanaele].Shift))
 						{
-							if (base.Application.Parameters[17].Parameters[0].Exists && (Convert.ToInt64(base.Application.Parameters[17].Parameters[0].ParameterValue) != 0))
+							if (base.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal6].Parameters[(int)Pag_Kanal6.ParameterIndex.Par_Objekttyp].Exists && (Convert.ToInt64(base.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal6].Parameters[(int)Pag_Kanal6.ParameterIndex.Par_Objekttyp].ParameterValue) != 0))
 							{
 								return true;
 							}
@@ -234,7 +234,7 @@ namespace MELMENEX.toolB.ProductDatabase
 			{
 				get
 				{
-					if (base.Application.Parameters[17].Parameters[0].Exists && (Convert.ToInt64(base.Application.Parameters[17].Parameters[0].ParameterValue) == 2))
+					if (base.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal6].Parameters[(int)Pag_Kanal6.ParameterIndex.Par_Objekttyp].Exists && (Convert.ToInt64(base.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal6].Parameters[(int)Pag_Kanal6.ParameterIndex.Par_Objekttyp].ParameterValue) == 2))
 					{
 						MELMENEX.toolB.PDBEnums.ObjectType type = ObjectType.OT_1BIT;
 						if (type != ObjectType.OT_UNDEFINED)
@@ -243,7 +243,7 @@ namespace MELMENEX.toolB.ProductDatabase
 						}
 						return base.Type;
 					}
-					else if (base.Application.Parameters[17].Parameters[0].Exists && (Convert.ToInt64(base.Application.Parameters[17].Parameters[0].ParameterValue) == 3))
+					else if (base.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal6].Parameters[(int)Pag_Kanal6.ParameterIndex.Par_Objekttyp].Exists && (Convert.ToInt64(base.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal6].Parameters[(int)Pag_Kanal6.ParameterIndex.Par_Objekttyp].ParameterValue) == 3))
 					{
 						MELMENEX.toolB.PDBEnums.ObjectType type2 = ObjectType.OT_2BIT;
 						if (type2 != ObjectType.OT_UNDEFINED)
@@ -252,7 +252,7 @@ namespace MELMENEX.toolB.ProductDatabase
 						}
 						return base.Type;
 					}
-					else if (base.Application.Parameters[17].Parameters[0].Exists && (Convert.ToInt64(base.Application.Parameters[17].Parameters[0].ParameterValue) == 4))
+					else if (base.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal6].Parameters[(int)Pag_Kanal6.ParameterIndex.Par_Objekttyp].Exists && (Convert.ToInt64(base.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal6].Parameters[(int)Pag_Kanal6.ParameterIndex.Par_Objekttyp].ParameterValue) == 4))
 					{
 						MELMENEX.toolB.PDBEnums.ObjectType type3 = ObjectType.OT_4BIT;
 						if (type3 != ObjectType.OT_UNDEFINED)
@@ -261,7 +261,7 @@ namespace MELMENEX.toolB.ProductDatabase
 						}
 						return base.Type;
 					}
-					else if (base.Application.Parameters[17].Parameters[0].Exists && (Convert.ToInt64(base.Application.Parameters[17].Parameters[0].ParameterValue) == 5))
+					else if (base.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal6].Parameters[(int)Pag_Kanal6.ParameterIndex.Par_Objekttyp].Exists && (Convert.ToInt64(base.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal6].Parameters[(int)Pag_Kanal6.ParameterIndex.Par_Objekttyp].ParameterValue) == 5))
 					{
 						MELMENEX.toolB.PDBEnums.ObjectType type4 = ObjectType.OT_1BYTE_SI;
 						if (type4 != ObjectType.OT_UNDEFINED)
@@ -270,7 +270,7 @@ namespace MELMENEX.toolB.ProductDatabase
 						}
 						return base.Type;
 					}
-					else if (base.Application.Parameters[17].Parameters[0].Exists && (Convert.ToInt64(base.Application.Parameters[17].Parameters[0].ParameterValue) == 6))
+					else if (base.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal6].Parameters[(int)Pag_Kanal6.ParameterIndex.Par_Objekttyp].Exists && (Convert.ToInt64(base.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal6].Parameters[(int)Pag_Kanal6.ParameterIndex.Par_Objekttyp].ParameterValue) == 6))
 					{
 						MELMENEX.toolB.PDBEnums.ObjectType type5 = ObjectType.OT_1BYTE_V;
 						if (type5 != ObjectType.OT_UNDEFINED)
@@ -279,7 +279,7 @@ namespace MELMENEX.toolB.ProductDatabase
 						}
 						return base.Type;
 					}
-					else if (base.Application.Parameters[17].Parameters[0].Exists && (Convert.ToInt64(base.Application.Parameters[17].Parameters[0].ParameterValue) == 7))
+					else if (base.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal6].Parameters[(int)Pag_Kanal6.ParameterIndex.Par_Objekttyp].Exists && (Convert.ToInt64(base.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal6].Parameters[(int)Pag_Kanal6.ParameterIndex.Par_Objekttyp].ParameterValue) == 7))
 					{
 						MELMENEX.toolB.PDBEnums.ObjectType type6 = ObjectType.OT_1BYTE_OS;
 						if (type6 != ObjectType.OT_UNDEFINED)
@@ -288,7 +288,7 @@ namespace MELMENEX.toolB.ProductDatabase
 						}
 						return base.Type;
 					}
-					else if (base.Application.Parameters[17].Parameters[0].Exists && (Convert.ToInt64(base.Application.Parameters[17].Parameters[0].ParameterValue) == 8))
+					else if (base.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal6].Parameters[(int)Pag_Kanal6.ParameterIndex.Par_Objekttyp].Exists && (Convert.ToInt64(base.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal6].Parameters[(int)Pag_Kanal6.ParameterIndex.Par_Objekttyp].ParameterValue) == 8))
 					{
 						MELMENEX.toolB.PDBEnums.ObjectType type7 = ObjectType.OT_2BYTE_F;
 						if (type7 != ObjectType.OT_UNDEFINED)
@@ -297,7 +297,7 @@ namespace MELMENEX.toolB.ProductDatabase
 						}
 						return base.Type;
 					}
-					else if (base.Application.Parameters[17].Parameters[0].Exists && (Convert.ToInt64(base.Application.Parameters[17].Parameters[0].ParameterValue) == 9))
+					else if (base.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal6].Parameters[(int)Pag_Kanal6.ParameterIndex.Par_Objekttyp].Exists && (Convert.ToInt64(base.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal6].Parameters[(int)Pag_Kanal6.ParameterIndex.Par_Objekttyp].ParameterValue) == 9))
 					{
 						MELMENEX.toolB.PDBEnums.ObjectType type8 = ObjectType.OT_2BYTE;
 						if (type8 != ObjectType.OT_UNDEFINED)
@@ -306,7 +306,7 @@ namespace MELMENEX.toolB.ProductDatabase
 						}
 						return base.Type;
 					}
-					else if (base.Application.Parameters[17].Parameters[0].Exists && (Convert.ToInt64(base.Application.Parameters[17].Parameters[0].ParameterValue) == 10))
+					else if (base.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal6].Parameters[(int)Pag_Kanal6.ParameterIndex.Par_Objekttyp].Exists && (Convert.ToInt64(base.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal6].Parameters[(int)Pag_Kanal6.ParameterIndex.Par_Objekttyp].ParameterValue) == 10))
 					{
 						MELMENEX.toolB.PDBEnums.ObjectType type9 = ObjectType.OT_2BYTE_V;
 						if (type9 != ObjectType.OT_UNDEFINED)
@@ -315,7 +315,7 @@ namespace MELMENEX.toolB.ProductDatabase
 						}
 						return base.Type;
 					}
-					else if (base.Application.Parameters[17].Parameters[0].Exists && (Convert.ToInt64(base.Application.Parameters[17].Parameters[0].ParameterValue) == 11))
+					else if (base.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal6].Parameters[(int)Pag_Kanal6.ParameterIndex.Par_Objekttyp].Exists && (Convert.ToInt64(base.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal6].Parameters[(int)Pag_Kanal6.ParameterIndex.Par_Objekttyp].ParameterValue) == 11))
 					{
 						MELMENEX.toolB.PDBEnums.ObjectType type10 = ObjectType.OT_2BYTE_OS;
 						if (type10 != ObjectType.OT_UNDEFINED)
@@ -324,7 +324,7 @@ namespace MELMENEX.toolB.ProductDatabase
 						}
 						return base.Type;
 					}
-					else if (base.Application.Parameters[17].Parameters[0].Exists && (Convert.ToInt64(base.Application.Parameters[17].Parameters[0].ParameterValue) == 12))
+					else if (base.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal6].Parameters[(int)Pag_Kanal6.ParameterIndex.Par_Objekttyp].Exists && (Convert.ToInt64(base.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal6].Parameters[(int)Pag_Kanal6.ParameterIndex.Par_Objekttyp].ParameterValue) == 12))
 					{
 						MELMENEX.toolB.PDBEnums.ObjectType type11 = ObjectType.OT_14BYTE;
 						if (type11 != ObjectType.OT_UNDEFINED)
@@ -362,13 +362,13 @@ namespace MELMENEX.toolB.ProductDatabase
 			{
 				get
 				{
-					if (base.Application.Parameters[11].Parameters[0].Exists)
+					if (base.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_AnzahlKanaele].Exists)
 					{
 						// Requires the count to exceed 6 << Shift; with Shift 0 a count of 7 or
 						// more is needed.
-						if (Convert.ToInt64(base.Application.Parameters[11].Parameters[0].ParameterValue) > (6 << base.Application.Parameters[11].Parameters[0].Shift))
+						if (Convert.ToInt64(base.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_AnzahlKanaele].ParameterValue) > (6 << base.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_AnzahlKanaele].Shift))
 						{
-							if (base.Application.Parameters[18].Parameters[0].Exists && (Convert.ToInt64(base.Application.Parameters[18].Parameters[0].ParameterValue) != 0))
+							if (base.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal7].Parameters[(int)Pag_Kanal7.ParameterIndex.Par_Objekttyp].Exists && (Convert.ToInt64(base.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal7].Parameters[(int)Pag_Kanal7.ParameterIndex.Par_Objekttyp].ParameterValue) != 0))
 							{
 								return true;
 							}
@@ -386,7 +386,7 @@ namespace MELMENEX.toolB.ProductDatabase
 			{
 				get
 				{
-					if (base.Application.Parameters[18].Parameters[0].Exists && (Convert.ToInt64(base.Application.Parameters[18].Parameters[0].ParameterValue) == 2))
+					if (base.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal7].Parameters[(int)Pag_Kanal7.ParameterIndex.Par_Objekttyp].Exists && (Convert.ToInt64(base.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal7].Parameters[(int)Pag_Kanal7.ParameterIndex.Par_Objekttyp].ParameterValue) == 2))
 					{
 						MELMENEX.toolB.PDBEnums.ObjectType type = ObjectType.OT_1BIT;
 						if (type != ObjectType.OT_UNDEFINED)
@@ -395,7 +395,7 @@ namespace MELMENEX.toolB.ProductDatabase
 						}
 						return base.Type;
 					}
-					else if (base.Application.Parameters[18].Parameters[0].Exists && (Convert.ToInt64(base.Application.Parameters[18].Parameters[0].ParameterValue) == 3))
+					else if (base.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal7].Parameters[(int)Pag_Kanal7.ParameterIndex.Par_Objekttyp].Exists && (Convert.ToInt64(base.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal7].Parameters[(int)Pag_Kanal7.ParameterIndex.Par_Objekttyp].ParameterValue) == 3))
 					{
 						MELMENEX.toolB.PDBEnums.ObjectType type2 = ObjectType.OT_2BIT;
 						if (type2 != ObjectType.OT_UNDEFINED)
@@ -404,7 +404,7 @@ namespace MELMENEX.toolB.ProductDatabase
 						}
 						return base.Type;
 					}
-					else if (base.Application.Parameters[18].Parameters[0].Exists && (Convert.ToInt64(base.Application.Parameters[18].Parameters[0].ParameterValue) == 4))
+					else if (base.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal7].Parameters[(int)Pag_Kanal7.ParameterIndex.Par_Objekttyp].Exists && (Convert.ToInt64(base.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal7].Parameters[(int)Pag_Kanal7.ParameterIndex.Par_Objekttyp].ParameterValue) == 4))
 					{
 						MELMENEX.toolB.PDBEnums.ObjectType type3 = ObjectType.OT_4BIT;
 						if (type3 != ObjectType.OT_UNDEFINED)
@@ -413,7 +413,7 @@ namespace MELMENEX.toolB.ProductDatabase
 						}
 						return base.Type;
 					}
-					else if (base.Application.Parameters[18].Parameters[0].Exists && (Convert.ToInt64(base.Application.Parameters[18].Parameters[0].ParameterValue) == 5))
+					else if (base.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal7].Parameters[(int)Pag_Kanal7.ParameterIndex.Par_Objekttyp].Exists && (Convert.ToInt64(base.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal7].Parameters[(int)Pag_Kanal7.ParameterIndex.Par_Objekttyp].ParameterValue) == 5))
 					{
 						MELMENEX.toolB.PDBEnums.ObjectType type4 = ObjectType.OT_1BYTE_SI;
 						if (type4 != ObjectType.OT_UNDEFINED)
@@ -422,7 +422,7 @@ namespace MELMENEX.toolB.ProductDatabase
 						}
 						return base.Type;
 					}
-					else if (base.Application.Parameters[18].Parameters[0].Exists && (Convert.ToInt64(base.Application.Parameters[18].Parameters[0].ParameterValue) == 6))
+					else if (base.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal7].Parameters[(int)Pag_Kanal7.ParameterIndex.Par_Objekttyp].Exists && (Convert.ToInt64(base.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal7].Parameters[(int)Pag_Kanal7.ParameterIndex.Par_Objekttyp].ParameterValue) == 6))
 					{
 						MELMENEX.toolB.PDBEnums.ObjectType type5 = ObjectType.OT_1BYTE_V;
 						if (type5 != ObjectType.OT_UNDEFINED)
@@ -431,7 +431,7 @@ namespace MELMENEX.toolB.ProductDatabase
 						}
 						return base.Type;
 					}
-					else if (base.Application.Parameters[18].Parameters[0].Exists && (Convert.ToInt64(base.Application.Parameters[18].Parameters[0].ParameterValue) == 7))
+					else if (base.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal7].Parameters[(int)Pag_Kanal7.ParameterIndex.Par_Objekttyp].Exists && (Convert.ToInt64(base.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal7].Parameters[(int)Pag_Kanal7.ParameterIndex.Par_Objekttyp].ParameterValue) == 7))
 					{
 						MELMENEX.toolB.PDBEnums.ObjectType type6 = ObjectType.OT_1BYTE_OS;
 						if (type6 != ObjectType.OT_UNDEFINED)
@@ -440,7 +440,7 @@ namespace MELMENEX.toolB.ProductDatabase
 						}
 						return base.Type;
 					}
-					else if (base.Application.Parameters[18].Parameters[0].Exists && (Convert.ToInt64(base.Application.Parameters[18].Parameters[0].ParameterValue) == 8))
+					else if (base.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal7].Parameters[(int)Pag_Kanal7.ParameterIndex.Par_Objekttyp].Exists && (Convert.ToInt64(base.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal7].Parameters[(int)Pag_Kanal7.ParameterIndex.Par_Objekttyp].ParameterValue) == 8))
 					{
 						MELMENEX.toolB.PDBEnums.ObjectType type7 = ObjectType.OT_2BYTE_F;
 						if (type7 != ObjectType.OT_UNDEFINED)
@@ -449,7 +449,7 @@ namespace MELMENEX.toolB.ProductDatabase
 						}
 						return base.Type;
 					}
-					else if (base.Application.Parameters[18].Parameters[0].Exists && (Convert.ToInt64(base.Application.Parameters[18].Parameters[0].ParameterValue) == 9))
+					else if (base.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal7].Parameters[(int)Pag_Kanal7.ParameterIndex.Par_Objekttyp].Exists && (Convert.ToInt64(base.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal7].Parameters[(int)Pag_Kanal7.ParameterIndex.Par_Objekttyp].ParameterValue) == 9))
 					{
 						MELMENEX.toolB.PDBEnums.ObjectType type8 = ObjectType.OT_2BYTE;
 						if (type8 != ObjectType.OT_UNDEFINED)
@@ -458,7 +458,7 @@ namespace MELMENEX.toolB.ProductDatabase
 						}
 						return base.Type;
 					}
-					else if (base.Application.Parameters[18].Parameters[0].Exists && (Convert.ToInt64(base.Application.Parameters[18].Parameters[0].ParameterValue) == 10))
+					else if (base.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal7].Parameters[(int)Pag_Kanal7.ParameterIndex.Par_Objekttyp].Exists && (Convert.ToInt64(base.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal7].Parameters[(int)Pag_Kanal7.ParameterIndex.Par_Objekttyp].ParameterValue) == 10))
 					{
 						MELMENEX.toolB.PDBEnums.ObjectType type9 = ObjectType.OT_2BYTE_V;
 						if (type9 != ObjectType.OT_UNDEFINED)
@@ -467,7 +467,7 @@ namespace MELMENEX.toolB.ProductDatabase
 						}
 						return base.Type;
 					}
-					else if (base.Application.Parameters[18].Parameters[0].Exists && (Convert.ToInt64(base.Application.Parameters[18].Parameters[0].ParameterValue) == 11))
+					else if (base.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal7].Parameters[(int)Pag_Kanal7.ParameterIndex.Par_Objekttyp].Exists && (Convert.ToInt64(base.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal7].Parameters[(int)Pag_Kanal7.ParameterIndex.Par_Objekttyp].ParameterValue) == 11))
 					{
 						MELMENEX.toolB.PDBEnums.ObjectType type10 = ObjectType.OT_2BYTE_OS;
 						if (type10 != ObjectType.OT_UNDEFINED)
@@ -476,7 +476,7 @@ namespace MELMENEX.toolB.ProductDatabase
 						}
 						return base.Type;
 					}
-					else if (base.Application.Parameters[18].Parameters[0].Exists && (Convert.ToInt64(base.Application.Parameters[18].Parameters[0].ParameterValue) == 12))
+					else if (base.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal7].Parameters[(int)Pag_Kanal7.ParameterIndex.Par_Objekttyp].Exists && (Convert.ToInt64(base.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal7].Parameters[(int)Pag_Kanal7.ParameterIndex.Par_Objekttyp].ParameterValue) == 12))
 					{
 						MELMENEX.toolB.PDBEnums.ObjectType type11 = ObjectType.OT_14BYTE;
 						if (type11 != ObjectType.OT_UNDEFINED)
@@ -513,13 +513,13 @@ namespace MELMENEX.toolB.ProductDatabase
 			{
 				get
 				{
-					if (base.Application.Parameters[11].Parameters[0].Exists)
+					if (base.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_AnzahlKanaele].Exists)
 					{
 						// With Shift 0 the count must be at least 8, so all eight channels in the
 						// group can be active only when the count reaches 8.
-						if (Convert.ToInt64(base.Application.Parameters[11].Parameters[0].ParameterValue) > (7 << base.Application.Parameters[11].Parameters[0].Shift))
+						if (Convert.ToInt64(base.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_AnzahlKanaele].ParameterValue) > (7 << base.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_AnzahlKanaele].Shift))
 						{
-							if (base.Application.Parameters[19].Parameters[0].Exists && (Convert.ToInt64(base.Application.Parameters[19].Parameters[0].ParameterValue) != 0))
+							if (base.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal8].Parameters[(int)Pag_Kanal8.ParameterIndex.Par_Objekttyp].Exists && (Convert.ToInt64(base.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal8].Parameters[(int)Pag_Kanal8.ParameterIndex.Par_Objekttyp].ParameterValue) != 0))
 							{
 								return true;
 							}
@@ -537,7 +537,7 @@ namespace MELMENEX.toolB.ProductDatabase
 			{
 				get
 				{
-					if (base.Application.Parameters[19].Parameters[0].Exists && (Convert.ToInt64(base.Application.Parameters[19].Parameters[0].ParameterValue) == 2))
+					if (base.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal8].Parameters[(int)Pag_Kanal8.ParameterIndex.Par_Objekttyp].Exists && (Convert.ToInt64(base.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal8].Parameters[(int)Pag_Kanal8.ParameterIndex.Par_Objekttyp].ParameterValue) == 2))
 					{
 						MELMENEX.toolB.PDBEnums.ObjectType type = ObjectType.OT_1BIT;
 						if (type != ObjectType.OT_UNDEFINED)
@@ -546,7 +546,7 @@ namespace MELMENEX.toolB.ProductDatabase
 						}
 						return base.Type;
 					}
-					else if (base.Application.Parameters[19].Parameters[0].Exists && (Convert.ToInt64(base.Application.Parameters[19].Parameters[0].ParameterValue) == 3))
+					else if (base.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal8].Parameters[(int)Pag_Kanal8.ParameterIndex.Par_Objekttyp].Exists && (Convert.ToInt64(base.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal8].Parameters[(int)Pag_Kanal8.ParameterIndex.Par_Objekttyp].ParameterValue) == 3))
 					{
 						MELMENEX.toolB.PDBEnums.ObjectType type2 = ObjectType.OT_2BIT;
 						if (type2 != ObjectType.OT_UNDEFINED)
@@ -555,7 +555,7 @@ namespace MELMENEX.toolB.ProductDatabase
 						}
 						return base.Type;
 					}
-					else if (base.Application.Parameters[19].Parameters[0].Exists && (Convert.ToInt64(base.Application.Parameters[19].Parameters[0].ParameterValue) == 4))
+					else if (base.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal8].Parameters[(int)Pag_Kanal8.ParameterIndex.Par_Objekttyp].Exists && (Convert.ToInt64(base.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal8].Parameters[(int)Pag_Kanal8.ParameterIndex.Par_Objekttyp].ParameterValue) == 4))
 					{
 						MELMENEX.toolB.PDBEnums.ObjectType type3 = ObjectType.OT_4BIT;
 						if (type3 != ObjectType.OT_UNDEFINED)
@@ -564,7 +564,7 @@ namespace MELMENEX.toolB.ProductDatabase
 						}
 						return base.Type;
 					}
-					else if (base.Application.Parameters[19].Parameters[0].Exists && (Convert.ToInt64(base.Application.Parameters[19].Parameters[0].ParameterValue) == 5))
+					else if (base.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal8].Parameters[(int)Pag_Kanal8.ParameterIndex.Par_Objekttyp].Exists && (Convert.ToInt64(base.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal8].Parameters[(int)Pag_Kanal8.ParameterIndex.Par_Objekttyp].ParameterValue) == 5))
 					{
 						MELMENEX.toolB.PDBEnums.ObjectType type4 = ObjectType.OT_1BYTE_SI;
 						if (type4 != ObjectType.OT_UNDEFINED)
@@ -573,7 +573,7 @@ namespace MELMENEX.toolB.ProductDatabase
 						}
 						return base.Type;
 					}
-					else if (base.Application.Parameters[19].Parameters[0].Exists && (Convert.ToInt64(base.Application.Parameters[19].Parameters[0].ParameterValue) == 6))
+					else if (base.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal8].Parameters[(int)Pag_Kanal8.ParameterIndex.Par_Objekttyp].Exists && (Convert.ToInt64(base.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal8].Parameters[(int)Pag_Kanal8.ParameterIndex.Par_Objekttyp].ParameterValue) == 6))
 					{
 						MELMENEX.toolB.PDBEnums.ObjectType type5 = ObjectType.OT_1BYTE_V;
 						if (type5 != ObjectType.OT_UNDEFINED)
@@ -582,7 +582,7 @@ namespace MELMENEX.toolB.ProductDatabase
 						}
 						return base.Type;
 					}
-					else if (base.Application.Parameters[19].Parameters[0].Exists && (Convert.ToInt64(base.Application.Parameters[19].Parameters[0].ParameterValue) == 7))
+					else if (base.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal8].Parameters[(int)Pag_Kanal8.ParameterIndex.Par_Objekttyp].Exists && (Convert.ToInt64(base.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal8].Parameters[(int)Pag_Kanal8.ParameterIndex.Par_Objekttyp].ParameterValue) == 7))
 					{
 						MELMENEX.toolB.PDBEnums.ObjectType type6 = ObjectType.OT_1BYTE_OS;
 						if (type6 != ObjectType.OT_UNDEFINED)
@@ -591,7 +591,7 @@ namespace MELMENEX.toolB.ProductDatabase
 						}
 						return base.Type;
 					}
-					else if (base.Application.Parameters[19].Parameters[0].Exists && (Convert.ToInt64(base.Application.Parameters[19].Parameters[0].ParameterValue) == 8))
+					else if (base.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal8].Parameters[(int)Pag_Kanal8.ParameterIndex.Par_Objekttyp].Exists && (Convert.ToInt64(base.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal8].Parameters[(int)Pag_Kanal8.ParameterIndex.Par_Objekttyp].ParameterValue) == 8))
 					{
 						MELMENEX.toolB.PDBEnums.ObjectType type7 = ObjectType.OT_2BYTE_F;
 						if (type7 != ObjectType.OT_UNDEFINED)
@@ -600,7 +600,7 @@ namespace MELMENEX.toolB.ProductDatabase
 						}
 						return base.Type;
 					}
-					else if (base.Application.Parameters[19].Parameters[0].Exists && (Convert.ToInt64(base.Application.Parameters[19].Parameters[0].ParameterValue) == 9))
+					else if (base.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal8].Parameters[(int)Pag_Kanal8.ParameterIndex.Par_Objekttyp].Exists && (Convert.ToInt64(base.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal8].Parameters[(int)Pag_Kanal8.ParameterIndex.Par_Objekttyp].ParameterValue) == 9))
 					{
 						MELMENEX.toolB.PDBEnums.ObjectType type8 = ObjectType.OT_2BYTE;
 						if (type8 != ObjectType.OT_UNDEFINED)
@@ -609,7 +609,7 @@ namespace MELMENEX.toolB.ProductDatabase
 						}
 						return base.Type;
 					}
-					else if (base.Application.Parameters[19].Parameters[0].Exists && (Convert.ToInt64(base.Application.Parameters[19].Parameters[0].ParameterValue) == 10))
+					else if (base.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal8].Parameters[(int)Pag_Kanal8.ParameterIndex.Par_Objekttyp].Exists && (Convert.ToInt64(base.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal8].Parameters[(int)Pag_Kanal8.ParameterIndex.Par_Objekttyp].ParameterValue) == 10))
 					{
 						MELMENEX.toolB.PDBEnums.ObjectType type9 = ObjectType.OT_2BYTE_V;
 						if (type9 != ObjectType.OT_UNDEFINED)
@@ -618,7 +618,7 @@ namespace MELMENEX.toolB.ProductDatabase
 						}
 						return base.Type;
 					}
-					else if (base.Application.Parameters[19].Parameters[0].Exists && (Convert.ToInt64(base.Application.Parameters[19].Parameters[0].ParameterValue) == 11))
+					else if (base.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal8].Parameters[(int)Pag_Kanal8.ParameterIndex.Par_Objekttyp].Exists && (Convert.ToInt64(base.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal8].Parameters[(int)Pag_Kanal8.ParameterIndex.Par_Objekttyp].ParameterValue) == 11))
 					{
 						MELMENEX.toolB.PDBEnums.ObjectType type10 = ObjectType.OT_2BYTE_OS;
 						if (type10 != ObjectType.OT_UNDEFINED)
@@ -627,7 +627,7 @@ namespace MELMENEX.toolB.ProductDatabase
 						}
 						return base.Type;
 					}
-					else if (base.Application.Parameters[19].Parameters[0].Exists && (Convert.ToInt64(base.Application.Parameters[19].Parameters[0].ParameterValue) == 12))
+					else if (base.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal8].Parameters[(int)Pag_Kanal8.ParameterIndex.Par_Objekttyp].Exists && (Convert.ToInt64(base.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal8].Parameters[(int)Pag_Kanal8.ParameterIndex.Par_Objekttyp].ParameterValue) == 12))
 					{
 						MELMENEX.toolB.PDBEnums.ObjectType type11 = ObjectType.OT_14BYTE;
 						if (type11 != ObjectType.OT_UNDEFINED)

@@ -78,7 +78,7 @@ namespace MELMENEX.toolB.ProductDatabase
 						// visible for values 2 through 9. Worked example: 4 matches the fifth term
 						// and returns true. Values 0, 1, 10 and 11 fail every term, and so does a
 						// hidden position 0.
-						if(this.Application.Parameters[12].Parameters[0].Exists && System.Convert.ToInt64(this.Application.Parameters[12].Parameters[0].ParameterValue) == 2 || (this.Application.Parameters[12].Parameters[0].Exists && System.Convert.ToInt64(this.Application.Parameters[12].Parameters[0].ParameterValue) == 3 || (this.Application.Parameters[12].Parameters[0].Exists && System.Convert.ToInt64(this.Application.Parameters[12].Parameters[0].ParameterValue) == 5 || (this.Application.Parameters[12].Parameters[0].Exists && System.Convert.ToInt64(this.Application.Parameters[12].Parameters[0].ParameterValue) == 6 || (this.Application.Parameters[12].Parameters[0].Exists && System.Convert.ToInt64(this.Application.Parameters[12].Parameters[0].ParameterValue) == 4 || (this.Application.Parameters[12].Parameters[0].Exists && System.Convert.ToInt64(this.Application.Parameters[12].Parameters[0].ParameterValue) == 7 || (this.Application.Parameters[12].Parameters[0].Exists && System.Convert.ToInt64(this.Application.Parameters[12].Parameters[0].ParameterValue) == 8 || this.Application.Parameters[12].Parameters[0].Exists && System.Convert.ToInt64(this.Application.Parameters[12].Parameters[0].ParameterValue) == 9)))))))
+						if(this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal1].Parameters[(int)Pag_Kanal1.ParameterIndex.Par_Objekttyp].Exists && System.Convert.ToInt64(this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal1].Parameters[(int)Pag_Kanal1.ParameterIndex.Par_Objekttyp].ParameterValue) == 2 || (this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal1].Parameters[(int)Pag_Kanal1.ParameterIndex.Par_Objekttyp].Exists && System.Convert.ToInt64(this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal1].Parameters[(int)Pag_Kanal1.ParameterIndex.Par_Objekttyp].ParameterValue) == 3 || (this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal1].Parameters[(int)Pag_Kanal1.ParameterIndex.Par_Objekttyp].Exists && System.Convert.ToInt64(this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal1].Parameters[(int)Pag_Kanal1.ParameterIndex.Par_Objekttyp].ParameterValue) == 5 || (this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal1].Parameters[(int)Pag_Kanal1.ParameterIndex.Par_Objekttyp].Exists && System.Convert.ToInt64(this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal1].Parameters[(int)Pag_Kanal1.ParameterIndex.Par_Objekttyp].ParameterValue) == 6 || (this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal1].Parameters[(int)Pag_Kanal1.ParameterIndex.Par_Objekttyp].Exists && System.Convert.ToInt64(this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal1].Parameters[(int)Pag_Kanal1.ParameterIndex.Par_Objekttyp].ParameterValue) == 4 || (this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal1].Parameters[(int)Pag_Kanal1.ParameterIndex.Par_Objekttyp].Exists && System.Convert.ToInt64(this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal1].Parameters[(int)Pag_Kanal1.ParameterIndex.Par_Objekttyp].ParameterValue) == 7 || (this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal1].Parameters[(int)Pag_Kanal1.ParameterIndex.Par_Objekttyp].Exists && System.Convert.ToInt64(this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal1].Parameters[(int)Pag_Kanal1.ParameterIndex.Par_Objekttyp].ParameterValue) == 8 || this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal1].Parameters[(int)Pag_Kanal1.ParameterIndex.Par_Objekttyp].Exists && System.Convert.ToInt64(this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal1].Parameters[(int)Pag_Kanal1.ParameterIndex.Par_Objekttyp].ParameterValue) == 9)))))))
 						{
 							return true;
 						}
@@ -143,7 +143,7 @@ namespace MELMENEX.toolB.ProductDatabase
 					{
 						// Checks position 2 against 1. If position 2 is hidden, the check fails on
 						// Exists before its value is read, and the picker stays hidden.
-						if(this.Application.Parameters[12].Parameters[2].Exists && System.Convert.ToInt64(this.Application.Parameters[12].Parameters[2].ParameterValue) == 1)
+						if(this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal1].Parameters[(int)Pag_Kanal1.ParameterIndex.Par_Beschreibung].Exists && System.Convert.ToInt64(this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal1].Parameters[(int)Pag_Kanal1.ParameterIndex.Par_Beschreibung].ParameterValue) == 1)
 						{
 							return true;
 						}
@@ -177,7 +177,7 @@ namespace MELMENEX.toolB.ProductDatabase
 					{
 						// Visible only when position 0 holds exactly 0. That is the one type where
 						// Par_TextBeiDPUpdate is hidden.
-						if(this.Application.Parameters[12].Parameters[0].Exists && System.Convert.ToInt64(this.Application.Parameters[12].Parameters[0].ParameterValue) == 0)
+						if(this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal1].Parameters[(int)Pag_Kanal1.ParameterIndex.Par_Objekttyp].Exists && System.Convert.ToInt64(this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal1].Parameters[(int)Pag_Kanal1.ParameterIndex.Par_Objekttyp].ParameterValue) == 0)
 						{
 							return true;
 						}
@@ -212,7 +212,7 @@ namespace MELMENEX.toolB.ProductDatabase
 					{
 						// Position 0 equal to 1 is the same condition Par_OffsetText2Bei1bit uses,
 						// so the texts for object values 0 and 1 always appear as a pair.
-						if(this.Application.Parameters[12].Parameters[0].Exists && System.Convert.ToInt64(this.Application.Parameters[12].Parameters[0].ParameterValue) == 1)
+						if(this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal1].Parameters[(int)Pag_Kanal1.ParameterIndex.Par_Objekttyp].Exists && System.Convert.ToInt64(this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal1].Parameters[(int)Pag_Kanal1.ParameterIndex.Par_Objekttyp].ParameterValue) == 1)
 						{
 							return true;
 						}
@@ -246,7 +246,7 @@ namespace MELMENEX.toolB.ProductDatabase
 						// Position 2 equal to 0 means the title choice of Var_Beschreibung. Worked
 						// example: type 3 with description 0 shows this field and hides
 						// Par_SymbolAuswahl. With description 1 the reverse happens.
-						if(this.Application.Parameters[12].Parameters[2].Exists && System.Convert.ToInt64(this.Application.Parameters[12].Parameters[2].ParameterValue) == 0)
+						if(this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal1].Parameters[(int)Pag_Kanal1.ParameterIndex.Par_Beschreibung].Exists && System.Convert.ToInt64(this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal1].Parameters[(int)Pag_Kanal1.ParameterIndex.Par_Beschreibung].ParameterValue) == 0)
 						{
 							return true;
 						}
@@ -299,7 +299,7 @@ namespace MELMENEX.toolB.ProductDatabase
 					{
 						// Same flat OR as Par_Beschreibung: visible for types 2 to 9 only. Both
 						// options must be changed together if the set of types changes.
-						if(this.Application.Parameters[12].Parameters[0].Exists && System.Convert.ToInt64(this.Application.Parameters[12].Parameters[0].ParameterValue) == 2 || (this.Application.Parameters[12].Parameters[0].Exists && System.Convert.ToInt64(this.Application.Parameters[12].Parameters[0].ParameterValue) == 3 || (this.Application.Parameters[12].Parameters[0].Exists && System.Convert.ToInt64(this.Application.Parameters[12].Parameters[0].ParameterValue) == 5 || (this.Application.Parameters[12].Parameters[0].Exists && System.Convert.ToInt64(this.Application.Parameters[12].Parameters[0].ParameterValue) == 6 || (this.Application.Parameters[12].Parameters[0].Exists && System.Convert.ToInt64(this.Application.Parameters[12].Parameters[0].ParameterValue) == 4 || (this.Application.Parameters[12].Parameters[0].Exists && System.Convert.ToInt64(this.Application.Parameters[12].Parameters[0].ParameterValue) == 7 || (this.Application.Parameters[12].Parameters[0].Exists && System.Convert.ToInt64(this.Application.Parameters[12].Parameters[0].ParameterValue) == 8 || this.Application.Parameters[12].Parameters[0].Exists && System.Convert.ToInt64(this.Application.Parameters[12].Parameters[0].ParameterValue) == 9)))))))
+						if(this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal1].Parameters[(int)Pag_Kanal1.ParameterIndex.Par_Objekttyp].Exists && System.Convert.ToInt64(this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal1].Parameters[(int)Pag_Kanal1.ParameterIndex.Par_Objekttyp].ParameterValue) == 2 || (this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal1].Parameters[(int)Pag_Kanal1.ParameterIndex.Par_Objekttyp].Exists && System.Convert.ToInt64(this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal1].Parameters[(int)Pag_Kanal1.ParameterIndex.Par_Objekttyp].ParameterValue) == 3 || (this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal1].Parameters[(int)Pag_Kanal1.ParameterIndex.Par_Objekttyp].Exists && System.Convert.ToInt64(this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal1].Parameters[(int)Pag_Kanal1.ParameterIndex.Par_Objekttyp].ParameterValue) == 5 || (this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal1].Parameters[(int)Pag_Kanal1.ParameterIndex.Par_Objekttyp].Exists && System.Convert.ToInt64(this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal1].Parameters[(int)Pag_Kanal1.ParameterIndex.Par_Objekttyp].ParameterValue) == 6 || (this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal1].Parameters[(int)Pag_Kanal1.ParameterIndex.Par_Objekttyp].Exists && System.Convert.ToInt64(this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal1].Parameters[(int)Pag_Kanal1.ParameterIndex.Par_Objekttyp].ParameterValue) == 4 || (this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal1].Parameters[(int)Pag_Kanal1.ParameterIndex.Par_Objekttyp].Exists && System.Convert.ToInt64(this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal1].Parameters[(int)Pag_Kanal1.ParameterIndex.Par_Objekttyp].ParameterValue) == 7 || (this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal1].Parameters[(int)Pag_Kanal1.ParameterIndex.Par_Objekttyp].Exists && System.Convert.ToInt64(this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal1].Parameters[(int)Pag_Kanal1.ParameterIndex.Par_Objekttyp].ParameterValue) == 8 || this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal1].Parameters[(int)Pag_Kanal1.ParameterIndex.Par_Objekttyp].Exists && System.Convert.ToInt64(this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal1].Parameters[(int)Pag_Kanal1.ParameterIndex.Par_Objekttyp].ParameterValue) == 9)))))))
 						{
 							return true;
 						}
@@ -333,7 +333,7 @@ namespace MELMENEX.toolB.ProductDatabase
 					{
 						// Requires position 7 to exist and hold 1 (aktiviert). Turning the switch
 						// off, or hiding it by choosing another type, hides this field.
-						if(this.Application.Parameters[12].Parameters[7].Exists && System.Convert.ToInt64(this.Application.Parameters[12].Parameters[7].ParameterValue) == 1)
+						if(this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal1].Parameters[(int)Pag_Kanal1.ParameterIndex.Par_Text2].Exists && System.Convert.ToInt64(this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal1].Parameters[(int)Pag_Kanal1.ParameterIndex.Par_Text2].ParameterValue) == 1)
 						{
 							return true;
 						}
@@ -367,7 +367,7 @@ namespace MELMENEX.toolB.ProductDatabase
 						// The same position-0 check for 1 as Par_OffsetText1Bei1Bit. Keep both in
 						// step so the value-0 and value-1 texts never appear one without the
 						// other.
-						if(this.Application.Parameters[12].Parameters[0].Exists && System.Convert.ToInt64(this.Application.Parameters[12].Parameters[0].ParameterValue) == 1)
+						if(this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal1].Parameters[(int)Pag_Kanal1.ParameterIndex.Par_Objekttyp].Exists && System.Convert.ToInt64(this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal1].Parameters[(int)Pag_Kanal1.ParameterIndex.Par_Objekttyp].ParameterValue) == 1)
 						{
 							return true;
 						}
@@ -418,7 +418,7 @@ namespace MELMENEX.toolB.ProductDatabase
 					get
 					{
 						// Visible only for type 11, together with Par_Zeitformat.
-						if(this.Application.Parameters[12].Parameters[0].Exists && System.Convert.ToInt64(this.Application.Parameters[12].Parameters[0].ParameterValue) == 11)
+						if(this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal1].Parameters[(int)Pag_Kanal1.ParameterIndex.Par_Objekttyp].Exists && System.Convert.ToInt64(this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal1].Parameters[(int)Pag_Kanal1.ParameterIndex.Par_Objekttyp].ParameterValue) == 11)
 						{
 							return true;
 						}
@@ -466,7 +466,7 @@ namespace MELMENEX.toolB.ProductDatabase
 					get
 					{
 						// Visible only for type 11, the same condition as Par_AusgabeWochentag.
-						if(this.Application.Parameters[12].Parameters[0].Exists && System.Convert.ToInt64(this.Application.Parameters[12].Parameters[0].ParameterValue) == 11)
+						if(this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal1].Parameters[(int)Pag_Kanal1.ParameterIndex.Par_Objekttyp].Exists && System.Convert.ToInt64(this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal1].Parameters[(int)Pag_Kanal1.ParameterIndex.Par_Objekttyp].ParameterValue) == 11)
 						{
 							return true;
 						}
@@ -515,7 +515,7 @@ namespace MELMENEX.toolB.ProductDatabase
 					{
 						// Visible only for type 10. That is the only type here that shows the date
 						// format, and it shows neither weekday nor time format.
-						if(this.Application.Parameters[12].Parameters[0].Exists && System.Convert.ToInt64(this.Application.Parameters[12].Parameters[0].ParameterValue) == 10)
+						if(this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal1].Parameters[(int)Pag_Kanal1.ParameterIndex.Par_Objekttyp].Exists && System.Convert.ToInt64(this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal1].Parameters[(int)Pag_Kanal1.ParameterIndex.Par_Objekttyp].ParameterValue) == 10)
 						{
 							return true;
 						}
@@ -621,7 +621,7 @@ namespace MELMENEX.toolB.ProductDatabase
 							
 							// The != test makes the option visible for every type except 0. Worked
 							// example: type 1 returns true, and type 0 returns false.
-							if(this.Application.Parameters[12].Parameters[0].Exists && System.Convert.ToInt64(this.Application.Parameters[12].Parameters[0].ParameterValue) != 0)
+							if(this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal1].Parameters[(int)Pag_Kanal1.ParameterIndex.Par_Objekttyp].Exists && System.Convert.ToInt64(this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal1].Parameters[(int)Pag_Kanal1.ParameterIndex.Par_Objekttyp].ParameterValue) != 0)
 							{
 								return true;
 							}
@@ -708,7 +708,7 @@ namespace MELMENEX.toolB.ProductDatabase
 					// Shift has higher precedence than >, so this compares the value with 1 <<
 					// Shift. Worked example: with Shift 0, channel 2 appears only when position 0
 					// of page 11 holds 2 or more. With Shift 2, the value must exceed 4.
-					if(this.Application.Parameters[11].Parameters[0].Exists && System.Convert.ToInt64(this.Application.Parameters[11].Parameters[0].ParameterValue) > 1 << this.Application.Parameters[11].Parameters[0].Shift)
+					if(this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_AnzahlKanaele].Exists && System.Convert.ToInt64(this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_AnzahlKanaele].ParameterValue) > 1 << this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_AnzahlKanaele].Shift)
 					{
 						return true;
 					}

@@ -97,8 +97,8 @@ namespace MELMENEX.toolB.ProductDatabase
                         // child order or the enum changes, this lookup silently reads a different
                         // parameter. Convert.ToInt64 turns a null value into 0 and throws on a
                         // value it cannot convert.
-                        if ((Application.Parameters[13].Parameters[(Int32)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal2.ParameterIndex.Par_Objekttyp].Exists && (System.Convert.ToInt64(Application.Parameters[13].Parameters[(Int32)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal2.ParameterIndex.Par_Objekttyp].ParameterValue) == 4)) ||
-                            (Application.Parameters[13].Parameters[(Int32)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal2.ParameterIndex.Par_Objekttyp].Exists && (System.Convert.ToInt64(Application.Parameters[13].Parameters[(Int32)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal2.ParameterIndex.Par_Objekttyp].ParameterValue) == 7)))
+                        if ((Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal2].Parameters[(Int32)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal2.ParameterIndex.Par_Objekttyp].Exists && (System.Convert.ToInt64(Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal2].Parameters[(Int32)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal2.ParameterIndex.Par_Objekttyp].ParameterValue) == 4)) ||
+                            (Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal2].Parameters[(Int32)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal2.ParameterIndex.Par_Objekttyp].Exists && (System.Convert.ToInt64(Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal2].Parameters[(Int32)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal2.ParameterIndex.Par_Objekttyp].ParameterValue) == 7)))
                         {
                             return (true);
                         }
@@ -148,14 +148,14 @@ namespace MELMENEX.toolB.ProductDatabase
                 {
                     get
                     {
-                        if ((Application.Parameters[13].Parameters[(Int32)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal2.ParameterIndex.Par_Objekttyp].Exists && (System.Convert.ToInt64(Application.Parameters[13].Parameters[(Int32)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal2.ParameterIndex.Par_Objekttyp].ParameterValue) == 2)) ||
-                            (Application.Parameters[13].Parameters[(Int32)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal2.ParameterIndex.Par_Objekttyp].Exists && (System.Convert.ToInt64(Application.Parameters[13].Parameters[(Int32)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal2.ParameterIndex.Par_Objekttyp].ParameterValue) == 3)) ||
-                            (Application.Parameters[13].Parameters[(Int32)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal2.ParameterIndex.Par_Objekttyp].Exists && (System.Convert.ToInt64(Application.Parameters[13].Parameters[(Int32)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal2.ParameterIndex.Par_Objekttyp].ParameterValue) == 5)) ||
-                            (Application.Parameters[13].Parameters[(Int32)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal2.ParameterIndex.Par_Objekttyp].Exists && (System.Convert.ToInt64(Application.Parameters[13].Parameters[(Int32)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal2.ParameterIndex.Par_Objekttyp].ParameterValue) == 6)) ||
-                            (Application.Parameters[13].Parameters[(Int32)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal2.ParameterIndex.Par_Objekttyp].Exists && (System.Convert.ToInt64(Application.Parameters[13].Parameters[(Int32)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal2.ParameterIndex.Par_Objekttyp].ParameterValue) == 4)) ||
-                            (Application.Parameters[13].Parameters[(Int32)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal2.ParameterIndex.Par_Objekttyp].Exists && (System.Convert.ToInt64(Application.Parameters[13].Parameters[(Int32)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal2.ParameterIndex.Par_Objekttyp].ParameterValue) == 7)) ||
-                            (Application.Parameters[13].Parameters[(Int32)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal2.ParameterIndex.Par_Objekttyp].Exists && (System.Convert.ToInt64(Application.Parameters[13].Parameters[(Int32)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal2.ParameterIndex.Par_Objekttyp].ParameterValue) == 8)) ||
-                            (Application.Parameters[13].Parameters[(Int32)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal2.ParameterIndex.Par_Objekttyp].Exists && (System.Convert.ToInt64(Application.Parameters[13].Parameters[(Int32)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal2.ParameterIndex.Par_Objekttyp].ParameterValue) == 9)))
+                        if ((Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal2].Parameters[(Int32)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal2.ParameterIndex.Par_Objekttyp].Exists && (System.Convert.ToInt64(Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal2].Parameters[(Int32)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal2.ParameterIndex.Par_Objekttyp].ParameterValue) == 2)) ||
+                            (Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal2].Parameters[(Int32)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal2.ParameterIndex.Par_Objekttyp].Exists && (System.Convert.ToInt64(Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal2].Parameters[(Int32)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal2.ParameterIndex.Par_Objekttyp].ParameterValue) == 3)) ||
+                            (Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal2].Parameters[(Int32)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal2.ParameterIndex.Par_Objekttyp].Exists && (System.Convert.ToInt64(Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal2].Parameters[(Int32)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal2.ParameterIndex.Par_Objekttyp].ParameterValue) == 5)) ||
+                            (Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal2].Parameters[(Int32)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal2.ParameterIndex.Par_Objekttyp].Exists && (System.Convert.ToInt64(Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal2].Parameters[(Int32)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal2.ParameterIndex.Par_Objekttyp].ParameterValue) == 6)) ||
+                            (Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal2].Parameters[(Int32)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal2.ParameterIndex.Par_Objekttyp].Exists && (System.Convert.ToInt64(Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal2].Parameters[(Int32)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal2.ParameterIndex.Par_Objekttyp].ParameterValue) == 4)) ||
+                            (Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal2].Parameters[(Int32)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal2.ParameterIndex.Par_Objekttyp].Exists && (System.Convert.ToInt64(Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal2].Parameters[(Int32)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal2.ParameterIndex.Par_Objekttyp].ParameterValue) == 7)) ||
+                            (Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal2].Parameters[(Int32)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal2.ParameterIndex.Par_Objekttyp].Exists && (System.Convert.ToInt64(Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal2].Parameters[(Int32)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal2.ParameterIndex.Par_Objekttyp].ParameterValue) == 8)) ||
+                            (Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal2].Parameters[(Int32)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal2.ParameterIndex.Par_Objekttyp].Exists && (System.Convert.ToInt64(Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal2].Parameters[(Int32)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal2.ParameterIndex.Par_Objekttyp].ParameterValue) == 9)))
                         {
                             return (true);
                         }
@@ -211,7 +211,7 @@ namespace MELMENEX.toolB.ProductDatabase
                 {
                     get
                     {
-                        if ((Application.Parameters[13].Parameters[(Int32)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal2.ParameterIndex.Par_Beschreibung].Exists && (System.Convert.ToInt64(Application.Parameters[13].Parameters[(Int32)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal2.ParameterIndex.Par_Beschreibung].ParameterValue) == 1)))
+                        if ((Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal2].Parameters[(Int32)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal2.ParameterIndex.Par_Beschreibung].Exists && (System.Convert.ToInt64(Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal2].Parameters[(Int32)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal2.ParameterIndex.Par_Beschreibung].ParameterValue) == 1)))
                         {
                             return (true);
                         }
@@ -274,7 +274,7 @@ namespace MELMENEX.toolB.ProductDatabase
                 {
                     get
                     {
-                        if ((Application.Parameters[13].Parameters[(Int32)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal2.ParameterIndex.Par_Objekttyp].Exists && (System.Convert.ToInt64(Application.Parameters[13].Parameters[(Int32)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal2.ParameterIndex.Par_Objekttyp].ParameterValue) == 0)))
+                        if ((Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal2].Parameters[(Int32)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal2.ParameterIndex.Par_Objekttyp].Exists && (System.Convert.ToInt64(Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal2].Parameters[(Int32)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal2.ParameterIndex.Par_Objekttyp].ParameterValue) == 0)))
                         {
                             return (true);
                         }
@@ -309,7 +309,7 @@ namespace MELMENEX.toolB.ProductDatabase
                 {
                     get
                     {
-                        if ((Application.Parameters[13].Parameters[(Int32)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal2.ParameterIndex.Par_Objekttyp].Exists && (System.Convert.ToInt64(Application.Parameters[13].Parameters[(Int32)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal2.ParameterIndex.Par_Objekttyp].ParameterValue) == 1)))
+                        if ((Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal2].Parameters[(Int32)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal2.ParameterIndex.Par_Objekttyp].Exists && (System.Convert.ToInt64(Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal2].Parameters[(Int32)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal2.ParameterIndex.Par_Objekttyp].ParameterValue) == 1)))
                         {
                             return (true);
                         }
@@ -344,7 +344,7 @@ namespace MELMENEX.toolB.ProductDatabase
                 {
                     get
                     {
-                        if ((Application.Parameters[13].Parameters[(Int32)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal2.ParameterIndex.Par_Beschreibung].Exists && (System.Convert.ToInt64(Application.Parameters[13].Parameters[(Int32)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal2.ParameterIndex.Par_Beschreibung].ParameterValue) == 0)))
+                        if ((Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal2].Parameters[(Int32)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal2.ParameterIndex.Par_Beschreibung].Exists && (System.Convert.ToInt64(Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal2].Parameters[(Int32)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal2.ParameterIndex.Par_Beschreibung].ParameterValue) == 0)))
                         {
                             return (true);
                         }
@@ -380,14 +380,14 @@ namespace MELMENEX.toolB.ProductDatabase
                 {
                     get
                     {
-                        if ((Application.Parameters[13].Parameters[(Int32)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal2.ParameterIndex.Par_Objekttyp].Exists && (System.Convert.ToInt64(Application.Parameters[13].Parameters[(Int32)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal2.ParameterIndex.Par_Objekttyp].ParameterValue) == 2)) ||
-                            (Application.Parameters[13].Parameters[(Int32)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal2.ParameterIndex.Par_Objekttyp].Exists && (System.Convert.ToInt64(Application.Parameters[13].Parameters[(Int32)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal2.ParameterIndex.Par_Objekttyp].ParameterValue) == 3)) ||
-                            (Application.Parameters[13].Parameters[(Int32)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal2.ParameterIndex.Par_Objekttyp].Exists && (System.Convert.ToInt64(Application.Parameters[13].Parameters[(Int32)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal2.ParameterIndex.Par_Objekttyp].ParameterValue) == 5)) ||
-                            (Application.Parameters[13].Parameters[(Int32)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal2.ParameterIndex.Par_Objekttyp].Exists && (System.Convert.ToInt64(Application.Parameters[13].Parameters[(Int32)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal2.ParameterIndex.Par_Objekttyp].ParameterValue) == 6)) ||
-                            (Application.Parameters[13].Parameters[(Int32)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal2.ParameterIndex.Par_Objekttyp].Exists && (System.Convert.ToInt64(Application.Parameters[13].Parameters[(Int32)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal2.ParameterIndex.Par_Objekttyp].ParameterValue) == 4)) ||
-                            (Application.Parameters[13].Parameters[(Int32)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal2.ParameterIndex.Par_Objekttyp].Exists && (System.Convert.ToInt64(Application.Parameters[13].Parameters[(Int32)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal2.ParameterIndex.Par_Objekttyp].ParameterValue) == 7)) ||
-                            (Application.Parameters[13].Parameters[(Int32)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal2.ParameterIndex.Par_Objekttyp].Exists && (System.Convert.ToInt64(Application.Parameters[13].Parameters[(Int32)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal2.ParameterIndex.Par_Objekttyp].ParameterValue) == 8)) ||
-                            (Application.Parameters[13].Parameters[(Int32)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal2.ParameterIndex.Par_Objekttyp].Exists && (System.Convert.ToInt64(Application.Parameters[13].Parameters[(Int32)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal2.ParameterIndex.Par_Objekttyp].ParameterValue) == 9)))
+                        if ((Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal2].Parameters[(Int32)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal2.ParameterIndex.Par_Objekttyp].Exists && (System.Convert.ToInt64(Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal2].Parameters[(Int32)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal2.ParameterIndex.Par_Objekttyp].ParameterValue) == 2)) ||
+                            (Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal2].Parameters[(Int32)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal2.ParameterIndex.Par_Objekttyp].Exists && (System.Convert.ToInt64(Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal2].Parameters[(Int32)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal2.ParameterIndex.Par_Objekttyp].ParameterValue) == 3)) ||
+                            (Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal2].Parameters[(Int32)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal2.ParameterIndex.Par_Objekttyp].Exists && (System.Convert.ToInt64(Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal2].Parameters[(Int32)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal2.ParameterIndex.Par_Objekttyp].ParameterValue) == 5)) ||
+                            (Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal2].Parameters[(Int32)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal2.ParameterIndex.Par_Objekttyp].Exists && (System.Convert.ToInt64(Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal2].Parameters[(Int32)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal2.ParameterIndex.Par_Objekttyp].ParameterValue) == 6)) ||
+                            (Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal2].Parameters[(Int32)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal2.ParameterIndex.Par_Objekttyp].Exists && (System.Convert.ToInt64(Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal2].Parameters[(Int32)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal2.ParameterIndex.Par_Objekttyp].ParameterValue) == 4)) ||
+                            (Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal2].Parameters[(Int32)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal2.ParameterIndex.Par_Objekttyp].Exists && (System.Convert.ToInt64(Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal2].Parameters[(Int32)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal2.ParameterIndex.Par_Objekttyp].ParameterValue) == 7)) ||
+                            (Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal2].Parameters[(Int32)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal2.ParameterIndex.Par_Objekttyp].Exists && (System.Convert.ToInt64(Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal2].Parameters[(Int32)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal2.ParameterIndex.Par_Objekttyp].ParameterValue) == 8)) ||
+                            (Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal2].Parameters[(Int32)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal2.ParameterIndex.Par_Objekttyp].Exists && (System.Convert.ToInt64(Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal2].Parameters[(Int32)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal2.ParameterIndex.Par_Objekttyp].ParameterValue) == 9)))
                         {
                             return (true);
                         }
@@ -442,7 +442,7 @@ namespace MELMENEX.toolB.ProductDatabase
                 {
                     get
                     {
-                        if ((Application.Parameters[13].Parameters[(Int32)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal2.ParameterIndex.Par_Text2].Exists && (System.Convert.ToInt64(Application.Parameters[13].Parameters[(Int32)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal2.ParameterIndex.Par_Text2].ParameterValue) == 1)))
+                        if ((Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal2].Parameters[(Int32)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal2.ParameterIndex.Par_Text2].Exists && (System.Convert.ToInt64(Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal2].Parameters[(Int32)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal2.ParameterIndex.Par_Text2].ParameterValue) == 1)))
                         {
                             return (true);
                         }
@@ -476,7 +476,7 @@ namespace MELMENEX.toolB.ProductDatabase
                 {
                     get
                     {
-                        if ((Application.Parameters[13].Parameters[(Int32)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal2.ParameterIndex.Par_Objekttyp].Exists && (System.Convert.ToInt64(Application.Parameters[13].Parameters[(Int32)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal2.ParameterIndex.Par_Objekttyp].ParameterValue) == 1)))
+                        if ((Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal2].Parameters[(Int32)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal2.ParameterIndex.Par_Objekttyp].Exists && (System.Convert.ToInt64(Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal2].Parameters[(Int32)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal2.ParameterIndex.Par_Objekttyp].ParameterValue) == 1)))
                         {
                             return (true);
                         }
@@ -510,7 +510,7 @@ namespace MELMENEX.toolB.ProductDatabase
                 {
                     get
                     {
-                        if ((Application.Parameters[13].Parameters[(Int32)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal2.ParameterIndex.Par_Objekttyp].Exists && (System.Convert.ToInt64(Application.Parameters[13].Parameters[(Int32)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal2.ParameterIndex.Par_Objekttyp].ParameterValue) == 11)))
+                        if ((Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal2].Parameters[(Int32)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal2.ParameterIndex.Par_Objekttyp].Exists && (System.Convert.ToInt64(Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal2].Parameters[(Int32)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal2.ParameterIndex.Par_Objekttyp].ParameterValue) == 11)))
                         {
                             return (true);
                         }
@@ -562,7 +562,7 @@ namespace MELMENEX.toolB.ProductDatabase
                 {
                     get
                     {
-                        if ((Application.Parameters[13].Parameters[(Int32)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal2.ParameterIndex.Par_Objekttyp].Exists && (System.Convert.ToInt64(Application.Parameters[13].Parameters[(Int32)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal2.ParameterIndex.Par_Objekttyp].ParameterValue) == 11)))
+                        if ((Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal2].Parameters[(Int32)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal2.ParameterIndex.Par_Objekttyp].Exists && (System.Convert.ToInt64(Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal2].Parameters[(Int32)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal2.ParameterIndex.Par_Objekttyp].ParameterValue) == 11)))
                         {
                             return (true);
                         }
@@ -614,7 +614,7 @@ namespace MELMENEX.toolB.ProductDatabase
                 {
                     get
                     {
-                        if ((Application.Parameters[13].Parameters[(Int32)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal2.ParameterIndex.Par_Objekttyp].Exists && (System.Convert.ToInt64(Application.Parameters[13].Parameters[(Int32)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal2.ParameterIndex.Par_Objekttyp].ParameterValue) == 10)))
+                        if ((Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal2].Parameters[(Int32)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal2.ParameterIndex.Par_Objekttyp].Exists && (System.Convert.ToInt64(Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal2].Parameters[(Int32)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal2.ParameterIndex.Par_Objekttyp].ParameterValue) == 10)))
                         {
                             return (true);
                         }
@@ -752,7 +752,7 @@ namespace MELMENEX.toolB.ProductDatabase
                             // After that, any Objekttyp other than 0 shows the setting. For
                             // example, static text (0) returns false, while 1 or 13 return true. A
                             // hidden Objekttyp also returns false because of the short-circuit.
-                            if ((Application.Parameters[13].Parameters[(Int32)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal2.ParameterIndex.Par_Objekttyp].Exists && (System.Convert.ToInt64(Application.Parameters[13].Parameters[(Int32)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal2.ParameterIndex.Par_Objekttyp].ParameterValue) != 0)))
+                            if ((Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal2].Parameters[(Int32)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal2.ParameterIndex.Par_Objekttyp].Exists && (System.Convert.ToInt64(Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal2].Parameters[(Int32)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal2.ParameterIndex.Par_Objekttyp].ParameterValue) != 0)))
                             {
                                 return (true);
                             }

@@ -29,7 +29,7 @@ namespace MELMENEX.toolB.ProductDatabase
       /// Shift. Because &lt;&lt; binds tighter than &gt;, Shift 0 gives a bound of 2, so values 3
       /// and up show the page. Shift 2 gives a bound of 8, so a value of 9 is needed.
       /// </summary>
-      public override bool Exists { get { if (Application.Parameters[11].Parameters[0].Exists && Convert.ToInt64(Application.Parameters[11].Parameters[0].ParameterValue) > 2 << Application.Parameters[11].Parameters[0].Shift) { return true; } return false; } }
+      public override bool Exists { get { if (Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_AnzahlKanaele].Exists && Convert.ToInt64(Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_AnzahlKanaele].ParameterValue) > 2 << Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_AnzahlKanaele].Shift) { return true; } return false; } }
 
       /// <summary>
       /// Fills the inherited parameters field on the first read and returns the same array
@@ -152,8 +152,8 @@ namespace MELMENEX.toolB.ProductDatabase
         /// or 7. Each clause repeats the Exists test, so a hidden controlling setting hides this
         /// one whatever value it still holds. A value of 7 shows it; a value of 5 does not.
         /// </summary>
-        public override bool Exists { get { if (Application.Parameters[14].Parameters[0].Exists && Convert.ToInt64(Application.Parameters[14].Parameters[0].ParameterValue) == 4
-          ||Application.Parameters[14].Parameters[0].Exists && Convert.ToInt64(Application.Parameters[14].Parameters[0].ParameterValue) == 7)
+        public override bool Exists { get { if (Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal3].Parameters[(int)Pag_Kanal3.ParameterIndex.Par_Objekttyp].Exists && Convert.ToInt64(Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal3].Parameters[(int)Pag_Kanal3.ParameterIndex.Par_Objekttyp].ParameterValue) == 4
+          ||Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal3].Parameters[(int)Pag_Kanal3.ParameterIndex.Par_Objekttyp].Exists && Convert.ToInt64(Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal3].Parameters[(int)Pag_Kanal3.ParameterIndex.Par_Objekttyp].ParameterValue) == 7)
         { return true; } return false; } }
 
         /// <summary>
@@ -200,14 +200,14 @@ namespace MELMENEX.toolB.ProductDatabase
         /// to 9 inclusive. The clauses list those eight numbers out of order, and the values 0, 1,
         /// 10 and above hide the setting.
         /// </summary>
-        public override bool Exists { get { if (Application.Parameters[14].Parameters[0].Exists && Convert.ToInt64(Application.Parameters[14].Parameters[0].ParameterValue) == 2
-          || Application.Parameters[14].Parameters[0].Exists && Convert.ToInt64(Application.Parameters[14].Parameters[0].ParameterValue) == 3
-          || Application.Parameters[14].Parameters[0].Exists && Convert.ToInt64(Application.Parameters[14].Parameters[0].ParameterValue) == 5
-          || Application.Parameters[14].Parameters[0].Exists && Convert.ToInt64(Application.Parameters[14].Parameters[0].ParameterValue) == 6
-          || Application.Parameters[14].Parameters[0].Exists && Convert.ToInt64(Application.Parameters[14].Parameters[0].ParameterValue) == 4
-          || Application.Parameters[14].Parameters[0].Exists && Convert.ToInt64(Application.Parameters[14].Parameters[0].ParameterValue) == 7
-          || Application.Parameters[14].Parameters[0].Exists && Convert.ToInt64(Application.Parameters[14].Parameters[0].ParameterValue) == 8
-          || Application.Parameters[14].Parameters[0].Exists && Convert.ToInt64(Application.Parameters[14].Parameters[0].ParameterValue) == 9)
+        public override bool Exists { get { if (Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal3].Parameters[(int)Pag_Kanal3.ParameterIndex.Par_Objekttyp].Exists && Convert.ToInt64(Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal3].Parameters[(int)Pag_Kanal3.ParameterIndex.Par_Objekttyp].ParameterValue) == 2
+          || Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal3].Parameters[(int)Pag_Kanal3.ParameterIndex.Par_Objekttyp].Exists && Convert.ToInt64(Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal3].Parameters[(int)Pag_Kanal3.ParameterIndex.Par_Objekttyp].ParameterValue) == 3
+          || Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal3].Parameters[(int)Pag_Kanal3.ParameterIndex.Par_Objekttyp].Exists && Convert.ToInt64(Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal3].Parameters[(int)Pag_Kanal3.ParameterIndex.Par_Objekttyp].ParameterValue) == 5
+          || Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal3].Parameters[(int)Pag_Kanal3.ParameterIndex.Par_Objekttyp].Exists && Convert.ToInt64(Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal3].Parameters[(int)Pag_Kanal3.ParameterIndex.Par_Objekttyp].ParameterValue) == 6
+          || Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal3].Parameters[(int)Pag_Kanal3.ParameterIndex.Par_Objekttyp].Exists && Convert.ToInt64(Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal3].Parameters[(int)Pag_Kanal3.ParameterIndex.Par_Objekttyp].ParameterValue) == 4
+          || Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal3].Parameters[(int)Pag_Kanal3.ParameterIndex.Par_Objekttyp].Exists && Convert.ToInt64(Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal3].Parameters[(int)Pag_Kanal3.ParameterIndex.Par_Objekttyp].ParameterValue) == 7
+          || Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal3].Parameters[(int)Pag_Kanal3.ParameterIndex.Par_Objekttyp].Exists && Convert.ToInt64(Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal3].Parameters[(int)Pag_Kanal3.ParameterIndex.Par_Objekttyp].ParameterValue) == 8
+          || Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal3].Parameters[(int)Pag_Kanal3.ParameterIndex.Par_Objekttyp].Exists && Convert.ToInt64(Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal3].Parameters[(int)Pag_Kanal3.ParameterIndex.Par_Objekttyp].ParameterValue) == 9)
         { return true; } return false; } }
 
         public class Var_Beschreibung : VariableEnum
@@ -255,7 +255,7 @@ namespace MELMENEX.toolB.ProductDatabase
         /// shown only while that parameter exists and holds 1, the number Var_Beschreibung assigns
         /// to Text_Symbol.
         /// </summary>
-        public override bool Exists { get { if (Application.Parameters[14].Parameters[2].Exists && Convert.ToInt64(Application.Parameters[14].Parameters[2].ParameterValue) == 1) { return true; } return false; } }
+        public override bool Exists { get { if (Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal3].Parameters[(int)Pag_Kanal3.ParameterIndex.Par_Beschreibung].Exists && Convert.ToInt64(Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal3].Parameters[(int)Pag_Kanal3.ParameterIndex.Par_Beschreibung].ParameterValue) == 1) { return true; } return false; } }
 
         /// <summary>
         /// Offers eight symbol numbers between 1000 and 1021. The stored value is the number
@@ -312,7 +312,7 @@ namespace MELMENEX.toolB.ProductDatabase
         /// Shown only for controller value 0, the number Var_Objekttyp assigns to
         /// Text_statischerText.
         /// </summary>
-        public override bool Exists { get { if (Application.Parameters[14].Parameters[0].Exists && Convert.ToInt64(Application.Parameters[14].Parameters[0].ParameterValue) == 0) { return true; } return false; } }
+        public override bool Exists { get { if (Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal3].Parameters[(int)Pag_Kanal3.ParameterIndex.Par_Objekttyp].Exists && Convert.ToInt64(Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal3].Parameters[(int)Pag_Kanal3.ParameterIndex.Par_Objekttyp].ParameterValue) == 0) { return true; } return false; } }
       }
 
       /// <summary>
@@ -345,7 +345,7 @@ namespace MELMENEX.toolB.ProductDatabase
         /// Shown only for controller value 1. That is the number of Text_1Bit in Var_Objekttyp and
         /// also Par_Objekttyp's default.
         /// </summary>
-        public override bool Exists { get { if (Application.Parameters[14].Parameters[0].Exists && Convert.ToInt64(Application.Parameters[14].Parameters[0].ParameterValue) == 1) { return true; } return false; } }
+        public override bool Exists { get { if (Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal3].Parameters[(int)Pag_Kanal3.ParameterIndex.Par_Objekttyp].Exists && Convert.ToInt64(Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal3].Parameters[(int)Pag_Kanal3.ParameterIndex.Par_Objekttyp].ParameterValue) == 1) { return true; } return false; } }
       }
 
       /// <summary>
@@ -378,7 +378,7 @@ namespace MELMENEX.toolB.ProductDatabase
         /// parameter exists and holds 0, the number Var_Beschreibung gives Text_Titel, which is the
         /// counterpart of Par_SymbolAuswahl's test for 1.
         /// </summary>
-        public override bool Exists { get { if (Application.Parameters[14].Parameters[2].Exists && Convert.ToInt64(Application.Parameters[14].Parameters[2].ParameterValue) == 0) { return true; } return false; } }
+        public override bool Exists { get { if (Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal3].Parameters[(int)Pag_Kanal3.ParameterIndex.Par_Beschreibung].Exists && Convert.ToInt64(Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal3].Parameters[(int)Pag_Kanal3.ParameterIndex.Par_Beschreibung].ParameterValue) == 0) { return true; } return false; } }
       }
 
       /// <summary>
@@ -411,14 +411,14 @@ namespace MELMENEX.toolB.ProductDatabase
         /// Uses the same controller values 2 to 9, in the same clause order, as Par_Beschreibung,
         /// so the two settings appear and disappear together.
         /// </summary>
-        public override bool Exists { get { if (Application.Parameters[14].Parameters[0].Exists && Convert.ToInt64(Application.Parameters[14].Parameters[0].ParameterValue) == 2
-          || Application.Parameters[14].Parameters[0].Exists && Convert.ToInt64(Application.Parameters[14].Parameters[0].ParameterValue) == 3
-          || Application.Parameters[14].Parameters[0].Exists && Convert.ToInt64(Application.Parameters[14].Parameters[0].ParameterValue) == 5
-          || Application.Parameters[14].Parameters[0].Exists && Convert.ToInt64(Application.Parameters[14].Parameters[0].ParameterValue) == 6
-          || Application.Parameters[14].Parameters[0].Exists && Convert.ToInt64(Application.Parameters[14].Parameters[0].ParameterValue) == 4
-          || Application.Parameters[14].Parameters[0].Exists && Convert.ToInt64(Application.Parameters[14].Parameters[0].ParameterValue) == 7
-          || Application.Parameters[14].Parameters[0].Exists && Convert.ToInt64(Application.Parameters[14].Parameters[0].ParameterValue) == 8
-          || Application.Parameters[14].Parameters[0].Exists && Convert.ToInt64(Application.Parameters[14].Parameters[0].ParameterValue) == 9)
+        public override bool Exists { get { if (Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal3].Parameters[(int)Pag_Kanal3.ParameterIndex.Par_Objekttyp].Exists && Convert.ToInt64(Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal3].Parameters[(int)Pag_Kanal3.ParameterIndex.Par_Objekttyp].ParameterValue) == 2
+          || Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal3].Parameters[(int)Pag_Kanal3.ParameterIndex.Par_Objekttyp].Exists && Convert.ToInt64(Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal3].Parameters[(int)Pag_Kanal3.ParameterIndex.Par_Objekttyp].ParameterValue) == 3
+          || Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal3].Parameters[(int)Pag_Kanal3.ParameterIndex.Par_Objekttyp].Exists && Convert.ToInt64(Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal3].Parameters[(int)Pag_Kanal3.ParameterIndex.Par_Objekttyp].ParameterValue) == 5
+          || Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal3].Parameters[(int)Pag_Kanal3.ParameterIndex.Par_Objekttyp].Exists && Convert.ToInt64(Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal3].Parameters[(int)Pag_Kanal3.ParameterIndex.Par_Objekttyp].ParameterValue) == 6
+          || Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal3].Parameters[(int)Pag_Kanal3.ParameterIndex.Par_Objekttyp].Exists && Convert.ToInt64(Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal3].Parameters[(int)Pag_Kanal3.ParameterIndex.Par_Objekttyp].ParameterValue) == 4
+          || Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal3].Parameters[(int)Pag_Kanal3.ParameterIndex.Par_Objekttyp].Exists && Convert.ToInt64(Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal3].Parameters[(int)Pag_Kanal3.ParameterIndex.Par_Objekttyp].ParameterValue) == 7
+          || Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal3].Parameters[(int)Pag_Kanal3.ParameterIndex.Par_Objekttyp].Exists && Convert.ToInt64(Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal3].Parameters[(int)Pag_Kanal3.ParameterIndex.Par_Objekttyp].ParameterValue) == 8
+          || Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal3].Parameters[(int)Pag_Kanal3.ParameterIndex.Par_Objekttyp].Exists && Convert.ToInt64(Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal3].Parameters[(int)Pag_Kanal3.ParameterIndex.Par_Objekttyp].ParameterValue) == 9)
         { return true; } return false; } }
 
         public class Var_Text2 : VariableEnum
@@ -465,7 +465,7 @@ namespace MELMENEX.toolB.ProductDatabase
         /// Shown only while position 7 under application parameter 14 exists and holds 1, the
         /// number Var_Text2 gives Text_aktiviert. A value of 0 at that position hides the text.
         /// </summary>
-        public override bool Exists { get { if (Application.Parameters[14].Parameters[7].Exists && Convert.ToInt64(Application.Parameters[14].Parameters[7].ParameterValue) == 1) { return true; } return false; } }
+        public override bool Exists { get { if (Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal3].Parameters[(int)Pag_Kanal3.ParameterIndex.Par_Text2].Exists && Convert.ToInt64(Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal3].Parameters[(int)Pag_Kanal3.ParameterIndex.Par_Text2].ParameterValue) == 1) { return true; } return false; } }
       }
 
       /// <summary>
@@ -497,7 +497,7 @@ namespace MELMENEX.toolB.ProductDatabase
         /// Same condition as Par_OffsetText1Bei1Bit, so for controller value 1 both the value-0 and
         /// value-1 texts appear together.
         /// </summary>
-        public override bool Exists { get { if (Application.Parameters[14].Parameters[0].Exists && Convert.ToInt64(Application.Parameters[14].Parameters[0].ParameterValue) == 1) { return true; } return false; } }
+        public override bool Exists { get { if (Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal3].Parameters[(int)Pag_Kanal3.ParameterIndex.Par_Objekttyp].Exists && Convert.ToInt64(Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal3].Parameters[(int)Pag_Kanal3.ParameterIndex.Par_Objekttyp].ParameterValue) == 1) { return true; } return false; } }
       }
 
       /// <summary>
@@ -529,7 +529,7 @@ namespace MELMENEX.toolB.ProductDatabase
         /// <summary>
         /// Shown only while the first child of application parameter 14 exists and holds 11.
         /// </summary>
-        public override bool Exists { get { if (Application.Parameters[14].Parameters[0].Exists && Convert.ToInt64(Application.Parameters[14].Parameters[0].ParameterValue) == 11) { return true; } return false; } }
+        public override bool Exists { get { if (Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal3].Parameters[(int)Pag_Kanal3.ParameterIndex.Par_Objekttyp].Exists && Convert.ToInt64(Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal3].Parameters[(int)Pag_Kanal3.ParameterIndex.Par_Objekttyp].ParameterValue) == 11) { return true; } return false; } }
 
         public class Var_AusgabeWochentag : VariableEnum
         {
@@ -575,7 +575,7 @@ namespace MELMENEX.toolB.ProductDatabase
         /// Exists only for controller value 11. Par_AusgabeWochentag runs the same test, so the two
         /// settings always appear and disappear together.
         /// </summary>
-        public override bool Exists { get { if (Application.Parameters[14].Parameters[0].Exists && Convert.ToInt64(Application.Parameters[14].Parameters[0].ParameterValue) == 11) { return true; } return false; } }
+        public override bool Exists { get { if (Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal3].Parameters[(int)Pag_Kanal3.ParameterIndex.Par_Objekttyp].Exists && Convert.ToInt64(Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal3].Parameters[(int)Pag_Kanal3.ParameterIndex.Par_Objekttyp].ParameterValue) == 11) { return true; } return false; } }
 
         public class Var_Zeitformat : VariableEnum
         {
@@ -621,7 +621,7 @@ namespace MELMENEX.toolB.ProductDatabase
         /// Shown only for controller value 10. Par_Zeitformat needs 11 from the same parameter, so
         /// the date format never appears together with the time format.
         /// </summary>
-        public override bool Exists { get { if (Application.Parameters[14].Parameters[0].Exists && Convert.ToInt64(Application.Parameters[14].Parameters[0].ParameterValue) == 10) { return true; } return false; } }
+        public override bool Exists { get { if (Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal3].Parameters[(int)Pag_Kanal3.ParameterIndex.Par_Objekttyp].Exists && Convert.ToInt64(Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal3].Parameters[(int)Pag_Kanal3.ParameterIndex.Par_Objekttyp].ParameterValue) == 10) { return true; } return false; } }
 
         public class Var_Datumsformat : VariableEnum
         {

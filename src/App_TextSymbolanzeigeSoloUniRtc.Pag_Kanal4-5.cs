@@ -264,7 +264,7 @@ namespace MELMENEX.toolB.ProductDatabase
                             // example, a value of 2 returns true and a value of 0 returns false.
                             // The child is also hidden when position 0 of entry 15 does not exist,
                             // whatever its value.
-                            if (this.Application.Parameters[15].Parameters[0].Exists == true && Convert.ToInt64(this.Application.Parameters[15].Parameters[0].ParameterValue) != 0)
+                            if (this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal4].Parameters[(int)Pag_Kanal4.ParameterIndex.Par_Objekttyp].Exists == true && Convert.ToInt64(this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal4].Parameters[(int)Pag_Kanal4.ParameterIndex.Par_Objekttyp].ParameterValue) != 0)
                             {
                                 return true;
                             }
@@ -356,7 +356,7 @@ namespace MELMENEX.toolB.ProductDatabase
                     // value. For example, with Shift 0 the threshold is 4, so 5 shows Pag_Kanal5 and
                     // 4 hides it; with Shift 2 the threshold is 16. A null value converts to 0 and
                     // hides the channel.
-                    if (this.Application.Parameters[11].Parameters[0].Exists == true && Convert.ToInt64(this.Application.Parameters[11].Parameters[0].ParameterValue) > (4  << this.Application.Parameters[11].Parameters[0].Shift))
+                    if (this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_AnzahlKanaele].Exists == true && Convert.ToInt64(this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_AnzahlKanaele].ParameterValue) > (4  << this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_AnzahlKanaele].Shift))
                     {
                         return true;
                     }
@@ -527,7 +527,7 @@ namespace MELMENEX.toolB.ProductDatabase
                         // For example, 7 passes through the second alternative, while 5 fails both
                         // and hides the parameter. Unlike Par_TextBeiDPUpdate, this check does not
                         // ask the parent first.
-                        if (this.Application.Parameters[16].Parameters[0].Exists == true && Convert.ToInt64(this.Application.Parameters[16].Parameters[0].ParameterValue) == 4 || this.Application.Parameters[16].Parameters[0].Exists == true && Convert.ToInt64(this.Application.Parameters[16].Parameters[0].ParameterValue) == 7)
+                        if (this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal5].Parameters[(int)Pag_Kanal5.ParameterIndex.Par_Objekttyp].Exists == true && Convert.ToInt64(this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal5].Parameters[(int)Pag_Kanal5.ParameterIndex.Par_Objekttyp].ParameterValue) == 4 || this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal5].Parameters[(int)Pag_Kanal5.ParameterIndex.Par_Objekttyp].Exists == true && Convert.ToInt64(this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal5].Parameters[(int)Pag_Kanal5.ParameterIndex.Par_Objekttyp].ParameterValue) == 7)
                         {
                             return true;
                         }
@@ -611,7 +611,7 @@ namespace MELMENEX.toolB.ProductDatabase
                         // each one reads the value again. When this parameter is hidden, the
                         // symbol and title parameters are hidden too, because they test its
                         // Exists.
-                        if (this.Application.Parameters[16].Parameters[0].Exists == true && Convert.ToInt64(this.Application.Parameters[16].Parameters[0].ParameterValue) == 2 || this.Application.Parameters[16].Parameters[0].Exists == true && Convert.ToInt64(this.Application.Parameters[16].Parameters[0].ParameterValue) == 3 || this.Application.Parameters[16].Parameters[0].Exists == true && Convert.ToInt64(this.Application.Parameters[16].Parameters[0].ParameterValue) == 5 || this.Application.Parameters[16].Parameters[0].Exists == true && Convert.ToInt64(this.Application.Parameters[16].Parameters[0].ParameterValue) == 6 || this.Application.Parameters[16].Parameters[0].Exists == true && Convert.ToInt64(this.Application.Parameters[16].Parameters[0].ParameterValue) == 4 || this.Application.Parameters[16].Parameters[0].Exists == true && Convert.ToInt64(this.Application.Parameters[16].Parameters[0].ParameterValue) == 7 || this.Application.Parameters[16].Parameters[0].Exists == true && Convert.ToInt64(this.Application.Parameters[16].Parameters[0].ParameterValue) == 8 || this.Application.Parameters[16].Parameters[0].Exists == true && Convert.ToInt64(this.Application.Parameters[16].Parameters[0].ParameterValue) == 9)
+                        if (this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal5].Parameters[(int)Pag_Kanal5.ParameterIndex.Par_Objekttyp].Exists == true && Convert.ToInt64(this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal5].Parameters[(int)Pag_Kanal5.ParameterIndex.Par_Objekttyp].ParameterValue) == 2 || this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal5].Parameters[(int)Pag_Kanal5.ParameterIndex.Par_Objekttyp].Exists == true && Convert.ToInt64(this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal5].Parameters[(int)Pag_Kanal5.ParameterIndex.Par_Objekttyp].ParameterValue) == 3 || this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal5].Parameters[(int)Pag_Kanal5.ParameterIndex.Par_Objekttyp].Exists == true && Convert.ToInt64(this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal5].Parameters[(int)Pag_Kanal5.ParameterIndex.Par_Objekttyp].ParameterValue) == 5 || this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal5].Parameters[(int)Pag_Kanal5.ParameterIndex.Par_Objekttyp].Exists == true && Convert.ToInt64(this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal5].Parameters[(int)Pag_Kanal5.ParameterIndex.Par_Objekttyp].ParameterValue) == 6 || this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal5].Parameters[(int)Pag_Kanal5.ParameterIndex.Par_Objekttyp].Exists == true && Convert.ToInt64(this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal5].Parameters[(int)Pag_Kanal5.ParameterIndex.Par_Objekttyp].ParameterValue) == 4 || this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal5].Parameters[(int)Pag_Kanal5.ParameterIndex.Par_Objekttyp].Exists == true && Convert.ToInt64(this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal5].Parameters[(int)Pag_Kanal5.ParameterIndex.Par_Objekttyp].ParameterValue) == 7 || this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal5].Parameters[(int)Pag_Kanal5.ParameterIndex.Par_Objekttyp].Exists == true && Convert.ToInt64(this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal5].Parameters[(int)Pag_Kanal5.ParameterIndex.Par_Objekttyp].ParameterValue) == 8 || this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal5].Parameters[(int)Pag_Kanal5.ParameterIndex.Par_Objekttyp].Exists == true && Convert.ToInt64(this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal5].Parameters[(int)Pag_Kanal5.ParameterIndex.Par_Objekttyp].ParameterValue) == 9)
                         {
                             return true;
                         }
@@ -696,7 +696,7 @@ namespace MELMENEX.toolB.ProductDatabase
                         // True only when position 2 of entry 16 exists and reads 1. Position 2 in
                         // this group is Par_Beschreibung, which exists only for types 2 to 9, so
                         // the symbol choice is never offered for types 0 or 1.
-                        if (this.Application.Parameters[16].Parameters[2].Exists == true && Convert.ToInt64(this.Application.Parameters[16].Parameters[2].ParameterValue) == 1)
+                        if (this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal5].Parameters[(int)Pag_Kanal5.ParameterIndex.Par_Beschreibung].Exists == true && Convert.ToInt64(this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal5].Parameters[(int)Pag_Kanal5.ParameterIndex.Par_Beschreibung].ParameterValue) == 1)
                         {
                             return true;
                         }
@@ -785,7 +785,7 @@ namespace MELMENEX.toolB.ProductDatabase
                     {
                         // Passes for type value 0 only. Convert.ToInt64 maps a null value to 0 as
                         // well, so a null type also passes this test.
-                        if (this.Application.Parameters[16].Parameters[0].Exists == true && Convert.ToInt64(this.Application.Parameters[16].Parameters[0].ParameterValue) == 0)
+                        if (this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal5].Parameters[(int)Pag_Kanal5.ParameterIndex.Par_Objekttyp].Exists == true && Convert.ToInt64(this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal5].Parameters[(int)Pag_Kanal5.ParameterIndex.Par_Objekttyp].ParameterValue) == 0)
                         {
                             return true;
                         }
@@ -837,7 +837,7 @@ namespace MELMENEX.toolB.ProductDatabase
                     {
                         // Passes for type value 1 only, the same test Par_OffsetText2Bei1bit uses,
                         // so the two 1-bit texts appear and disappear together.
-                        if (this.Application.Parameters[16].Parameters[0].Exists == true && Convert.ToInt64(this.Application.Parameters[16].Parameters[0].ParameterValue) == 1)
+                        if (this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal5].Parameters[(int)Pag_Kanal5.ParameterIndex.Par_Objekttyp].Exists == true && Convert.ToInt64(this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal5].Parameters[(int)Pag_Kanal5.ParameterIndex.Par_Objekttyp].ParameterValue) == 1)
                         {
                             return true;
                         }
@@ -890,7 +890,7 @@ namespace MELMENEX.toolB.ProductDatabase
                         // Reads the title or symbol choice at position 2, not the object type. The
                         // parameter appears while Par_Beschreibung keeps its default of 0, and it
                         // is hidden whenever position 2 is hidden.
-                        if (this.Application.Parameters[16].Parameters[2].Exists == true && Convert.ToInt64(this.Application.Parameters[16].Parameters[2].ParameterValue) == 0)
+                        if (this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal5].Parameters[(int)Pag_Kanal5.ParameterIndex.Par_Beschreibung].Exists == true && Convert.ToInt64(this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal5].Parameters[(int)Pag_Kanal5.ParameterIndex.Par_Beschreibung].ParameterValue) == 0)
                         {
                             return true;
                         }
@@ -943,7 +943,7 @@ namespace MELMENEX.toolB.ProductDatabase
                     {
                         // Uses the same set of type values, 2 to 9, as Par_Beschreibung, so the
                         // unit switch and the title or symbol choice always appear together.
-                        if (this.Application.Parameters[16].Parameters[0].Exists == true && Convert.ToInt64(this.Application.Parameters[16].Parameters[0].ParameterValue) == 2 || this.Application.Parameters[16].Parameters[0].Exists == true && Convert.ToInt64(this.Application.Parameters[16].Parameters[0].ParameterValue) == 3 || this.Application.Parameters[16].Parameters[0].Exists == true && Convert.ToInt64(this.Application.Parameters[16].Parameters[0].ParameterValue) == 5 || this.Application.Parameters[16].Parameters[0].Exists == true && Convert.ToInt64(this.Application.Parameters[16].Parameters[0].ParameterValue) == 6 || this.Application.Parameters[16].Parameters[0].Exists == true && Convert.ToInt64(this.Application.Parameters[16].Parameters[0].ParameterValue) == 4 || this.Application.Parameters[16].Parameters[0].Exists == true && Convert.ToInt64(this.Application.Parameters[16].Parameters[0].ParameterValue) == 7 || this.Application.Parameters[16].Parameters[0].Exists == true && Convert.ToInt64(this.Application.Parameters[16].Parameters[0].ParameterValue) == 8 || this.Application.Parameters[16].Parameters[0].Exists == true && Convert.ToInt64(this.Application.Parameters[16].Parameters[0].ParameterValue) == 9)
+                        if (this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal5].Parameters[(int)Pag_Kanal5.ParameterIndex.Par_Objekttyp].Exists == true && Convert.ToInt64(this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal5].Parameters[(int)Pag_Kanal5.ParameterIndex.Par_Objekttyp].ParameterValue) == 2 || this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal5].Parameters[(int)Pag_Kanal5.ParameterIndex.Par_Objekttyp].Exists == true && Convert.ToInt64(this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal5].Parameters[(int)Pag_Kanal5.ParameterIndex.Par_Objekttyp].ParameterValue) == 3 || this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal5].Parameters[(int)Pag_Kanal5.ParameterIndex.Par_Objekttyp].Exists == true && Convert.ToInt64(this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal5].Parameters[(int)Pag_Kanal5.ParameterIndex.Par_Objekttyp].ParameterValue) == 5 || this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal5].Parameters[(int)Pag_Kanal5.ParameterIndex.Par_Objekttyp].Exists == true && Convert.ToInt64(this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal5].Parameters[(int)Pag_Kanal5.ParameterIndex.Par_Objekttyp].ParameterValue) == 6 || this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal5].Parameters[(int)Pag_Kanal5.ParameterIndex.Par_Objekttyp].Exists == true && Convert.ToInt64(this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal5].Parameters[(int)Pag_Kanal5.ParameterIndex.Par_Objekttyp].ParameterValue) == 4 || this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal5].Parameters[(int)Pag_Kanal5.ParameterIndex.Par_Objekttyp].Exists == true && Convert.ToInt64(this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal5].Parameters[(int)Pag_Kanal5.ParameterIndex.Par_Objekttyp].ParameterValue) == 7 || this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal5].Parameters[(int)Pag_Kanal5.ParameterIndex.Par_Objekttyp].Exists == true && Convert.ToInt64(this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal5].Parameters[(int)Pag_Kanal5.ParameterIndex.Par_Objekttyp].ParameterValue) == 8 || this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal5].Parameters[(int)Pag_Kanal5.ParameterIndex.Par_Objekttyp].Exists == true && Convert.ToInt64(this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal5].Parameters[(int)Pag_Kanal5.ParameterIndex.Par_Objekttyp].ParameterValue) == 9)
                         {
                             return true;
                         }
@@ -1028,7 +1028,7 @@ namespace MELMENEX.toolB.ProductDatabase
                     {
                         // True when position 7 exists and reads 1. If the switch is hidden or set
                         // to 0, the unit text is hidden as well.
-                        if (this.Application.Parameters[16].Parameters[7].Exists == true && Convert.ToInt64(this.Application.Parameters[16].Parameters[7].ParameterValue) == 1)
+                        if (this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal5].Parameters[(int)Pag_Kanal5.ParameterIndex.Par_Text2].Exists == true && Convert.ToInt64(this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal5].Parameters[(int)Pag_Kanal5.ParameterIndex.Par_Text2].ParameterValue) == 1)
                         {
                             return true;
                         }
@@ -1080,7 +1080,7 @@ namespace MELMENEX.toolB.ProductDatabase
                     {
                         // Same test as Par_OffsetText1Bei1Bit: type value 1 only, with null
                         // counting as 0 and therefore failing.
-                        if (this.Application.Parameters[16].Parameters[0].Exists == true && Convert.ToInt64(this.Application.Parameters[16].Parameters[0].ParameterValue) == 1)
+                        if (this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal5].Parameters[(int)Pag_Kanal5.ParameterIndex.Par_Objekttyp].Exists == true && Convert.ToInt64(this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal5].Parameters[(int)Pag_Kanal5.ParameterIndex.Par_Objekttyp].ParameterValue) == 1)
                         {
                             return true;
                         }
@@ -1132,7 +1132,7 @@ namespace MELMENEX.toolB.ProductDatabase
                     {
                         // True only when the type at position 0 reads 11. For every other type
                         // value, and when position 0 is hidden, the weekday setting is not shown.
-                        if (this.Application.Parameters[16].Parameters[0].Exists == true && Convert.ToInt64(this.Application.Parameters[16].Parameters[0].ParameterValue) == 11)
+                        if (this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal5].Parameters[(int)Pag_Kanal5.ParameterIndex.Par_Objekttyp].Exists == true && Convert.ToInt64(this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal5].Parameters[(int)Pag_Kanal5.ParameterIndex.Par_Objekttyp].ParameterValue) == 11)
                         {
                             return true;
                         }

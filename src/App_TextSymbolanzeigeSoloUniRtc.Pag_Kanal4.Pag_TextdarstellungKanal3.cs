@@ -48,7 +48,7 @@ namespace MELMENEX.toolB.ProductDatabase
                     // and its value is above 3 shifted by that child's own Shift. With Shift 0 the
                     // value must be at least 4; with Shift 4 the threshold is 48, so the value
                     // must be at least 49.
-                    if (Application.Parameters[11].Parameters[(int)0].Exists && (System.Convert.ToInt64(Application.Parameters[11].Parameters[(int)0].ParameterValue) > (3 << Application.Parameters[11].Parameters[(int)0].Shift)))
+                    if (Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_AnzahlKanaele].Exists && (System.Convert.ToInt64(Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_AnzahlKanaele].ParameterValue) > (3 << Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_AnzahlKanaele].Shift)))
                     { return true; }
                     return false;
                 }
@@ -160,9 +160,9 @@ namespace MELMENEX.toolB.ProductDatabase
                     {
                         // The two checks act as an OR: a value of 4 or 7 shows the setting. Any
                         // other value, or a type selection that does not exist itself, hides it.
-                        if (Application.Parameters[15].Parameters[(int)0].Exists && System.Convert.ToInt64(Application.Parameters[15].Parameters[(int)0].ParameterValue) == 4)
+                        if (Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal4].Parameters[(int)Pag_Kanal4.ParameterIndex.Par_Objekttyp].Exists && System.Convert.ToInt64(Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal4].Parameters[(int)Pag_Kanal4.ParameterIndex.Par_Objekttyp].ParameterValue) == 4)
                         { return true; }
-                        if (Application.Parameters[15].Parameters[(int)0].Exists && System.Convert.ToInt64(Application.Parameters[15].Parameters[(int)0].ParameterValue) == 7) 
+                        if (Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal4].Parameters[(int)Pag_Kanal4.ParameterIndex.Par_Objekttyp].Exists && System.Convert.ToInt64(Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal4].Parameters[(int)Pag_Kanal4.ParameterIndex.Par_Objekttyp].ParameterValue) == 7) 
                         { return true; }
                         return false;
                     }
@@ -209,21 +209,21 @@ namespace MELMENEX.toolB.ProductDatabase
                         // The eight checks together accept every value from 2 through 9 and reject
                         // 0, 1 and 10 and above. For example, 5 shows the setting, while 0 or 11
                         // hides it. Each check first requires the type selection to exist.
-                        if (Application.Parameters[15].Parameters[(int)0].Exists && System.Convert.ToInt64(Application.Parameters[15].Parameters[(int)0].ParameterValue) == 2)
+                        if (Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal4].Parameters[(int)Pag_Kanal4.ParameterIndex.Par_Objekttyp].Exists && System.Convert.ToInt64(Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal4].Parameters[(int)Pag_Kanal4.ParameterIndex.Par_Objekttyp].ParameterValue) == 2)
                         { return true; }
-                        if (Application.Parameters[15].Parameters[(int)0].Exists && System.Convert.ToInt64(Application.Parameters[15].Parameters[(int)0].ParameterValue) == 3)
+                        if (Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal4].Parameters[(int)Pag_Kanal4.ParameterIndex.Par_Objekttyp].Exists && System.Convert.ToInt64(Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal4].Parameters[(int)Pag_Kanal4.ParameterIndex.Par_Objekttyp].ParameterValue) == 3)
                         { return true; }
-                        if (Application.Parameters[15].Parameters[(int)0].Exists && System.Convert.ToInt64(Application.Parameters[15].Parameters[(int)0].ParameterValue) == 5)
+                        if (Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal4].Parameters[(int)Pag_Kanal4.ParameterIndex.Par_Objekttyp].Exists && System.Convert.ToInt64(Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal4].Parameters[(int)Pag_Kanal4.ParameterIndex.Par_Objekttyp].ParameterValue) == 5)
                         { return true; }
-                        if (Application.Parameters[15].Parameters[(int)0].Exists && System.Convert.ToInt64(Application.Parameters[15].Parameters[(int)0].ParameterValue) == 6)
+                        if (Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal4].Parameters[(int)Pag_Kanal4.ParameterIndex.Par_Objekttyp].Exists && System.Convert.ToInt64(Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal4].Parameters[(int)Pag_Kanal4.ParameterIndex.Par_Objekttyp].ParameterValue) == 6)
                         { return true; }
-                        if (Application.Parameters[15].Parameters[(int)0].Exists && System.Convert.ToInt64(Application.Parameters[15].Parameters[(int)0].ParameterValue) == 4)
+                        if (Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal4].Parameters[(int)Pag_Kanal4.ParameterIndex.Par_Objekttyp].Exists && System.Convert.ToInt64(Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal4].Parameters[(int)Pag_Kanal4.ParameterIndex.Par_Objekttyp].ParameterValue) == 4)
                         { return true; }
-                        if (Application.Parameters[15].Parameters[(int)0].Exists && System.Convert.ToInt64(Application.Parameters[15].Parameters[(int)0].ParameterValue) == 7)
+                        if (Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal4].Parameters[(int)Pag_Kanal4.ParameterIndex.Par_Objekttyp].Exists && System.Convert.ToInt64(Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal4].Parameters[(int)Pag_Kanal4.ParameterIndex.Par_Objekttyp].ParameterValue) == 7)
                         { return true; }
-                        if (Application.Parameters[15].Parameters[(int)0].Exists && System.Convert.ToInt64(Application.Parameters[15].Parameters[(int)0].ParameterValue) == 8)
+                        if (Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal4].Parameters[(int)Pag_Kanal4.ParameterIndex.Par_Objekttyp].Exists && System.Convert.ToInt64(Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal4].Parameters[(int)Pag_Kanal4.ParameterIndex.Par_Objekttyp].ParameterValue) == 8)
                         { return true; }
-                        if (Application.Parameters[15].Parameters[(int)0].Exists && System.Convert.ToInt64(Application.Parameters[15].Parameters[(int)0].ParameterValue) == 9)
+                        if (Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal4].Parameters[(int)Pag_Kanal4.ParameterIndex.Par_Objekttyp].Exists && System.Convert.ToInt64(Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal4].Parameters[(int)Pag_Kanal4.ParameterIndex.Par_Objekttyp].ParameterValue) == 9)
                         { return true; }
                         return false;
                     }
@@ -273,7 +273,7 @@ namespace MELMENEX.toolB.ProductDatabase
                         // Child 2 is Par_Beschreibung. The picker appears only when that setting
                         // exists and holds 1, so it also stays hidden for every type value outside
                         // 2 to 9.
-                        if (Application.Parameters[15].Parameters[(int)2].Exists && System.Convert.ToInt64(Application.Parameters[15].Parameters[(int)2].ParameterValue) == 1)
+                        if (Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal4].Parameters[(int)Pag_Kanal4.ParameterIndex.Par_Beschreibung].Exists && System.Convert.ToInt64(Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal4].Parameters[(int)Pag_Kanal4.ParameterIndex.Par_Beschreibung].ParameterValue) == 1)
                         { return true; }
                         return false;
                     }
@@ -325,7 +325,7 @@ namespace MELMENEX.toolB.ProductDatabase
                     get
                     {
                         // Only type value 0 shows this line.
-                        if (Application.Parameters[15].Parameters[(int)0].Exists && System.Convert.ToInt64(Application.Parameters[15].Parameters[(int)0].ParameterValue) == 0)  
+                        if (Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal4].Parameters[(int)Pag_Kanal4.ParameterIndex.Par_Objekttyp].Exists && System.Convert.ToInt64(Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal4].Parameters[(int)Pag_Kanal4.ParameterIndex.Par_Objekttyp].ParameterValue) == 0)  
                         { return true; }
                         return false;
                     }
@@ -354,7 +354,7 @@ namespace MELMENEX.toolB.ProductDatabase
                     {
                         // Only type value 1 shows this text. Par_OffsetText2Bei1bit uses the same
                         // rule, so the two state texts always appear as a pair.
-                        if (Application.Parameters[15].Parameters[(int)0].Exists && System.Convert.ToInt64(Application.Parameters[15].Parameters[(int)0].ParameterValue) == 1)
+                        if (Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal4].Parameters[(int)Pag_Kanal4.ParameterIndex.Par_Objekttyp].Exists && System.Convert.ToInt64(Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal4].Parameters[(int)Pag_Kanal4.ParameterIndex.Par_Objekttyp].ParameterValue) == 1)
                         { return true; }
                         return false;
                     }
@@ -383,7 +383,7 @@ namespace MELMENEX.toolB.ProductDatabase
                         // Child 2 is Par_Beschreibung, and 0 means a title was chosen. Because
                         // that setting exists only for types 2 to 9, this text is hidden for types
                         // 0 and 1, where the other two users of slot 0x0043 take over.
-                        if (Application.Parameters[15].Parameters[(int)2].Exists && System.Convert.ToInt64(Application.Parameters[15].Parameters[(int)2].ParameterValue) == 0)
+                        if (Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal4].Parameters[(int)Pag_Kanal4.ParameterIndex.Par_Beschreibung].Exists && System.Convert.ToInt64(Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal4].Parameters[(int)Pag_Kanal4.ParameterIndex.Par_Beschreibung].ParameterValue) == 0)
                         { return true; }
                         return false;
                     }
@@ -414,21 +414,21 @@ namespace MELMENEX.toolB.ProductDatabase
                         // These are the same accepted values as Par_Beschreibung (2 through 9), so
                         // the unit switch and the title-or-symbol choice appear and disappear
                         // together.
-                        if (Application.Parameters[15].Parameters[(int)0].Exists && System.Convert.ToInt64(Application.Parameters[15].Parameters[(int)0].ParameterValue) == 2)
+                        if (Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal4].Parameters[(int)Pag_Kanal4.ParameterIndex.Par_Objekttyp].Exists && System.Convert.ToInt64(Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal4].Parameters[(int)Pag_Kanal4.ParameterIndex.Par_Objekttyp].ParameterValue) == 2)
                         { return true; }
-                        if (Application.Parameters[15].Parameters[(int)0].Exists && System.Convert.ToInt64(Application.Parameters[15].Parameters[(int)0].ParameterValue) == 3)
+                        if (Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal4].Parameters[(int)Pag_Kanal4.ParameterIndex.Par_Objekttyp].Exists && System.Convert.ToInt64(Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal4].Parameters[(int)Pag_Kanal4.ParameterIndex.Par_Objekttyp].ParameterValue) == 3)
                         { return true; }
-                        if (Application.Parameters[15].Parameters[(int)0].Exists && System.Convert.ToInt64(Application.Parameters[15].Parameters[(int)0].ParameterValue) == 5)
+                        if (Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal4].Parameters[(int)Pag_Kanal4.ParameterIndex.Par_Objekttyp].Exists && System.Convert.ToInt64(Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal4].Parameters[(int)Pag_Kanal4.ParameterIndex.Par_Objekttyp].ParameterValue) == 5)
                         { return true; }
-                        if (Application.Parameters[15].Parameters[(int)0].Exists && System.Convert.ToInt64(Application.Parameters[15].Parameters[(int)0].ParameterValue) == 6)
+                        if (Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal4].Parameters[(int)Pag_Kanal4.ParameterIndex.Par_Objekttyp].Exists && System.Convert.ToInt64(Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal4].Parameters[(int)Pag_Kanal4.ParameterIndex.Par_Objekttyp].ParameterValue) == 6)
                         { return true; }
-                        if (Application.Parameters[15].Parameters[(int)0].Exists && System.Convert.ToInt64(Application.Parameters[15].Parameters[(int)0].ParameterValue) == 4)
+                        if (Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal4].Parameters[(int)Pag_Kanal4.ParameterIndex.Par_Objekttyp].Exists && System.Convert.ToInt64(Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal4].Parameters[(int)Pag_Kanal4.ParameterIndex.Par_Objekttyp].ParameterValue) == 4)
                         { return true; }
-                        if (Application.Parameters[15].Parameters[(int)0].Exists && System.Convert.ToInt64(Application.Parameters[15].Parameters[(int)0].ParameterValue) == 7)
+                        if (Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal4].Parameters[(int)Pag_Kanal4.ParameterIndex.Par_Objekttyp].Exists && System.Convert.ToInt64(Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal4].Parameters[(int)Pag_Kanal4.ParameterIndex.Par_Objekttyp].ParameterValue) == 7)
                         { return true; }
-                        if (Application.Parameters[15].Parameters[(int)0].Exists && System.Convert.ToInt64(Application.Parameters[15].Parameters[(int)0].ParameterValue) == 8)
+                        if (Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal4].Parameters[(int)Pag_Kanal4.ParameterIndex.Par_Objekttyp].Exists && System.Convert.ToInt64(Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal4].Parameters[(int)Pag_Kanal4.ParameterIndex.Par_Objekttyp].ParameterValue) == 8)
                         { return true; }
-                        if (Application.Parameters[15].Parameters[(int)0].Exists && System.Convert.ToInt64(Application.Parameters[15].Parameters[(int)0].ParameterValue) == 9)
+                        if (Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal4].Parameters[(int)Pag_Kanal4.ParameterIndex.Par_Objekttyp].Exists && System.Convert.ToInt64(Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal4].Parameters[(int)Pag_Kanal4.ParameterIndex.Par_Objekttyp].ParameterValue) == 9)
                         { return true; }
                         return false;
                     }
@@ -476,7 +476,7 @@ namespace MELMENEX.toolB.ProductDatabase
                         // Child 7 is Par_Text2, and the unit text shows only when that switch
                         // exists and holds 1. With type 5 and the switch left at its default of 1,
                         // the field appears; setting the switch to 0 hides it.
-                        if (Application.Parameters[15].Parameters[(int)7].Exists && System.Convert.ToInt64(Application.Parameters[15].Parameters[(int)7].ParameterValue) == 1)
+                        if (Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal4].Parameters[(int)Pag_Kanal4.ParameterIndex.Par_Text2].Exists && System.Convert.ToInt64(Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal4].Parameters[(int)Pag_Kanal4.ParameterIndex.Par_Text2].ParameterValue) == 1)
                         { return true; }
                         return false;
                     }
@@ -505,7 +505,7 @@ namespace MELMENEX.toolB.ProductDatabase
                     {
                         // This is the same type-1 rule as Par_OffsetText1Bei1Bit, so the texts for
                         // both object values appear together.
-                        if (Application.Parameters[15].Parameters[(int)0].Exists && System.Convert.ToInt64(Application.Parameters[15].Parameters[(int)0].ParameterValue) == 1)
+                        if (Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal4].Parameters[(int)Pag_Kanal4.ParameterIndex.Par_Objekttyp].Exists && System.Convert.ToInt64(Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal4].Parameters[(int)Pag_Kanal4.ParameterIndex.Par_Objekttyp].ParameterValue) == 1)
                         { return true; }
                         return false;
                     }
@@ -534,7 +534,7 @@ namespace MELMENEX.toolB.ProductDatabase
                     {
                         // This setting shows only for type value 11, the same rule as
                         // Par_Zeitformat, so the two appear together.
-                        if (Application.Parameters[15].Parameters[(int)0].Exists && System.Convert.ToInt64(Application.Parameters[15].Parameters[(int)0].ParameterValue) == 11)
+                        if (Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal4].Parameters[(int)Pag_Kanal4.ParameterIndex.Par_Objekttyp].Exists && System.Convert.ToInt64(Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal4].Parameters[(int)Pag_Kanal4.ParameterIndex.Par_Objekttyp].ParameterValue) == 11)
                         { return true; }
                         return false;
                     }
@@ -579,7 +579,7 @@ namespace MELMENEX.toolB.ProductDatabase
                     get
                     {
                         // This is the same type-11 rule as Par_AusgabeWochentag.
-                        if (Application.Parameters[15].Parameters[(int)0].Exists && System.Convert.ToInt64(Application.Parameters[15].Parameters[(int)0].ParameterValue) == 11)
+                        if (Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal4].Parameters[(int)Pag_Kanal4.ParameterIndex.Par_Objekttyp].Exists && System.Convert.ToInt64(Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal4].Parameters[(int)Pag_Kanal4.ParameterIndex.Par_Objekttyp].ParameterValue) == 11)
                         { return true; }
                         return false;
                     }
@@ -626,7 +626,7 @@ namespace MELMENEX.toolB.ProductDatabase
                         // Only type value 10 shows this setting. It is therefore never visible
                         // together with the weekday and time settings, which need 11, although all
                         // three share slot 0x0042 on separate bits.
-                        if (Application.Parameters[15].Parameters[(int)0].Exists && System.Convert.ToInt64(Application.Parameters[15].Parameters[(int)0].ParameterValue) == 10)
+                        if (Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal4].Parameters[(int)Pag_Kanal4.ParameterIndex.Par_Objekttyp].Exists && System.Convert.ToInt64(Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal4].Parameters[(int)Pag_Kanal4.ParameterIndex.Par_Objekttyp].ParameterValue) == 10)
                         { return true; }
                         return false;
                     }
@@ -702,7 +702,7 @@ namespace MELMENEX.toolB.ProductDatabase
                             // literal, and it reads child Par_Objekttyp (position 0) of top-level
                             // parameter 14. Any nonzero value shows the setting; 0 or a missing
                             // type hides it.
-                            if ((Application.Parameters[14].Parameters[(int)Pag_Kanal3.ParameterIndex.Par_Objekttyp].Exists) && (System.Convert.ToInt64(Application.Parameters[14].Parameters[(int)Pag_Kanal3.ParameterIndex.Par_Objekttyp].ParameterValue) != 0))
+                            if ((Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal3].Parameters[(int)Pag_Kanal3.ParameterIndex.Par_Objekttyp].Exists) && (System.Convert.ToInt64(Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal3].Parameters[(int)Pag_Kanal3.ParameterIndex.Par_Objekttyp].ParameterValue) != 0))
                                 return true;
                             return false;
                         }
@@ -733,9 +733,9 @@ namespace MELMENEX.toolB.ProductDatabase
             {
                 /// <summary>
                 /// Each member's numeric value is the position of that child in the channel page's
-                /// Parameters array. The Kanal4 array lists its children in this same order, which
-                /// is why the literal indices 0, 2 and 7 used there name the type, the description
-                /// and the unit switch.
+                /// Parameters array. The Kanal4 array lists its children in this same order, so the
+                /// names used there for positions 0, 2 and 7 reach the type, the description and the
+                /// unit switch.
                 /// </summary>
                 Par_Objekttyp,
                 Par_Anzahl_Kommastellen,

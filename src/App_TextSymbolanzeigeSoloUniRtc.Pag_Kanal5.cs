@@ -36,7 +36,7 @@ namespace MELMENEX.toolB.ProductDatabase
 						// Shown only while the first child of entry 16 holds 11; Par_Datumsformat
 						// uses the value 10 from the same child, so at most one of the two formats
 						// is visible at a time.
-						if( Application.Parameters[16].Parameters[0].Exists && Convert.ToInt64(Application.Parameters[16].Parameters[0].ParameterValue) == 11)
+						if( Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal5].Parameters[(int)Pag_Kanal5.ParameterIndex.Par_Objekttyp].Exists && Convert.ToInt64(Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal5].Parameters[(int)Pag_Kanal5.ParameterIndex.Par_Objekttyp].ParameterValue) == 11)
 						{
 							return true;
 						}
@@ -78,7 +78,7 @@ namespace MELMENEX.toolB.ProductDatabase
 				{
 					get
 					{
-						if( Application.Parameters[16].Parameters[0].Exists && Convert.ToInt64(Application.Parameters[16].Parameters[0].ParameterValue) == 10)
+						if( Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal5].Parameters[(int)Pag_Kanal5.ParameterIndex.Par_Objekttyp].Exists && Convert.ToInt64(Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal5].Parameters[(int)Pag_Kanal5.ParameterIndex.Par_Objekttyp].ParameterValue) == 10)
 						{
 							return true;
 						}
@@ -187,7 +187,7 @@ namespace MELMENEX.toolB.ProductDatabase
 							// Otherwise the switch is shown for any nonzero value of the first
 							// child of entry 16, and hidden for 0 or while that child is itself
 							// hidden.
-							if( Application.Parameters[16].Parameters[0].Exists && Convert.ToInt64(Application.Parameters[16].Parameters[0].ParameterValue) != 0)
+							if( Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal5].Parameters[(int)Pag_Kanal5.ParameterIndex.Par_Objekttyp].Exists && Convert.ToInt64(Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal5].Parameters[(int)Pag_Kanal5.ParameterIndex.Par_Objekttyp].ParameterValue) != 0)
 							{
 								return true;
 							}

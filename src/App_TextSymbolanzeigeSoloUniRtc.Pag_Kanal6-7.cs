@@ -32,7 +32,7 @@ namespace MELMENEX.toolB.ProductDatabase
 				public override bool Exists
 				{
 					get {
-						if (this.Application.Parameters[17].Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal6.ParameterIndex.Par_Text2].Exists && Convert.ToInt64(this.Application.Parameters[17].Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal6.ParameterIndex.Par_Text2].ParameterValue) == 1)
+						if (this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal6].Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal6.ParameterIndex.Par_Text2].Exists && Convert.ToInt64(this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal6].Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal6.ParameterIndex.Par_Text2].ParameterValue) == 1)
 						{
 							return true;
 						}
@@ -72,7 +72,7 @@ namespace MELMENEX.toolB.ProductDatabase
 				public override bool Exists
 				{
 					get {
-						if (this.Application.Parameters[17].Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal6.ParameterIndex.Par_Objekttyp].Exists && Convert.ToInt64(this.Application.Parameters[17].Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal6.ParameterIndex.Par_Objekttyp].ParameterValue) == 1)
+						if (this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal6].Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal6.ParameterIndex.Par_Objekttyp].Exists && Convert.ToInt64(this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal6].Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal6.ParameterIndex.Par_Objekttyp].ParameterValue) == 1)
 						{
 							return true;
 						}
@@ -106,7 +106,7 @@ namespace MELMENEX.toolB.ProductDatabase
 				public override bool Exists
 				{
 					get {
-						if (this.Application.Parameters[17].Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal6.ParameterIndex.Par_Objekttyp].Exists && Convert.ToInt64(this.Application.Parameters[17].Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal6.ParameterIndex.Par_Objekttyp].ParameterValue) == 11)
+						if (this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal6].Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal6.ParameterIndex.Par_Objekttyp].Exists && Convert.ToInt64(this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal6].Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal6.ParameterIndex.Par_Objekttyp].ParameterValue) == 11)
 						{
 							return true;
 						}
@@ -157,7 +157,7 @@ namespace MELMENEX.toolB.ProductDatabase
 					get {
 						// Uses the same Objekttyp test as the weekday option, value 11, so the
 						// weekday and time-format settings always appear and disappear together.
-						if (this.Application.Parameters[17].Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal6.ParameterIndex.Par_Objekttyp].Exists && Convert.ToInt64(this.Application.Parameters[17].Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal6.ParameterIndex.Par_Objekttyp].ParameterValue) == 11)
+						if (this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal6].Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal6.ParameterIndex.Par_Objekttyp].Exists && Convert.ToInt64(this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal6].Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal6.ParameterIndex.Par_Objekttyp].ParameterValue) == 11)
 						{
 							return true;
 						}
@@ -208,7 +208,7 @@ namespace MELMENEX.toolB.ProductDatabase
 						// Visible only when Objekttyp stores 10. This differs from the value 11
 						// used by the weekday and time-format settings, so the date format never
 						// shows at the same time as those two.
-						if (this.Application.Parameters[17].Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal6.ParameterIndex.Par_Objekttyp].Exists && Convert.ToInt64(this.Application.Parameters[17].Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal6.ParameterIndex.Par_Objekttyp].ParameterValue) == 10)
+						if (this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal6].Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal6.ParameterIndex.Par_Objekttyp].Exists && Convert.ToInt64(this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal6].Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal6.ParameterIndex.Par_Objekttyp].ParameterValue) == 10)
 						{
 							return true;
 						}
@@ -339,7 +339,7 @@ namespace MELMENEX.toolB.ProductDatabase
 							// With the page visible, any Objekttyp other than 0 shows the setting.
 							// For example, 0 (Text_statischerText in Var_Objekttyp) hides it, and
 							// 1 shows it. It is also hidden if Objekttyp itself is hidden.
-							if (this.Application.Parameters[17].Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal6.ParameterIndex.Par_Objekttyp].Exists && Convert.ToInt64(this.Application.Parameters[17].Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal6.ParameterIndex.Par_Objekttyp].ParameterValue) != 0)
+							if (this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal6].Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal6.ParameterIndex.Par_Objekttyp].Exists && Convert.ToInt64(this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal6].Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal6.ParameterIndex.Par_Objekttyp].ParameterValue) != 0)
 							{
 								return true;
 							}
@@ -458,7 +458,7 @@ namespace MELMENEX.toolB.ProductDatabase
 					// position. With Shift 0, a value of 7 shows the page and 6 hides it. With
 					// Shift 2, the threshold is 24, so 28 (7 at that position) passes and 24 does
 					// not. If that setting is hidden, the page is hidden too.
-					if (this.Application.Parameters[11].Parameters[0].Exists && Convert.ToInt64(this.Application.Parameters[11].Parameters[0].ParameterValue) > (6 << this.Application.Parameters[11].Parameters[0].Shift))
+					if (this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_AnzahlKanaele].Exists && Convert.ToInt64(this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_AnzahlKanaele].ParameterValue) > (6 << this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_AnzahlKanaele].Shift))
 					{
 						return true;
 					}
@@ -542,7 +542,7 @@ namespace MELMENEX.toolB.ProductDatabase
 						// Because && binds tighter than ||, this reads as (visible and 4) or
 						// (visible and 7). Any other Objekttyp value, or a hidden Objekttyp, hides
 						// the decimal-place count.
-						if (this.Application.Parameters[18].Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal7.ParameterIndex.Par_Objekttyp].Exists && Convert.ToInt64(this.Application.Parameters[18].Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal7.ParameterIndex.Par_Objekttyp].ParameterValue) == 4 || this.Application.Parameters[18].Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal7.ParameterIndex.Par_Objekttyp].Exists && Convert.ToInt64(this.Application.Parameters[18].Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal7.ParameterIndex.Par_Objekttyp].ParameterValue) == 7)
+						if (this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal7].Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal7.ParameterIndex.Par_Objekttyp].Exists && Convert.ToInt64(this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal7].Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal7.ParameterIndex.Par_Objekttyp].ParameterValue) == 4 || this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal7].Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal7.ParameterIndex.Par_Objekttyp].Exists && Convert.ToInt64(this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal7].Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal7.ParameterIndex.Par_Objekttyp].ParameterValue) == 7)
 						{
 							return true;
 						}
@@ -589,7 +589,7 @@ namespace MELMENEX.toolB.ProductDatabase
 						// 4, 5, 6, 7, 8 or 9. A traced case: Text_2ByteUnsigned stores 6, so the
 						// choice between title and symbol appears. Text_statischerText (0),
 						// Text_1Bit (1) and the values 10 to 12 hide it.
-						if (this.Application.Parameters[18].Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal7.ParameterIndex.Par_Objekttyp].Exists && Convert.ToInt64(this.Application.Parameters[18].Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal7.ParameterIndex.Par_Objekttyp].ParameterValue) == 2 || (this.Application.Parameters[18].Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal7.ParameterIndex.Par_Objekttyp].Exists && Convert.ToInt64(this.Application.Parameters[18].Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal7.ParameterIndex.Par_Objekttyp].ParameterValue) == 3 || (this.Application.Parameters[18].Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal7.ParameterIndex.Par_Objekttyp].Exists && Convert.ToInt64(this.Application.Parameters[18].Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal7.ParameterIndex.Par_Objekttyp].ParameterValue) == 5 || (this.Application.Parameters[18].Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal7.ParameterIndex.Par_Objekttyp].Exists && Convert.ToInt64(this.Application.Parameters[18].Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal7.ParameterIndex.Par_Objekttyp].ParameterValue) == 6 || (this.Application.Parameters[18].Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal7.ParameterIndex.Par_Objekttyp].Exists && Convert.ToInt64(this.Application.Parameters[18].Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal7.ParameterIndex.Par_Objekttyp].ParameterValue) == 4 || (this.Application.Parameters[18].Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal7.ParameterIndex.Par_Objekttyp].Exists && Convert.ToInt64(this.Application.Parameters[18].Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal7.ParameterIndex.Par_Objekttyp].ParameterValue) == 7 || (this.Application.Parameters[18].Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal7.ParameterIndex.Par_Objekttyp].Exists && Convert.ToInt64(this.Application.Parameters[18].Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal7.ParameterIndex.Par_Objekttyp].ParameterValue) == 8 || this.Application.Parameters[18].Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal7.ParameterIndex.Par_Objekttyp].Exists && Convert.ToInt64(this.Application.Parameters[18].Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal7.ParameterIndex.Par_Objekttyp].ParameterValue) == 9)))))))
+						if (this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal7].Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal7.ParameterIndex.Par_Objekttyp].Exists && Convert.ToInt64(this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal7].Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal7.ParameterIndex.Par_Objekttyp].ParameterValue) == 2 || (this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal7].Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal7.ParameterIndex.Par_Objekttyp].Exists && Convert.ToInt64(this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal7].Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal7.ParameterIndex.Par_Objekttyp].ParameterValue) == 3 || (this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal7].Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal7.ParameterIndex.Par_Objekttyp].Exists && Convert.ToInt64(this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal7].Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal7.ParameterIndex.Par_Objekttyp].ParameterValue) == 5 || (this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal7].Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal7.ParameterIndex.Par_Objekttyp].Exists && Convert.ToInt64(this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal7].Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal7.ParameterIndex.Par_Objekttyp].ParameterValue) == 6 || (this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal7].Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal7.ParameterIndex.Par_Objekttyp].Exists && Convert.ToInt64(this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal7].Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal7.ParameterIndex.Par_Objekttyp].ParameterValue) == 4 || (this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal7].Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal7.ParameterIndex.Par_Objekttyp].Exists && Convert.ToInt64(this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal7].Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal7.ParameterIndex.Par_Objekttyp].ParameterValue) == 7 || (this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal7].Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal7.ParameterIndex.Par_Objekttyp].Exists && Convert.ToInt64(this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal7].Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal7.ParameterIndex.Par_Objekttyp].ParameterValue) == 8 || this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal7].Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal7.ParameterIndex.Par_Objekttyp].Exists && Convert.ToInt64(this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal7].Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal7.ParameterIndex.Par_Objekttyp].ParameterValue) == 9)))))))
 						{
 							return true;
 						}
@@ -658,7 +658,7 @@ namespace MELMENEX.toolB.ProductDatabase
 						// symbol picker needs both conditions to hold. For example, with Objekttyp
 						// 0 the description setting is hidden, so the picker stays hidden even if
 						// Beschreibung still stores 1.
-						if (this.Application.Parameters[18].Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal7.ParameterIndex.Par_Beschreibung].Exists && Convert.ToInt64(this.Application.Parameters[18].Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal7.ParameterIndex.Par_Beschreibung].ParameterValue) == 1)
+						if (this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal7].Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal7.ParameterIndex.Par_Beschreibung].Exists && Convert.ToInt64(this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal7].Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal7.ParameterIndex.Par_Beschreibung].ParameterValue) == 1)
 						{
 							return true;
 						}
@@ -712,7 +712,7 @@ namespace MELMENEX.toolB.ProductDatabase
 						// Visible only for Objekttyp 0, which Var_Objekttyp labels
 						// Text_statischerText. The fixed text line is then the only text this
 						// setting provides.
-						if (this.Application.Parameters[18].Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal7.ParameterIndex.Par_Objekttyp].Exists && Convert.ToInt64(this.Application.Parameters[18].Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal7.ParameterIndex.Par_Objekttyp].ParameterValue) == 0)
+						if (this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal7].Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal7.ParameterIndex.Par_Objekttyp].Exists && Convert.ToInt64(this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal7].Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal7.ParameterIndex.Par_Objekttyp].ParameterValue) == 0)
 						{
 							return true;
 						}
@@ -747,7 +747,7 @@ namespace MELMENEX.toolB.ProductDatabase
 						// Visible only for Objekttyp 1 (Text_1Bit). It holds the text shown for
 						// object value 0, the counterpart of the value-1 text in
 						// Par_OffsetText2Bei1bit.
-						if (this.Application.Parameters[18].Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal7.ParameterIndex.Par_Objekttyp].Exists && Convert.ToInt64(this.Application.Parameters[18].Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal7.ParameterIndex.Par_Objekttyp].ParameterValue) == 1)
+						if (this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal7].Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal7.ParameterIndex.Par_Objekttyp].Exists && Convert.ToInt64(this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal7].Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal7.ParameterIndex.Par_Objekttyp].ParameterValue) == 1)
 						{
 							return true;
 						}
@@ -783,7 +783,7 @@ namespace MELMENEX.toolB.ProductDatabase
 						// visible and stores 0. With Beschreibung 1 the symbol picker appears
 						// instead, so for the same channel the title and the symbol are never
 						// visible together.
-						if (this.Application.Parameters[18].Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal7.ParameterIndex.Par_Beschreibung].Exists && Convert.ToInt64(this.Application.Parameters[18].Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal7.ParameterIndex.Par_Beschreibung].ParameterValue) == 0)
+						if (this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal7].Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal7.ParameterIndex.Par_Beschreibung].Exists && Convert.ToInt64(this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal7].Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal7.ParameterIndex.Par_Beschreibung].ParameterValue) == 0)
 						{
 							return true;
 						}

@@ -87,7 +87,7 @@ namespace MELMENEX.toolB.ProductDatabase
 						// or (exists and value is 7); the Exists check runs first, so a hidden
 						// controlling parameter also hides this one and its value is never
 						// converted. For example, a value of 7 shows it and a value of 5 hides it.
-						if( Application.Parameters[17].Parameters[0].Exists && Convert.ToInt64(Application.Parameters[17].Parameters[0].ParameterValue) == 4 || Application.Parameters[17].Parameters[0].Exists && Convert.ToInt64(Application.Parameters[17].Parameters[0].ParameterValue) == 7)
+						if( Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal6].Parameters[(int)Pag_Kanal6.ParameterIndex.Par_Objekttyp].Exists && Convert.ToInt64(Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal6].Parameters[(int)Pag_Kanal6.ParameterIndex.Par_Objekttyp].ParameterValue) == 4 || Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal6].Parameters[(int)Pag_Kanal6.ParameterIndex.Par_Objekttyp].Exists && Convert.ToInt64(Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal6].Parameters[(int)Pag_Kanal6.ParameterIndex.Par_Objekttyp].ParameterValue) == 7)
 						{
 							return true;
 						}
@@ -126,7 +126,7 @@ namespace MELMENEX.toolB.ProductDatabase
 					{
 						// Shown for each of the eight values 2 to 9 of the controlling parameter;
 						// the values 0 and 1, and anything from 10 upward, hide it.
-						if( Application.Parameters[17].Parameters[0].Exists && Convert.ToInt64(Application.Parameters[17].Parameters[0].ParameterValue) == 2 || Application.Parameters[17].Parameters[0].Exists && Convert.ToInt64(Application.Parameters[17].Parameters[0].ParameterValue) == 3 || Application.Parameters[17].Parameters[0].Exists && Convert.ToInt64(Application.Parameters[17].Parameters[0].ParameterValue) == 5 || Application.Parameters[17].Parameters[0].Exists && Convert.ToInt64(Application.Parameters[17].Parameters[0].ParameterValue) == 6 || Application.Parameters[17].Parameters[0].Exists && Convert.ToInt64(Application.Parameters[17].Parameters[0].ParameterValue) == 4 || Application.Parameters[17].Parameters[0].Exists && Convert.ToInt64(Application.Parameters[17].Parameters[0].ParameterValue) == 7 || Application.Parameters[17].Parameters[0].Exists && Convert.ToInt64(Application.Parameters[17].Parameters[0].ParameterValue) == 8 || Application.Parameters[17].Parameters[0].Exists && Convert.ToInt64(Application.Parameters[17].Parameters[0].ParameterValue) == 9)
+						if( Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal6].Parameters[(int)Pag_Kanal6.ParameterIndex.Par_Objekttyp].Exists && Convert.ToInt64(Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal6].Parameters[(int)Pag_Kanal6.ParameterIndex.Par_Objekttyp].ParameterValue) == 2 || Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal6].Parameters[(int)Pag_Kanal6.ParameterIndex.Par_Objekttyp].Exists && Convert.ToInt64(Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal6].Parameters[(int)Pag_Kanal6.ParameterIndex.Par_Objekttyp].ParameterValue) == 3 || Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal6].Parameters[(int)Pag_Kanal6.ParameterIndex.Par_Objekttyp].Exists && Convert.ToInt64(Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal6].Parameters[(int)Pag_Kanal6.ParameterIndex.Par_Objekttyp].ParameterValue) == 5 || Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal6].Parameters[(int)Pag_Kanal6.ParameterIndex.Par_Objekttyp].Exists && Convert.ToInt64(Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal6].Parameters[(int)Pag_Kanal6.ParameterIndex.Par_Objekttyp].ParameterValue) == 6 || Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal6].Parameters[(int)Pag_Kanal6.ParameterIndex.Par_Objekttyp].Exists && Convert.ToInt64(Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal6].Parameters[(int)Pag_Kanal6.ParameterIndex.Par_Objekttyp].ParameterValue) == 4 || Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal6].Parameters[(int)Pag_Kanal6.ParameterIndex.Par_Objekttyp].Exists && Convert.ToInt64(Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal6].Parameters[(int)Pag_Kanal6.ParameterIndex.Par_Objekttyp].ParameterValue) == 7 || Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal6].Parameters[(int)Pag_Kanal6.ParameterIndex.Par_Objekttyp].Exists && Convert.ToInt64(Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal6].Parameters[(int)Pag_Kanal6.ParameterIndex.Par_Objekttyp].ParameterValue) == 8 || Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal6].Parameters[(int)Pag_Kanal6.ParameterIndex.Par_Objekttyp].Exists && Convert.ToInt64(Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal6].Parameters[(int)Pag_Kanal6.ParameterIndex.Par_Objekttyp].ParameterValue) == 9)
 						{
 							return true;
 						}
@@ -173,7 +173,7 @@ namespace MELMENEX.toolB.ProductDatabase
 						// Reads the child at index 2 of entry 17 instead of the one at index 0,
 						// and is shown only while that value is 1; Par_OffsetText1 tests the same
 						// child for 0, so the two are never visible together.
-						if( Application.Parameters[17].Parameters[2].Exists && Convert.ToInt64(Application.Parameters[17].Parameters[2].ParameterValue) == 1)
+						if( Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal6].Parameters[(int)Pag_Kanal6.ParameterIndex.Par_Beschreibung].Exists && Convert.ToInt64(Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal6].Parameters[(int)Pag_Kanal6.ParameterIndex.Par_Beschreibung].ParameterValue) == 1)
 						{
 							return true;
 						}
@@ -225,7 +225,7 @@ namespace MELMENEX.toolB.ProductDatabase
 						// Selected by the value 0 of the index-0 child, while
 						// Par_OffsetText1Bei1Bit below needs 1 from the same child, so only one of
 						// these two can be visible at a time.
-						if( Application.Parameters[17].Parameters[0].Exists && Convert.ToInt64(Application.Parameters[17].Parameters[0].ParameterValue) == 0)
+						if( Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal6].Parameters[(int)Pag_Kanal6.ParameterIndex.Par_Objekttyp].Exists && Convert.ToInt64(Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal6].Parameters[(int)Pag_Kanal6.ParameterIndex.Par_Objekttyp].ParameterValue) == 0)
 						{
 							return true;
 						}
@@ -250,7 +250,7 @@ namespace MELMENEX.toolB.ProductDatabase
 				{
 					get
 					{
-						if( Application.Parameters[17].Parameters[0].Exists && Convert.ToInt64(Application.Parameters[17].Parameters[0].ParameterValue) == 1)
+						if( Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal6].Parameters[(int)Pag_Kanal6.ParameterIndex.Par_Objekttyp].Exists && Convert.ToInt64(Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal6].Parameters[(int)Pag_Kanal6.ParameterIndex.Par_Objekttyp].ParameterValue) == 1)
 						{
 							return true;
 						}
@@ -275,7 +275,7 @@ namespace MELMENEX.toolB.ProductDatabase
 				{
 					get
 					{
-						if( Application.Parameters[17].Parameters[2].Exists && Convert.ToInt64(Application.Parameters[17].Parameters[2].ParameterValue) == 0)
+						if( Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal6].Parameters[(int)Pag_Kanal6.ParameterIndex.Par_Beschreibung].Exists && Convert.ToInt64(Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal6].Parameters[(int)Pag_Kanal6.ParameterIndex.Par_Beschreibung].ParameterValue) == 0)
 						{
 							return true;
 						}
@@ -303,7 +303,7 @@ namespace MELMENEX.toolB.ProductDatabase
 						// Uses the same test as Par_Beschreibung, values 2 to 9, so the two
 						// parameters appear and disappear together; if one condition changes, the
 						// other has to change with it to keep them matched.
-						if( Application.Parameters[17].Parameters[0].Exists && Convert.ToInt64(Application.Parameters[17].Parameters[0].ParameterValue) == 2 || Application.Parameters[17].Parameters[0].Exists && Convert.ToInt64(Application.Parameters[17].Parameters[0].ParameterValue) == 3 || Application.Parameters[17].Parameters[0].Exists && Convert.ToInt64(Application.Parameters[17].Parameters[0].ParameterValue) == 5 || Application.Parameters[17].Parameters[0].Exists && Convert.ToInt64(Application.Parameters[17].Parameters[0].ParameterValue) == 6 || Application.Parameters[17].Parameters[0].Exists && Convert.ToInt64(Application.Parameters[17].Parameters[0].ParameterValue) == 4 || Application.Parameters[17].Parameters[0].Exists && Convert.ToInt64(Application.Parameters[17].Parameters[0].ParameterValue) == 7 || Application.Parameters[17].Parameters[0].Exists && Convert.ToInt64(Application.Parameters[17].Parameters[0].ParameterValue) == 8 || Application.Parameters[17].Parameters[0].Exists && Convert.ToInt64(Application.Parameters[17].Parameters[0].ParameterValue) == 9)
+						if( Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal6].Parameters[(int)Pag_Kanal6.ParameterIndex.Par_Objekttyp].Exists && Convert.ToInt64(Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal6].Parameters[(int)Pag_Kanal6.ParameterIndex.Par_Objekttyp].ParameterValue) == 2 || Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal6].Parameters[(int)Pag_Kanal6.ParameterIndex.Par_Objekttyp].Exists && Convert.ToInt64(Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal6].Parameters[(int)Pag_Kanal6.ParameterIndex.Par_Objekttyp].ParameterValue) == 3 || Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal6].Parameters[(int)Pag_Kanal6.ParameterIndex.Par_Objekttyp].Exists && Convert.ToInt64(Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal6].Parameters[(int)Pag_Kanal6.ParameterIndex.Par_Objekttyp].ParameterValue) == 5 || Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal6].Parameters[(int)Pag_Kanal6.ParameterIndex.Par_Objekttyp].Exists && Convert.ToInt64(Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal6].Parameters[(int)Pag_Kanal6.ParameterIndex.Par_Objekttyp].ParameterValue) == 6 || Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal6].Parameters[(int)Pag_Kanal6.ParameterIndex.Par_Objekttyp].Exists && Convert.ToInt64(Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal6].Parameters[(int)Pag_Kanal6.ParameterIndex.Par_Objekttyp].ParameterValue) == 4 || Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal6].Parameters[(int)Pag_Kanal6.ParameterIndex.Par_Objekttyp].Exists && Convert.ToInt64(Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal6].Parameters[(int)Pag_Kanal6.ParameterIndex.Par_Objekttyp].ParameterValue) == 7 || Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal6].Parameters[(int)Pag_Kanal6.ParameterIndex.Par_Objekttyp].Exists && Convert.ToInt64(Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal6].Parameters[(int)Pag_Kanal6.ParameterIndex.Par_Objekttyp].ParameterValue) == 8 || Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal6].Parameters[(int)Pag_Kanal6.ParameterIndex.Par_Objekttyp].Exists && Convert.ToInt64(Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal6].Parameters[(int)Pag_Kanal6.ParameterIndex.Par_Objekttyp].ParameterValue) == 9)
 						{
 							return true;
 						}
@@ -365,7 +365,7 @@ namespace MELMENEX.toolB.ProductDatabase
 					// The shift binds tighter than >, so this tests value > (5 << Shift); with a
 					// Shift of 0 the page appears for values above 5, and with a Shift of 1 only
 					// for values above 10.
-					if( Application.Parameters[11].Parameters[0].Exists && Convert.ToInt64(Application.Parameters[11].Parameters[0].ParameterValue) > 5 << Application.Parameters[11].Parameters[0].Shift)
+					if( Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_AnzahlKanaele].Exists && Convert.ToInt64(Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_AnzahlKanaele].ParameterValue) > 5 << Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_AnzahlKanaele].Shift)
 					{
 						return true;
 					}

@@ -324,7 +324,7 @@ namespace MELMENEX.toolB.ProductDatabase
 							// and && short-circuits, so the value is converted to Int64 only for a
 							// parameter that is present. For example, a value of 0x03 gives true
 							// and a value of 0x00 gives false.
-							if (Application.Parameters[18].Parameters[0].Exists && System.Convert.ToInt64(Application.Parameters[18].Parameters[0].ParameterValue) != 0x00)
+							if (Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal7].Parameters[(int)Pag_Kanal7.ParameterIndex.Par_Objekttyp].Exists && System.Convert.ToInt64(Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal7].Parameters[(int)Pag_Kanal7.ParameterIndex.Par_Objekttyp].ParameterValue) != 0x00)
 							{
 								return true;
 							}
@@ -416,7 +416,7 @@ namespace MELMENEX.toolB.ProductDatabase
 						// of 0x02, 0x03, 0x04, 0x05, 0x06, 0x07, 0x08 or 0x09. For example, 0x01,
 						// 0x0A or 0x0B all give false. The value is converted again for every pair
 						// it is compared against.
-						if (Application.Parameters[18].Parameters[0].Exists && System.Convert.ToInt64(Application.Parameters[18].Parameters[0].ParameterValue) == 0x02 || Application.Parameters[18].Parameters[0].Exists && System.Convert.ToInt64(Application.Parameters[18].Parameters[0].ParameterValue) == 0x03 || Application.Parameters[18].Parameters[0].Exists && System.Convert.ToInt64(Application.Parameters[18].Parameters[0].ParameterValue) == 0x05 || Application.Parameters[18].Parameters[0].Exists && System.Convert.ToInt64(Application.Parameters[18].Parameters[0].ParameterValue) == 0x06 || Application.Parameters[18].Parameters[0].Exists && System.Convert.ToInt64(Application.Parameters[18].Parameters[0].ParameterValue) == 0x04 || Application.Parameters[18].Parameters[0].Exists && System.Convert.ToInt64(Application.Parameters[18].Parameters[0].ParameterValue) == 0x07 || Application.Parameters[18].Parameters[0].Exists && System.Convert.ToInt64(Application.Parameters[18].Parameters[0].ParameterValue) == 0x08 || Application.Parameters[18].Parameters[0].Exists && System.Convert.ToInt64(Application.Parameters[18].Parameters[0].ParameterValue) == 0x09)
+						if (Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal7].Parameters[(int)Pag_Kanal7.ParameterIndex.Par_Objekttyp].Exists && System.Convert.ToInt64(Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal7].Parameters[(int)Pag_Kanal7.ParameterIndex.Par_Objekttyp].ParameterValue) == 0x02 || Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal7].Parameters[(int)Pag_Kanal7.ParameterIndex.Par_Objekttyp].Exists && System.Convert.ToInt64(Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal7].Parameters[(int)Pag_Kanal7.ParameterIndex.Par_Objekttyp].ParameterValue) == 0x03 || Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal7].Parameters[(int)Pag_Kanal7.ParameterIndex.Par_Objekttyp].Exists && System.Convert.ToInt64(Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal7].Parameters[(int)Pag_Kanal7.ParameterIndex.Par_Objekttyp].ParameterValue) == 0x05 || Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal7].Parameters[(int)Pag_Kanal7.ParameterIndex.Par_Objekttyp].Exists && System.Convert.ToInt64(Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal7].Parameters[(int)Pag_Kanal7.ParameterIndex.Par_Objekttyp].ParameterValue) == 0x06 || Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal7].Parameters[(int)Pag_Kanal7.ParameterIndex.Par_Objekttyp].Exists && System.Convert.ToInt64(Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal7].Parameters[(int)Pag_Kanal7.ParameterIndex.Par_Objekttyp].ParameterValue) == 0x04 || Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal7].Parameters[(int)Pag_Kanal7.ParameterIndex.Par_Objekttyp].Exists && System.Convert.ToInt64(Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal7].Parameters[(int)Pag_Kanal7.ParameterIndex.Par_Objekttyp].ParameterValue) == 0x07 || Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal7].Parameters[(int)Pag_Kanal7.ParameterIndex.Par_Objekttyp].Exists && System.Convert.ToInt64(Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal7].Parameters[(int)Pag_Kanal7.ParameterIndex.Par_Objekttyp].ParameterValue) == 0x08 || Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal7].Parameters[(int)Pag_Kanal7.ParameterIndex.Par_Objekttyp].Exists && System.Convert.ToInt64(Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal7].Parameters[(int)Pag_Kanal7.ParameterIndex.Par_Objekttyp].ParameterValue) == 0x09)
 						{
 							return true;
 						}
@@ -519,7 +519,7 @@ namespace MELMENEX.toolB.ProductDatabase
 						// 0x01. Position 7 is Par_Text2 in ParameterIndex, and Var_Text2 maps 0x01
 						// to Text_aktiviert. The text field therefore follows that switch: 0x00
 						// hides it and 0x01 shows it.
-						if (Application.Parameters[18].Parameters[7].Exists && System.Convert.ToInt64(Application.Parameters[18].Parameters[7].ParameterValue) == 0x01)
+						if (Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal7].Parameters[(int)Pag_Kanal7.ParameterIndex.Par_Text2].Exists && System.Convert.ToInt64(Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal7].Parameters[(int)Pag_Kanal7.ParameterIndex.Par_Text2].ParameterValue) == 0x01)
 						{
 							return true;
 						}
@@ -585,7 +585,7 @@ namespace MELMENEX.toolB.ProductDatabase
 						// Unlike Par_OffsetText2, this depends on child 0 of parameter 18 rather
 						// than on position 7. It exists only for the exact value 0x01: 0x01 gives
 						// true, while 0x00 or 0x02 give false.
-						if (Application.Parameters[18].Parameters[0].Exists && System.Convert.ToInt64(Application.Parameters[18].Parameters[0].ParameterValue) == 0x01)
+						if (Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal7].Parameters[(int)Pag_Kanal7.ParameterIndex.Par_Objekttyp].Exists && System.Convert.ToInt64(Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal7].Parameters[(int)Pag_Kanal7.ParameterIndex.Par_Objekttyp].ParameterValue) == 0x01)
 						{
 							return true;
 						}
@@ -652,7 +652,7 @@ namespace MELMENEX.toolB.ProductDatabase
 						// The parameter exists only when child 0 of parameter 18 equals 0x0B.
 						// Par_Zeitformat uses the same condition, so the two are always shown and
 						// hidden together.
-						if (Application.Parameters[18].Parameters[0].Exists && System.Convert.ToInt64(Application.Parameters[18].Parameters[0].ParameterValue) == 0x0B)
+						if (Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal7].Parameters[(int)Pag_Kanal7.ParameterIndex.Par_Objekttyp].Exists && System.Convert.ToInt64(Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal7].Parameters[(int)Pag_Kanal7.ParameterIndex.Par_Objekttyp].ParameterValue) == 0x0B)
 						{
 							return true;
 						}
@@ -753,7 +753,7 @@ namespace MELMENEX.toolB.ProductDatabase
 					{
 						// This uses the same rule as Par_AusgabeWochentag: the parameter exists
 						// only for the value 0x0B in child 0 of parameter 18.
-						if (Application.Parameters[18].Parameters[0].Exists && System.Convert.ToInt64(Application.Parameters[18].Parameters[0].ParameterValue) == 0x0B)
+						if (Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal7].Parameters[(int)Pag_Kanal7.ParameterIndex.Par_Objekttyp].Exists && System.Convert.ToInt64(Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal7].Parameters[(int)Pag_Kanal7.ParameterIndex.Par_Objekttyp].ParameterValue) == 0x0B)
 						{
 							return true;
 						}
@@ -852,7 +852,7 @@ namespace MELMENEX.toolB.ProductDatabase
 						// The parameter exists only for the value 0x0A. Par_AusgabeWochentag and
 						// Par_Zeitformat need 0x0B, so this parameter is never shown at the same
 						// time as those two.
-						if (Application.Parameters[18].Parameters[0].Exists && System.Convert.ToInt64(Application.Parameters[18].Parameters[0].ParameterValue) == 0x0A)
+						if (Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal7].Parameters[(int)Pag_Kanal7.ParameterIndex.Par_Objekttyp].Exists && System.Convert.ToInt64(Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal7].Parameters[(int)Pag_Kanal7.ParameterIndex.Par_Objekttyp].ParameterValue) == 0x0A)
 						{
 							return true;
 						}
@@ -949,7 +949,7 @@ namespace MELMENEX.toolB.ProductDatabase
 					// than 7 shifted left by that parameter's own Shift. For example, with Shift 0
 					// the threshold is 7, so a value of 8 or more shows the page. With Shift 2 the
 					// threshold is 7 << 2 = 28, so a value of 29 or more is needed.
-					if (Application.Parameters[11].Parameters[0].Exists && System.Convert.ToInt64(Application.Parameters[11].Parameters[0].ParameterValue) > (7 << Application.Parameters[11].Parameters[0].Shift))
+					if (Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_AnzahlKanaele].Exists && System.Convert.ToInt64(Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_AnzahlKanaele].ParameterValue) > (7 << Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_AnzahlKanaele].Shift))
 					{
 						return true;
 					}
@@ -1160,7 +1160,7 @@ namespace MELMENEX.toolB.ProductDatabase
 						// The parameter exists when child 0 of parameter 19 exists and equals 0x04
 						// or 0x07. Because && binds tighter than ||, each pair is evaluated as a
 						// unit. For example, 0x04 shows the field, while 0x05 or 0x00 hide it.
-						if (Application.Parameters[19].Parameters[0].Exists && System.Convert.ToInt64(Application.Parameters[19].Parameters[0].ParameterValue) == 0x04 || Application.Parameters[19].Parameters[0].Exists && System.Convert.ToInt64(Application.Parameters[19].Parameters[0].ParameterValue) == 0x07)
+						if (Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal8].Parameters[(int)Pag_Kanal8.ParameterIndex.Par_Objekttyp].Exists && System.Convert.ToInt64(Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal8].Parameters[(int)Pag_Kanal8.ParameterIndex.Par_Objekttyp].ParameterValue) == 0x04 || Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal8].Parameters[(int)Pag_Kanal8.ParameterIndex.Par_Objekttyp].Exists && System.Convert.ToInt64(Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal8].Parameters[(int)Pag_Kanal8.ParameterIndex.Par_Objekttyp].ParameterValue) == 0x07)
 						{
 							return true;
 						}
@@ -1252,7 +1252,7 @@ namespace MELMENEX.toolB.ProductDatabase
 						// 19 instead of 18. The parameter exists when child 0 exists and holds
 						// 0x02, 0x03, 0x04, 0x05, 0x06, 0x07, 0x08 or 0x09. For example, 0x00 or
 						// 0x01 hide it and 0x06 shows it.
-						if (Application.Parameters[19].Parameters[0].Exists && System.Convert.ToInt64(Application.Parameters[19].Parameters[0].ParameterValue) == 0x02 || Application.Parameters[19].Parameters[0].Exists && System.Convert.ToInt64(Application.Parameters[19].Parameters[0].ParameterValue) == 0x03 || Application.Parameters[19].Parameters[0].Exists && System.Convert.ToInt64(Application.Parameters[19].Parameters[0].ParameterValue) == 0x05 || Application.Parameters[19].Parameters[0].Exists && System.Convert.ToInt64(Application.Parameters[19].Parameters[0].ParameterValue) == 0x06 || Application.Parameters[19].Parameters[0].Exists && System.Convert.ToInt64(Application.Parameters[19].Parameters[0].ParameterValue) == 0x04 || Application.Parameters[19].Parameters[0].Exists && System.Convert.ToInt64(Application.Parameters[19].Parameters[0].ParameterValue) == 0x07 || Application.Parameters[19].Parameters[0].Exists && System.Convert.ToInt64(Application.Parameters[19].Parameters[0].ParameterValue) == 0x08 || Application.Parameters[19].Parameters[0].Exists && System.Convert.ToInt64(Application.Parameters[19].Parameters[0].ParameterValue) == 0x09)
+						if (Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal8].Parameters[(int)Pag_Kanal8.ParameterIndex.Par_Objekttyp].Exists && System.Convert.ToInt64(Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal8].Parameters[(int)Pag_Kanal8.ParameterIndex.Par_Objekttyp].ParameterValue) == 0x02 || Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal8].Parameters[(int)Pag_Kanal8.ParameterIndex.Par_Objekttyp].Exists && System.Convert.ToInt64(Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal8].Parameters[(int)Pag_Kanal8.ParameterIndex.Par_Objekttyp].ParameterValue) == 0x03 || Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal8].Parameters[(int)Pag_Kanal8.ParameterIndex.Par_Objekttyp].Exists && System.Convert.ToInt64(Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal8].Parameters[(int)Pag_Kanal8.ParameterIndex.Par_Objekttyp].ParameterValue) == 0x05 || Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal8].Parameters[(int)Pag_Kanal8.ParameterIndex.Par_Objekttyp].Exists && System.Convert.ToInt64(Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal8].Parameters[(int)Pag_Kanal8.ParameterIndex.Par_Objekttyp].ParameterValue) == 0x06 || Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal8].Parameters[(int)Pag_Kanal8.ParameterIndex.Par_Objekttyp].Exists && System.Convert.ToInt64(Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal8].Parameters[(int)Pag_Kanal8.ParameterIndex.Par_Objekttyp].ParameterValue) == 0x04 || Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal8].Parameters[(int)Pag_Kanal8.ParameterIndex.Par_Objekttyp].Exists && System.Convert.ToInt64(Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal8].Parameters[(int)Pag_Kanal8.ParameterIndex.Par_Objekttyp].ParameterValue) == 0x07 || Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal8].Parameters[(int)Pag_Kanal8.ParameterIndex.Par_Objekttyp].Exists && System.Convert.ToInt64(Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal8].Parameters[(int)Pag_Kanal8.ParameterIndex.Par_Objekttyp].ParameterValue) == 0x08 || Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal8].Parameters[(int)Pag_Kanal8.ParameterIndex.Par_Objekttyp].Exists && System.Convert.ToInt64(Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal8].Parameters[(int)Pag_Kanal8.ParameterIndex.Par_Objekttyp].ParameterValue) == 0x09)
 						{
 							return true;
 						}
@@ -1354,7 +1354,7 @@ namespace MELMENEX.toolB.ProductDatabase
 						// 0x01. Position 2 in Pag_Kanal8's array is Par_Beschreibung, which maps
 						// 0x01 to Text_Symbol. For example, a value of 0x00 keeps symbol selection
 						// hidden.
-						if (Application.Parameters[19].Parameters[2].Exists && System.Convert.ToInt64(Application.Parameters[19].Parameters[2].ParameterValue) == 0x01)
+						if (Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal8].Parameters[(int)Pag_Kanal8.ParameterIndex.Par_Beschreibung].Exists && System.Convert.ToInt64(Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal8].Parameters[(int)Pag_Kanal8.ParameterIndex.Par_Beschreibung].ParameterValue) == 0x01)
 						{
 							return true;
 						}

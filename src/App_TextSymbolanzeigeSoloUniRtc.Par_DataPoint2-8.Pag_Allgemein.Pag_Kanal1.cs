@@ -829,8 +829,8 @@ namespace MELMENEX.toolB.ProductDatabase
                         // The && checks Exists before reading the value, so the value of a hidden
                         // setting is never converted. Index 11 and its first child are fixed
                         // positions in the application's parameter array.
-                        if (Application.Parameters[11].Parameters[0].Exists
-                            && (System.Convert.ToInt64(Application.Parameters[11].Parameters[0].ParameterValue) > 0))
+                        if (Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_AnzahlKanaele].Exists
+                            && (System.Convert.ToInt64(Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_AnzahlKanaele].ParameterValue) > 0))
                         {
                             vResult = true;
                         }
@@ -935,8 +935,8 @@ namespace MELMENEX.toolB.ProductDatabase
                         bool vResult = false;
                         // A value of 0, or that setting being hidden, makes this return false. Any
                         // value of 1 or more makes it return true.
-                        if (Application.Parameters[11].Parameters[0].Exists
-                            && (System.Convert.ToInt64(Application.Parameters[11].Parameters[0].ParameterValue) > 0))
+                        if (Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_AnzahlKanaele].Exists
+                            && (System.Convert.ToInt64(Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_AnzahlKanaele].ParameterValue) > 0))
                         {
                             vResult = true;
                         }
@@ -1132,8 +1132,8 @@ namespace MELMENEX.toolB.ProductDatabase
                 {
                     // Short-circuit order avoids converting the value of a setting that does not
                     // exist. For example, a value of 0 gives false and hides every child below.
-                    if (Application.Parameters[11].Parameters[0].Exists &&
-                        System.Convert.ToInt64(Application.Parameters[11].Parameters[0].ParameterValue) > 0)
+                    if (Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_AnzahlKanaele].Exists &&
+                        System.Convert.ToInt64(Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_AnzahlKanaele].ParameterValue) > 0)
                     {
                         return true;
                     }
@@ -1341,10 +1341,10 @@ namespace MELMENEX.toolB.ProductDatabase
                     {
                         // Both operands repeat the Exists check before converting, so each
                         // comparison reads the value only when the setting exists.
-                        if ((Application.Parameters[12].Parameters[0].Exists
-                             && System.Convert.ToInt64(Application.Parameters[12].Parameters[0].ParameterValue) == 0x04)
-                            || (Application.Parameters[12].Parameters[0].Exists
-                                && System.Convert.ToInt64(Application.Parameters[12].Parameters[0].ParameterValue) ==
+                        if ((Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal1].Parameters[(int)Pag_Kanal1.ParameterIndex.Par_Objekttyp].Exists
+                             && System.Convert.ToInt64(Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal1].Parameters[(int)Pag_Kanal1.ParameterIndex.Par_Objekttyp].ParameterValue) == 0x04)
+                            || (Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal1].Parameters[(int)Pag_Kanal1.ParameterIndex.Par_Objekttyp].Exists
+                                && System.Convert.ToInt64(Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal1].Parameters[(int)Pag_Kanal1.ParameterIndex.Par_Objekttyp].ParameterValue) ==
                                 0x07))
                         {
                             return true;

@@ -201,8 +201,8 @@ namespace MELMENEX.toolB.ProductDatabase
                     // positive general value; with Shift 0, a value of 1 is enough. Because &&
                     // short-circuits, a parameter whose Exists is false is never converted.
                     // Convert.ToInt64 turns a null value into 0, which keeps the channel hidden.
-                    if (this.Application.Parameters[11].Parameters[0].Exists && Convert.ToInt64(this.Application.Parameters[11].Parameters[0].ParameterValue) > (0 << this.Application.Parameters[11].Parameters[0].Shift) &&
-                        this.Application.Parameters[12].Parameters[0].Exists && Convert.ToInt64(this.Application.Parameters[12].Parameters[0].ParameterValue) != 0)
+                    if (this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_AnzahlKanaele].Exists && Convert.ToInt64(this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_AnzahlKanaele].ParameterValue) > (0 << this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_AnzahlKanaele].Shift) &&
+                        this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal1].Parameters[(int)Pag_Kanal1.ParameterIndex.Par_Objekttyp].Exists && Convert.ToInt64(this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal1].Parameters[(int)Pag_Kanal1.ParameterIndex.Par_Objekttyp].ParameterValue) != 0)
                         return true;
                     // Any failed check hides the object, including a missing general or channel
                     // page.
@@ -220,7 +220,7 @@ namespace MELMENEX.toolB.ProductDatabase
 				{
 					// Each branch repeats the Exists check. When the channel page is absent, every
 					// comparison fails and the getter reaches the 1-bit default at the end.
-					if (this.Application.Parameters[12].Parameters[0].Exists && Convert.ToInt64(this.Application.Parameters[12].Parameters[0].ParameterValue) == 2)
+					if (this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal1].Parameters[(int)Pag_Kanal1.ParameterIndex.Par_Objekttyp].Exists && Convert.ToInt64(this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal1].Parameters[(int)Pag_Kanal1.ParameterIndex.Par_Objekttyp].ParameterValue) == 2)
 					{
 						// If the mapped data point type equals ObjectType.Empty, the getter
 						// returns base.Type instead. This branch therefore never hands out Empty
@@ -231,13 +231,13 @@ namespace MELMENEX.toolB.ProductDatabase
 						// second fallback.
 						return base.Type;
 					}
-					if (this.Application.Parameters[12].Parameters[0].Exists && Convert.ToInt64(this.Application.Parameters[12].Parameters[0].ParameterValue) == 3)
+					if (this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal1].Parameters[(int)Pag_Kanal1.ParameterIndex.Par_Objekttyp].Exists && Convert.ToInt64(this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal1].Parameters[(int)Pag_Kanal1.ParameterIndex.Par_Objekttyp].ParameterValue) == 3)
 					{
 						if (DataPointType.DPT_Switch != ObjectType.Empty)
 							return DataPointType.DPT_Switch;
 						return base.Type;
 					}
-					if (this.Application.Parameters[12].Parameters[0].Exists && Convert.ToInt64(this.Application.Parameters[12].Parameters[0].ParameterValue) == 4)
+					if (this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal1].Parameters[(int)Pag_Kanal1.ParameterIndex.Par_Objekttyp].Exists && Convert.ToInt64(this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal1].Parameters[(int)Pag_Kanal1.ParameterIndex.Par_Objekttyp].ParameterValue) == 4)
 					{
 						// Example: a channel-one value of 4 fails the checks for 2 and 3, lands
 						// here and reports DPT_Scaling.
@@ -245,19 +245,19 @@ namespace MELMENEX.toolB.ProductDatabase
 							return DataPointType.DPT_Scaling;
 						return base.Type;
 					}
-					if (this.Application.Parameters[12].Parameters[0].Exists && Convert.ToInt64(this.Application.Parameters[12].Parameters[0].ParameterValue) == 5)
+					if (this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal1].Parameters[(int)Pag_Kanal1.ParameterIndex.Par_Objekttyp].Exists && Convert.ToInt64(this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal1].Parameters[(int)Pag_Kanal1.ParameterIndex.Par_Objekttyp].ParameterValue) == 5)
 					{
 						if (DataPointType.DPT_Value_1_Ucount != ObjectType.Empty)
 							return DataPointType.DPT_Value_1_Ucount;
 						return base.Type;
 					}
-					if (this.Application.Parameters[12].Parameters[0].Exists && Convert.ToInt64(this.Application.Parameters[12].Parameters[0].ParameterValue) == 6)
+					if (this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal1].Parameters[(int)Pag_Kanal1.ParameterIndex.Par_Objekttyp].Exists && Convert.ToInt64(this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal1].Parameters[(int)Pag_Kanal1.ParameterIndex.Par_Objekttyp].ParameterValue) == 6)
 					{
 						if (DataPointType.DPT_Percent_V8 != ObjectType.Empty)
 							return DataPointType.DPT_Percent_V8;
 						return base.Type;
 					}
-					if (this.Application.Parameters[12].Parameters[0].Exists && Convert.ToInt64(this.Application.Parameters[12].Parameters[0].ParameterValue) == 7)
+					if (this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal1].Parameters[(int)Pag_Kanal1.ParameterIndex.Par_Objekttyp].Exists && Convert.ToInt64(this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal1].Parameters[(int)Pag_Kanal1.ParameterIndex.Par_Objekttyp].ParameterValue) == 7)
 					{
 						if (DataPointType.DPT_Value_4_Ucount != ObjectType.Empty)
 							return DataPointType.DPT_Value_4_Ucount;
@@ -266,31 +266,31 @@ namespace MELMENEX.toolB.ProductDatabase
 					// The values 7, 8 and 9 select widths and signedness that differ from their
 					// neighbours. When changing the table, keep every value paired with the same
 					// type in all channel objects.
-					if (this.Application.Parameters[12].Parameters[0].Exists && Convert.ToInt64(this.Application.Parameters[12].Parameters[0].ParameterValue) == 8)
+					if (this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal1].Parameters[(int)Pag_Kanal1.ParameterIndex.Par_Objekttyp].Exists && Convert.ToInt64(this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal1].Parameters[(int)Pag_Kanal1.ParameterIndex.Par_Objekttyp].ParameterValue) == 8)
 					{
 						if (DataPointType.DPT_Value_2_Ucount != ObjectType.Empty)
 							return DataPointType.DPT_Value_2_Ucount;
 						return base.Type;
 					}
-					if (this.Application.Parameters[12].Parameters[0].Exists && Convert.ToInt64(this.Application.Parameters[12].Parameters[0].ParameterValue) == 9)
+					if (this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal1].Parameters[(int)Pag_Kanal1.ParameterIndex.Par_Objekttyp].Exists && Convert.ToInt64(this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal1].Parameters[(int)Pag_Kanal1.ParameterIndex.Par_Objekttyp].ParameterValue) == 9)
 					{
 						if (DataPointType.DPT_Value_2_Count != ObjectType.Empty)
 							return DataPointType.DPT_Value_2_Count;
 						return base.Type;
 					}
-					if (this.Application.Parameters[12].Parameters[0].Exists && Convert.ToInt64(this.Application.Parameters[12].Parameters[0].ParameterValue) == 10)
+					if (this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal1].Parameters[(int)Pag_Kanal1.ParameterIndex.Par_Objekttyp].Exists && Convert.ToInt64(this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal1].Parameters[(int)Pag_Kanal1.ParameterIndex.Par_Objekttyp].ParameterValue) == 10)
 					{
 						if (DataPointType.DPT_Value_1_Count != ObjectType.Empty)
 							return DataPointType.DPT_Value_1_Count;
 						return base.Type;
 					}
-					if (this.Application.Parameters[12].Parameters[0].Exists && Convert.ToInt64(this.Application.Parameters[12].Parameters[0].ParameterValue) == 11)
+					if (this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal1].Parameters[(int)Pag_Kanal1.ParameterIndex.Par_Objekttyp].Exists && Convert.ToInt64(this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal1].Parameters[(int)Pag_Kanal1.ParameterIndex.Par_Objekttyp].ParameterValue) == 11)
 					{
 						if (DataPointType.DPT_Angle != ObjectType.Empty)
 							return DataPointType.DPT_Angle;
 						return base.Type;
 					}
-					if (this.Application.Parameters[12].Parameters[0].Exists && Convert.ToInt64(this.Application.Parameters[12].Parameters[0].ParameterValue) == 12)
+					if (this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal1].Parameters[(int)Pag_Kanal1.ParameterIndex.Par_Objekttyp].Exists && Convert.ToInt64(this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal1].Parameters[(int)Pag_Kanal1.ParameterIndex.Par_Objekttyp].ParameterValue) == 12)
 					{
 						if (DataPointType.DPT_Value_4_Count != ObjectType.Empty)
 							return DataPointType.DPT_Value_4_Count;
@@ -350,8 +350,8 @@ namespace MELMENEX.toolB.ProductDatabase
                     // With Shift 0, a general value of 2 passes because 2 > 1, so channels one and
                     // two show. With Shift 4, the threshold becomes 1 << 4 = 16, so a value of 17
                     // or more is needed.
-                    if (this.Application.Parameters[11].Parameters[0].Exists && Convert.ToInt64(this.Application.Parameters[11].Parameters[0].ParameterValue) > (1 << this.Application.Parameters[11].Parameters[0].Shift) &&
-                        this.Application.Parameters[13].Parameters[0].Exists && Convert.ToInt64(this.Application.Parameters[13].Parameters[0].ParameterValue) != 0)
+                    if (this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_AnzahlKanaele].Exists && Convert.ToInt64(this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_AnzahlKanaele].ParameterValue) > (1 << this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_AnzahlKanaele].Shift) &&
+                        this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal2].Parameters[(int)Pag_Kanal2.ParameterIndex.Par_Objekttyp].Exists && Convert.ToInt64(this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal2].Parameters[(int)Pag_Kanal2.ParameterIndex.Par_Objekttyp].ParameterValue) != 0)
                         return true;
                     return false;
                 }
@@ -367,67 +367,67 @@ namespace MELMENEX.toolB.ProductDatabase
 				{
 					// Example: a value of 3 fails the first check and returns DPT_Switch from the
 					// second branch.
-					if (this.Application.Parameters[13].Parameters[0].Exists && Convert.ToInt64(this.Application.Parameters[13].Parameters[0].ParameterValue) == 2)
+					if (this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal2].Parameters[(int)Pag_Kanal2.ParameterIndex.Par_Objekttyp].Exists && Convert.ToInt64(this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal2].Parameters[(int)Pag_Kanal2.ParameterIndex.Par_Objekttyp].ParameterValue) == 2)
 					{
 						if (DataPointType.DPT_Bool != ObjectType.Empty)
 							return DataPointType.DPT_Bool;
 						return base.Type;
 					}
-					if (this.Application.Parameters[13].Parameters[0].Exists && Convert.ToInt64(this.Application.Parameters[13].Parameters[0].ParameterValue) == 3)
+					if (this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal2].Parameters[(int)Pag_Kanal2.ParameterIndex.Par_Objekttyp].Exists && Convert.ToInt64(this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal2].Parameters[(int)Pag_Kanal2.ParameterIndex.Par_Objekttyp].ParameterValue) == 3)
 					{
 						if (DataPointType.DPT_Switch != ObjectType.Empty)
 							return DataPointType.DPT_Switch;
 						return base.Type;
 					}
-					if (this.Application.Parameters[13].Parameters[0].Exists && Convert.ToInt64(this.Application.Parameters[13].Parameters[0].ParameterValue) == 4)
+					if (this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal2].Parameters[(int)Pag_Kanal2.ParameterIndex.Par_Objekttyp].Exists && Convert.ToInt64(this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal2].Parameters[(int)Pag_Kanal2.ParameterIndex.Par_Objekttyp].ParameterValue) == 4)
 					{
 						if (DataPointType.DPT_Scaling != ObjectType.Empty)
 							return DataPointType.DPT_Scaling;
 						return base.Type;
 					}
-					if (this.Application.Parameters[13].Parameters[0].Exists && Convert.ToInt64(this.Application.Parameters[13].Parameters[0].ParameterValue) == 5)
+					if (this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal2].Parameters[(int)Pag_Kanal2.ParameterIndex.Par_Objekttyp].Exists && Convert.ToInt64(this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal2].Parameters[(int)Pag_Kanal2.ParameterIndex.Par_Objekttyp].ParameterValue) == 5)
 					{
 						if (DataPointType.DPT_Value_1_Ucount != ObjectType.Empty)
 							return DataPointType.DPT_Value_1_Ucount;
 						return base.Type;
 					}
-					if (this.Application.Parameters[13].Parameters[0].Exists && Convert.ToInt64(this.Application.Parameters[13].Parameters[0].ParameterValue) == 6)
+					if (this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal2].Parameters[(int)Pag_Kanal2.ParameterIndex.Par_Objekttyp].Exists && Convert.ToInt64(this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal2].Parameters[(int)Pag_Kanal2.ParameterIndex.Par_Objekttyp].ParameterValue) == 6)
 					{
 						if (DataPointType.DPT_Percent_V8 != ObjectType.Empty)
 							return DataPointType.DPT_Percent_V8;
 						return base.Type;
 					}
-					if (this.Application.Parameters[13].Parameters[0].Exists && Convert.ToInt64(this.Application.Parameters[13].Parameters[0].ParameterValue) == 7)
+					if (this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal2].Parameters[(int)Pag_Kanal2.ParameterIndex.Par_Objekttyp].Exists && Convert.ToInt64(this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal2].Parameters[(int)Pag_Kanal2.ParameterIndex.Par_Objekttyp].ParameterValue) == 7)
 					{
 						if (DataPointType.DPT_Value_4_Ucount != ObjectType.Empty)
 							return DataPointType.DPT_Value_4_Ucount;
 						return base.Type;
 					}
-					if (this.Application.Parameters[13].Parameters[0].Exists && Convert.ToInt64(this.Application.Parameters[13].Parameters[0].ParameterValue) == 8)
+					if (this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal2].Parameters[(int)Pag_Kanal2.ParameterIndex.Par_Objekttyp].Exists && Convert.ToInt64(this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal2].Parameters[(int)Pag_Kanal2.ParameterIndex.Par_Objekttyp].ParameterValue) == 8)
 					{
 						if (DataPointType.DPT_Value_2_Ucount != ObjectType.Empty)
 							return DataPointType.DPT_Value_2_Ucount;
 						return base.Type;
 					}
-					if (this.Application.Parameters[13].Parameters[0].Exists && Convert.ToInt64(this.Application.Parameters[13].Parameters[0].ParameterValue) == 9)
+					if (this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal2].Parameters[(int)Pag_Kanal2.ParameterIndex.Par_Objekttyp].Exists && Convert.ToInt64(this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal2].Parameters[(int)Pag_Kanal2.ParameterIndex.Par_Objekttyp].ParameterValue) == 9)
 					{
 						if (DataPointType.DPT_Value_2_Count != ObjectType.Empty)
 							return DataPointType.DPT_Value_2_Count;
 						return base.Type;
 					}
-					if (this.Application.Parameters[13].Parameters[0].Exists && Convert.ToInt64(this.Application.Parameters[13].Parameters[0].ParameterValue) == 10)
+					if (this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal2].Parameters[(int)Pag_Kanal2.ParameterIndex.Par_Objekttyp].Exists && Convert.ToInt64(this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal2].Parameters[(int)Pag_Kanal2.ParameterIndex.Par_Objekttyp].ParameterValue) == 10)
 					{
 						if (DataPointType.DPT_Value_1_Count != ObjectType.Empty)
 							return DataPointType.DPT_Value_1_Count;
 						return base.Type;
 					}
-					if (this.Application.Parameters[13].Parameters[0].Exists && Convert.ToInt64(this.Application.Parameters[13].Parameters[0].ParameterValue) == 11)
+					if (this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal2].Parameters[(int)Pag_Kanal2.ParameterIndex.Par_Objekttyp].Exists && Convert.ToInt64(this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal2].Parameters[(int)Pag_Kanal2.ParameterIndex.Par_Objekttyp].ParameterValue) == 11)
 					{
 						if (DataPointType.DPT_Angle != ObjectType.Empty)
 							return DataPointType.DPT_Angle;
 						return base.Type;
 					}
-					if (this.Application.Parameters[13].Parameters[0].Exists && Convert.ToInt64(this.Application.Parameters[13].Parameters[0].ParameterValue) == 12)
+					if (this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal2].Parameters[(int)Pag_Kanal2.ParameterIndex.Par_Objekttyp].Exists && Convert.ToInt64(this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal2].Parameters[(int)Pag_Kanal2.ParameterIndex.Par_Objekttyp].ParameterValue) == 12)
 					{
 						if (DataPointType.DPT_Value_4_Count != ObjectType.Empty)
 							return DataPointType.DPT_Value_4_Count;
@@ -484,8 +484,8 @@ namespace MELMENEX.toolB.ProductDatabase
                 {
                     // With Shift 0, a general value of 2 shows channels one and two but hides this
                     // one, since 2 > 2 is false. A value of 3 brings it in.
-                    if (this.Application.Parameters[11].Parameters[0].Exists && Convert.ToInt64(this.Application.Parameters[11].Parameters[0].ParameterValue) > (2 << this.Application.Parameters[11].Parameters[0].Shift) &&
-                        this.Application.Parameters[14].Parameters[0].Exists && Convert.ToInt64(this.Application.Parameters[14].Parameters[0].ParameterValue) != 0)
+                    if (this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_AnzahlKanaele].Exists && Convert.ToInt64(this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_AnzahlKanaele].ParameterValue) > (2 << this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_AnzahlKanaele].Shift) &&
+                        this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal3].Parameters[(int)Pag_Kanal3.ParameterIndex.Par_Objekttyp].Exists && Convert.ToInt64(this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal3].Parameters[(int)Pag_Kanal3.ParameterIndex.Par_Objekttyp].ParameterValue) != 0)
                         return true;
                     return false;
                 }
@@ -499,67 +499,67 @@ namespace MELMENEX.toolB.ProductDatabase
 			{
 				get
 				{
-					if (this.Application.Parameters[14].Parameters[0].Exists && Convert.ToInt64(this.Application.Parameters[14].Parameters[0].ParameterValue) == 2)
+					if (this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal3].Parameters[(int)Pag_Kanal3.ParameterIndex.Par_Objekttyp].Exists && Convert.ToInt64(this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal3].Parameters[(int)Pag_Kanal3.ParameterIndex.Par_Objekttyp].ParameterValue) == 2)
 					{
 						if (DataPointType.DPT_Bool != ObjectType.Empty)
 							return DataPointType.DPT_Bool;
 						return base.Type;
 					}
-					if (this.Application.Parameters[14].Parameters[0].Exists && Convert.ToInt64(this.Application.Parameters[14].Parameters[0].ParameterValue) == 3)
+					if (this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal3].Parameters[(int)Pag_Kanal3.ParameterIndex.Par_Objekttyp].Exists && Convert.ToInt64(this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal3].Parameters[(int)Pag_Kanal3.ParameterIndex.Par_Objekttyp].ParameterValue) == 3)
 					{
 						if (DataPointType.DPT_Switch != ObjectType.Empty)
 							return DataPointType.DPT_Switch;
 						return base.Type;
 					}
-					if (this.Application.Parameters[14].Parameters[0].Exists && Convert.ToInt64(this.Application.Parameters[14].Parameters[0].ParameterValue) == 4)
+					if (this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal3].Parameters[(int)Pag_Kanal3.ParameterIndex.Par_Objekttyp].Exists && Convert.ToInt64(this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal3].Parameters[(int)Pag_Kanal3.ParameterIndex.Par_Objekttyp].ParameterValue) == 4)
 					{
 						if (DataPointType.DPT_Scaling != ObjectType.Empty)
 							return DataPointType.DPT_Scaling;
 						return base.Type;
 					}
-					if (this.Application.Parameters[14].Parameters[0].Exists && Convert.ToInt64(this.Application.Parameters[14].Parameters[0].ParameterValue) == 5)
+					if (this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal3].Parameters[(int)Pag_Kanal3.ParameterIndex.Par_Objekttyp].Exists && Convert.ToInt64(this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal3].Parameters[(int)Pag_Kanal3.ParameterIndex.Par_Objekttyp].ParameterValue) == 5)
 					{
 						if (DataPointType.DPT_Value_1_Ucount != ObjectType.Empty)
 							return DataPointType.DPT_Value_1_Ucount;
 						return base.Type;
 					}
-					if (this.Application.Parameters[14].Parameters[0].Exists && Convert.ToInt64(this.Application.Parameters[14].Parameters[0].ParameterValue) == 6)
+					if (this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal3].Parameters[(int)Pag_Kanal3.ParameterIndex.Par_Objekttyp].Exists && Convert.ToInt64(this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal3].Parameters[(int)Pag_Kanal3.ParameterIndex.Par_Objekttyp].ParameterValue) == 6)
 					{
 						if (DataPointType.DPT_Percent_V8 != ObjectType.Empty)
 							return DataPointType.DPT_Percent_V8;
 						return base.Type;
 					}
-					if (this.Application.Parameters[14].Parameters[0].Exists && Convert.ToInt64(this.Application.Parameters[14].Parameters[0].ParameterValue) == 7)
+					if (this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal3].Parameters[(int)Pag_Kanal3.ParameterIndex.Par_Objekttyp].Exists && Convert.ToInt64(this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal3].Parameters[(int)Pag_Kanal3.ParameterIndex.Par_Objekttyp].ParameterValue) == 7)
 					{
 						if (DataPointType.DPT_Value_4_Ucount != ObjectType.Empty)
 							return DataPointType.DPT_Value_4_Ucount;
 						return base.Type;
 					}
-					if (this.Application.Parameters[14].Parameters[0].Exists && Convert.ToInt64(this.Application.Parameters[14].Parameters[0].ParameterValue) == 8)
+					if (this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal3].Parameters[(int)Pag_Kanal3.ParameterIndex.Par_Objekttyp].Exists && Convert.ToInt64(this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal3].Parameters[(int)Pag_Kanal3.ParameterIndex.Par_Objekttyp].ParameterValue) == 8)
 					{
 						if (DataPointType.DPT_Value_2_Ucount != ObjectType.Empty)
 							return DataPointType.DPT_Value_2_Ucount;
 						return base.Type;
 					}
-					if (this.Application.Parameters[14].Parameters[0].Exists && Convert.ToInt64(this.Application.Parameters[14].Parameters[0].ParameterValue) == 9)
+					if (this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal3].Parameters[(int)Pag_Kanal3.ParameterIndex.Par_Objekttyp].Exists && Convert.ToInt64(this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal3].Parameters[(int)Pag_Kanal3.ParameterIndex.Par_Objekttyp].ParameterValue) == 9)
 					{
 						if (DataPointType.DPT_Value_2_Count != ObjectType.Empty)
 							return DataPointType.DPT_Value_2_Count;
 						return base.Type;
 					}
-					if (this.Application.Parameters[14].Parameters[0].Exists && Convert.ToInt64(this.Application.Parameters[14].Parameters[0].ParameterValue) == 10)
+					if (this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal3].Parameters[(int)Pag_Kanal3.ParameterIndex.Par_Objekttyp].Exists && Convert.ToInt64(this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal3].Parameters[(int)Pag_Kanal3.ParameterIndex.Par_Objekttyp].ParameterValue) == 10)
 					{
 						if (DataPointType.DPT_Value_1_Count != ObjectType.Empty)
 							return DataPointType.DPT_Value_1_Count;
 						return base.Type;
 					}
-					if (this.Application.Parameters[14].Parameters[0].Exists && Convert.ToInt64(this.Application.Parameters[14].Parameters[0].ParameterValue) == 11)
+					if (this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal3].Parameters[(int)Pag_Kanal3.ParameterIndex.Par_Objekttyp].Exists && Convert.ToInt64(this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal3].Parameters[(int)Pag_Kanal3.ParameterIndex.Par_Objekttyp].ParameterValue) == 11)
 					{
 						if (DataPointType.DPT_Angle != ObjectType.Empty)
 							return DataPointType.DPT_Angle;
 						return base.Type;
 					}
-					if (this.Application.Parameters[14].Parameters[0].Exists && Convert.ToInt64(this.Application.Parameters[14].Parameters[0].ParameterValue) == 12)
+					if (this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal3].Parameters[(int)Pag_Kanal3.ParameterIndex.Par_Objekttyp].Exists && Convert.ToInt64(this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal3].Parameters[(int)Pag_Kanal3.ParameterIndex.Par_Objekttyp].ParameterValue) == 12)
 					{
 						if (DataPointType.DPT_Value_4_Count != ObjectType.Empty)
 							return DataPointType.DPT_Value_4_Count;
@@ -617,8 +617,8 @@ namespace MELMENEX.toolB.ProductDatabase
                 {
                     // With Shift 1, the threshold is 3 << 1 = 6, so the general value must be 7 or
                     // more. With Shift 0, any value of 4 or more shows this channel.
-                    if (this.Application.Parameters[11].Parameters[0].Exists && Convert.ToInt64(this.Application.Parameters[11].Parameters[0].ParameterValue) > (3 << this.Application.Parameters[11].Parameters[0].Shift) &&
-                        this.Application.Parameters[15].Parameters[0].Exists && Convert.ToInt64(this.Application.Parameters[15].Parameters[0].ParameterValue) != 0)
+                    if (this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_AnzahlKanaele].Exists && Convert.ToInt64(this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_AnzahlKanaele].ParameterValue) > (3 << this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Allgemein].Parameters[(int)Pag_Allgemein.ParameterIndex.Par_AnzahlKanaele].Shift) &&
+                        this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal4].Parameters[(int)Pag_Kanal4.ParameterIndex.Par_Objekttyp].Exists && Convert.ToInt64(this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal4].Parameters[(int)Pag_Kanal4.ParameterIndex.Par_Objekttyp].ParameterValue) != 0)
                         return true;
                     return false;
                 }
@@ -632,67 +632,67 @@ namespace MELMENEX.toolB.ProductDatabase
 			{
 				get
 				{
-					if (this.Application.Parameters[15].Parameters[0].Exists && Convert.ToInt64(this.Application.Parameters[15].Parameters[0].ParameterValue) == 2)
+					if (this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal4].Parameters[(int)Pag_Kanal4.ParameterIndex.Par_Objekttyp].Exists && Convert.ToInt64(this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal4].Parameters[(int)Pag_Kanal4.ParameterIndex.Par_Objekttyp].ParameterValue) == 2)
 					{
 						if (DataPointType.DPT_Bool != ObjectType.Empty)
 							return DataPointType.DPT_Bool;
 						return base.Type;
 					}
-					if (this.Application.Parameters[15].Parameters[0].Exists && Convert.ToInt64(this.Application.Parameters[15].Parameters[0].ParameterValue) == 3)
+					if (this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal4].Parameters[(int)Pag_Kanal4.ParameterIndex.Par_Objekttyp].Exists && Convert.ToInt64(this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal4].Parameters[(int)Pag_Kanal4.ParameterIndex.Par_Objekttyp].ParameterValue) == 3)
 					{
 						if (DataPointType.DPT_Switch != ObjectType.Empty)
 							return DataPointType.DPT_Switch;
 						return base.Type;
 					}
-					if (this.Application.Parameters[15].Parameters[0].Exists && Convert.ToInt64(this.Application.Parameters[15].Parameters[0].ParameterValue) == 4)
+					if (this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal4].Parameters[(int)Pag_Kanal4.ParameterIndex.Par_Objekttyp].Exists && Convert.ToInt64(this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal4].Parameters[(int)Pag_Kanal4.ParameterIndex.Par_Objekttyp].ParameterValue) == 4)
 					{
 						if (DataPointType.DPT_Scaling != ObjectType.Empty)
 							return DataPointType.DPT_Scaling;
 						return base.Type;
 					}
-					if (this.Application.Parameters[15].Parameters[0].Exists && Convert.ToInt64(this.Application.Parameters[15].Parameters[0].ParameterValue) == 5)
+					if (this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal4].Parameters[(int)Pag_Kanal4.ParameterIndex.Par_Objekttyp].Exists && Convert.ToInt64(this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal4].Parameters[(int)Pag_Kanal4.ParameterIndex.Par_Objekttyp].ParameterValue) == 5)
 					{
 						if (DataPointType.DPT_Value_1_Ucount != ObjectType.Empty)
 							return DataPointType.DPT_Value_1_Ucount;
 						return base.Type;
 					}
-					if (this.Application.Parameters[15].Parameters[0].Exists && Convert.ToInt64(this.Application.Parameters[15].Parameters[0].ParameterValue) == 6)
+					if (this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal4].Parameters[(int)Pag_Kanal4.ParameterIndex.Par_Objekttyp].Exists && Convert.ToInt64(this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal4].Parameters[(int)Pag_Kanal4.ParameterIndex.Par_Objekttyp].ParameterValue) == 6)
 					{
 						if (DataPointType.DPT_Percent_V8 != ObjectType.Empty)
 							return DataPointType.DPT_Percent_V8;
 						return base.Type;
 					}
-					if (this.Application.Parameters[15].Parameters[0].Exists && Convert.ToInt64(this.Application.Parameters[15].Parameters[0].ParameterValue) == 7)
+					if (this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal4].Parameters[(int)Pag_Kanal4.ParameterIndex.Par_Objekttyp].Exists && Convert.ToInt64(this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal4].Parameters[(int)Pag_Kanal4.ParameterIndex.Par_Objekttyp].ParameterValue) == 7)
 					{
 						if (DataPointType.DPT_Value_4_Ucount != ObjectType.Empty)
 							return DataPointType.DPT_Value_4_Ucount;
 						return base.Type;
 					}
-					if (this.Application.Parameters[15].Parameters[0].Exists && Convert.ToInt64(this.Application.Parameters[15].Parameters[0].ParameterValue) == 8)
+					if (this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal4].Parameters[(int)Pag_Kanal4.ParameterIndex.Par_Objekttyp].Exists && Convert.ToInt64(this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal4].Parameters[(int)Pag_Kanal4.ParameterIndex.Par_Objekttyp].ParameterValue) == 8)
 					{
 						if (DataPointType.DPT_Value_2_Ucount != ObjectType.Empty)
 							return DataPointType.DPT_Value_2_Ucount;
 						return base.Type;
 					}
-					if (this.Application.Parameters[15].Parameters[0].Exists && Convert.ToInt64(this.Application.Parameters[15].Parameters[0].ParameterValue) == 9)
+					if (this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal4].Parameters[(int)Pag_Kanal4.ParameterIndex.Par_Objekttyp].Exists && Convert.ToInt64(this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal4].Parameters[(int)Pag_Kanal4.ParameterIndex.Par_Objekttyp].ParameterValue) == 9)
 					{
 						if (DataPointType.DPT_Value_2_Count != ObjectType.Empty)
 							return DataPointType.DPT_Value_2_Count;
 						return base.Type;
 					}
-					if (this.Application.Parameters[15].Parameters[0].Exists && Convert.ToInt64(this.Application.Parameters[15].Parameters[0].ParameterValue) == 10)
+					if (this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal4].Parameters[(int)Pag_Kanal4.ParameterIndex.Par_Objekttyp].Exists && Convert.ToInt64(this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal4].Parameters[(int)Pag_Kanal4.ParameterIndex.Par_Objekttyp].ParameterValue) == 10)
 					{
 						if (DataPointType.DPT_Value_1_Count != ObjectType.Empty)
 							return DataPointType.DPT_Value_1_Count;
 						return base.Type;
 					}
-					if (this.Application.Parameters[15].Parameters[0].Exists && Convert.ToInt64(this.Application.Parameters[15].Parameters[0].ParameterValue) == 11)
+					if (this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal4].Parameters[(int)Pag_Kanal4.ParameterIndex.Par_Objekttyp].Exists && Convert.ToInt64(this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal4].Parameters[(int)Pag_Kanal4.ParameterIndex.Par_Objekttyp].ParameterValue) == 11)
 					{
 						if (DataPointType.DPT_Angle != ObjectType.Empty)
 							return DataPointType.DPT_Angle;
 						return base.Type;
 					}
-					if (this.Application.Parameters[15].Parameters[0].Exists && Convert.ToInt64(this.Application.Parameters[15].Parameters[0].ParameterValue) == 12)
+					if (this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal4].Parameters[(int)Pag_Kanal4.ParameterIndex.Par_Objekttyp].Exists && Convert.ToInt64(this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal4].Parameters[(int)Pag_Kanal4.ParameterIndex.Par_Objekttyp].ParameterValue) == 12)
 					{
 						if (DataPointType.DPT_Value_4_Count != ObjectType.Empty)
 							return DataPointType.DPT_Value_4_Count;
