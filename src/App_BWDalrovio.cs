@@ -59,9 +59,7 @@ namespace MELMENEX.toolB.ProductDatabase
         /// </summary>
         public static App_BWDalrovio Create(MELMENEX.toolB.ProductData.Channel channel)
         {
-            App_BWDalrovio app_BWSoloKomfort = new App_BWDalrovio(channel);
-
-            return app_BWSoloKomfort;
+            return new App_BWDalrovio(channel);
         }
 
         #region --- public overrides ---

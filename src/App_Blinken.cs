@@ -23,8 +23,7 @@ namespace MELMENEX.toolB.ProductDatabase
 
         public static App_Blinken Create(Channel channel)
         {
-            App_Blinken application = new App_Blinken(channel);
-            return application;
+            return new App_Blinken(channel);
         }
     }
 }

@@ -23,8 +23,7 @@ namespace MELMENEX.toolB.ProductDatabase
 
         public static App_DimmenWippeCMC Create(Channel channel)
         {
-            App_DimmenWippeCMC application = new App_DimmenWippeCMC(channel);
-            return application;
+            return new App_DimmenWippeCMC(channel);
         }
     }
 }

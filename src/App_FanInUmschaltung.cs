@@ -23,8 +23,7 @@ namespace MELMENEX.toolB.ProductDatabase
 
         public static App_FanInUmschaltung Create(Channel channel)
         {
-            App_FanInUmschaltung application = new App_FanInUmschaltung(channel);
-            return application;
+            return new App_FanInUmschaltung(channel);
         }
     }
 }

@@ -40,8 +40,7 @@ namespace MELMENEX.toolB.ProductDatabase
         /// </summary>
         public static App_Geraeteeinstellungen_solo_UniRtc Create(Channel channel)
         {
-            App_Geraeteeinstellungen_solo_UniRtc application = new App_Geraeteeinstellungen_solo_UniRtc(channel);
-            return application;
+            return new App_Geraeteeinstellungen_solo_UniRtc(channel);
         }
         #endregion
 

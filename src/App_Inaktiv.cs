@@ -25,8 +25,7 @@ namespace MELMENEX.toolB.ProductDatabase
 
         public static App_Inaktiv Create(Channel channel)
         {
-            App_Inaktiv application = new App_Inaktiv(channel);
-            return application;
+            return new App_Inaktiv(channel);
         }
 
         /// <summary>

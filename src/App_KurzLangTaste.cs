@@ -23,8 +23,7 @@ namespace MELMENEX.toolB.ProductDatabase
 
         public static App_KurzLangTaste Create(Channel channel)
         {
-            App_KurzLangTaste application = new App_KurzLangTaste(channel);
-            return application;
+            return new App_KurzLangTaste(channel);
         }
     }
 }

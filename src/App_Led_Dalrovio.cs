@@ -59,8 +59,7 @@ namespace MELMENEX.toolB.ProductDatabase
 		/// </summary>
 		public static App_Led_Dalrovio Create( Channel channel )
 		{
-			App_Led_Dalrovio application = new App_Led_Dalrovio( channel );
-			return application;
+			return new App_Led_Dalrovio( channel );
 		}
 
 		#endregion

@@ -23,8 +23,7 @@ namespace MELMENEX.toolB.ProductDatabase
 
         public static App_Lichtszenenaktor Create(Channel channel)
         {
-            App_Lichtszenenaktor application = new App_Lichtszenenaktor(channel);
-            return application;
+            return new App_Lichtszenenaktor(channel);
         }
     }
 }

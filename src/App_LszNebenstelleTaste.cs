@@ -23,8 +23,7 @@ namespace MELMENEX.toolB.ProductDatabase
 
         public static App_LszNebenstelleTaste Create(Channel channel)
         {
-            App_LszNebenstelleTaste application = new App_LszNebenstelleTaste(channel);
-            return application;
+            return new App_LszNebenstelleTaste(channel);
         }
     }
 }

@@ -23,8 +23,7 @@ namespace MELMENEX.toolB.ProductDatabase
 
         public static App_MehrfachTaste Create(Channel channel)
         {
-            App_MehrfachTaste application = new App_MehrfachTaste(channel);
-            return application;
+            return new App_MehrfachTaste(channel);
         }
     }
 }

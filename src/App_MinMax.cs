@@ -23,8 +23,7 @@ namespace MELMENEX.toolB.ProductDatabase
 
         public static App_MinMax Create(Channel channel)
         {
-            App_MinMax application = new App_MinMax(channel);
-            return application;
+            return new App_MinMax(channel);
         }
     }
 }

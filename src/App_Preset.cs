@@ -23,8 +23,7 @@ namespace MELMENEX.toolB.ProductDatabase
 
         public static App_Preset Create(Channel channel)
         {
-            App_Preset application = new App_Preset(channel);
-            return application;
+            return new App_Preset(channel);
         }
     }
 }

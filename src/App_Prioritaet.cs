@@ -23,8 +23,7 @@ namespace MELMENEX.toolB.ProductDatabase
 
         public static App_Prioritaet Create(Channel channel)
         {
-            App_Prioritaet application = new App_Prioritaet(channel);
-            return application;
+            return new App_Prioritaet(channel);
         }
     }
 }

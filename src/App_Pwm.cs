@@ -23,8 +23,7 @@ namespace MELMENEX.toolB.ProductDatabase
 
         public static App_Pwm Create(Channel channel)
         {
-            App_Pwm application = new App_Pwm(channel);
-            return application;
+            return new App_Pwm(channel);
         }
     }
 }

@@ -20,8 +20,7 @@ namespace MELMENEX.toolB.ProductDatabase
 
             public static Obj_Dummy1 Create(MELMENEX.toolB.ProductData.Application application)
             {
-                Obj_Dummy1 newApplication = new Obj_Dummy1(application);
-                return newApplication;
+                return new Obj_Dummy1(application);
             }
 
             public override bool Exists

@@ -19,8 +19,7 @@ namespace MELMENEX.toolB.ProductDatabase
 
             public static Obj_Dummy2 Create(MELMENEX.toolB.ProductData.Application application)
             {
-                Obj_Dummy2 newApplication = new Obj_Dummy2(application);
-                return newApplication;
+                return new Obj_Dummy2(application);
             }
 
             public override bool Exists

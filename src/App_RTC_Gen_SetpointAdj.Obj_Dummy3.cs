@@ -19,8 +19,7 @@ namespace MELMENEX.toolB.ProductDatabase
 
             public static Obj_Dummy3 Create(MELMENEX.toolB.ProductData.Application application)
             {
-                Obj_Dummy3 newApplication = new Obj_Dummy3(application);
-                return newApplication;
+                return new Obj_Dummy3(application);
             }
 
             public override bool Exists

@@ -21,8 +21,7 @@ namespace MELMENEX.toolB.ProductDatabase
 
             public static Obj_Dummy4 Create(MELMENEX.toolB.ProductData.Application application)
             {
-                Obj_Dummy4 newApplication = new Obj_Dummy4(application);
-                return newApplication;
+                return new Obj_Dummy4(application);
             }
 
             public override bool Exists

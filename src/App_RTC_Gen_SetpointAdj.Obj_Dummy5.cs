@@ -21,8 +21,7 @@ namespace MELMENEX.toolB.ProductDatabase
 
             public static Obj_Dummy5 Create(MELMENEX.toolB.ProductData.Application application)
             {
-                Obj_Dummy5 newApplication = new Obj_Dummy5(application);
-                return newApplication;
+                return new Obj_Dummy5(application);
             }
 
             public override bool Exists

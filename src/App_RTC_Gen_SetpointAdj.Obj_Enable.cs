@@ -22,8 +22,7 @@ namespace MELMENEX.toolB.ProductDatabase
 
             public static Obj_Enable Create(MELMENEX.toolB.ProductData.Application application)
             {
-                Obj_Enable newApplication = new Obj_Enable(application);
-                return newApplication;
+                return new Obj_Enable(application);
             }
 
             public override bool Exists

@@ -22,8 +22,7 @@ namespace MELMENEX.toolB.ProductDatabase
 
             public static Obj_ValueRequestUpDownSetpoint Create(MELMENEX.toolB.ProductData.Application application)
             {
-                Obj_ValueRequestUpDownSetpoint newApplication = new Obj_ValueRequestUpDownSetpoint(application);
-                return newApplication;
+                return new Obj_ValueRequestUpDownSetpoint(application);
             }
 
             public override bool Exists

@@ -20,8 +20,7 @@ namespace MELMENEX.toolB.ProductDatabase
 
             public static Obj_ValueResponseUpDownSetpoint Create(MELMENEX.toolB.ProductData.Application application)
             {
-                Obj_ValueResponseUpDownSetpoint newApplication = new Obj_ValueResponseUpDownSetpoint(application);
-                return newApplication;
+                return new Obj_ValueResponseUpDownSetpoint(application);
             }
 
             public override bool Exists

@@ -27,8 +27,7 @@ namespace MELMENEX.toolB.ProductDatabase
             /// </summary>
             public static Pag_ExtdFunctionality Create(MELMENEX.toolB.ProductData.Application application)
             {
-                Pag_ExtdFunctionality newParameter = new Pag_ExtdFunctionality(application);
-                return newParameter;
+                return new Pag_ExtdFunctionality(application);
             }
 
             public override bool Exists
@@ -81,8 +80,7 @@ namespace MELMENEX.toolB.ProductDatabase
 
                 public static Par_EnableDp Create(MELMENEX.toolB.ProductData.Parameter parameter)
                 {
-                    Par_EnableDp newParameter = new Par_EnableDp(parameter);
-                    return newParameter;
+                    return new Par_EnableDp(parameter);
                 }
 
                 public override bool Exists
@@ -111,8 +109,7 @@ namespace MELMENEX.toolB.ProductDatabase
 
                     public static Var_EnableDp Create()
                     {
-                        Var_EnableDp newVariable = new Var_EnableDp();
-                        return newVariable;
+                        return new Var_EnableDp();
                     }
                 }
             }
@@ -132,8 +129,7 @@ namespace MELMENEX.toolB.ProductDatabase
 
                 public static Par_EnableDpLogic Create(MELMENEX.toolB.ProductData.Parameter parameter)
                 {
-                    Par_EnableDpLogic newParameter = new Par_EnableDpLogic(parameter);
-                    return newParameter;
+                    return new Par_EnableDpLogic(parameter);
                 }
 
                 public override bool Exists
@@ -163,8 +159,7 @@ namespace MELMENEX.toolB.ProductDatabase
 
                     public static Var_EnableDpLogic Create()
                     {
-                        Var_EnableDpLogic newVariable = new Var_EnableDpLogic();
-                        return newVariable;
+                        return new Var_EnableDpLogic();
                     }
                 }
             }
@@ -186,8 +181,7 @@ namespace MELMENEX.toolB.ProductDatabase
 
                 public static Par_StateEnableDpAfterReset Create(MELMENEX.toolB.ProductData.Parameter parameter)
                 {
-                    Par_StateEnableDpAfterReset newParameter = new Par_StateEnableDpAfterReset(parameter);
-                    return newParameter;
+                    return new Par_StateEnableDpAfterReset(parameter);
                 }
 
                 public override bool Exists
@@ -214,8 +208,7 @@ namespace MELMENEX.toolB.ProductDatabase
 
                     public static Var_StateEnableDpAfterReset Create()
                     {
-                        Var_StateEnableDpAfterReset newVariable = new Var_StateEnableDpAfterReset();
-                        return newVariable;
+                        return new Var_StateEnableDpAfterReset();
                     }
                 }
             }
@@ -235,8 +228,7 @@ namespace MELMENEX.toolB.ProductDatabase
 
                 public static Par_ReadDpsAfterInit Create(MELMENEX.toolB.ProductData.Parameter parameter)
                 {
-                    Par_ReadDpsAfterInit newParameter = new Par_ReadDpsAfterInit(parameter);
-                    return newParameter;
+                    return new Par_ReadDpsAfterInit(parameter);
                 }
 
                 public override bool Exists
@@ -264,8 +256,7 @@ namespace MELMENEX.toolB.ProductDatabase
 
                     public static Var_ReadDpsAfterInit Create()
                     {
-                        Var_ReadDpsAfterInit newVariable = new Var_ReadDpsAfterInit();
-                        return newVariable;
+                        return new Var_ReadDpsAfterInit();
                     }
                 }
             }
@@ -285,8 +276,7 @@ namespace MELMENEX.toolB.ProductDatabase
 
                 public static Par_WaitSecReadDpsAfterInit Create(MELMENEX.toolB.ProductData.Parameter parameter)
                 {
-                    Par_WaitSecReadDpsAfterInit newParameter = new Par_WaitSecReadDpsAfterInit(parameter);
-                    return newParameter;
+                    return new Par_WaitSecReadDpsAfterInit(parameter);
                 }
 
                 public override bool Exists
@@ -311,8 +301,7 @@ namespace MELMENEX.toolB.ProductDatabase
 
                     public static Var_WaitSecReadDpsAfterInit Create()
                     {
-                        Var_WaitSecReadDpsAfterInit newVariable = new Var_WaitSecReadDpsAfterInit();
-                        return newVariable;
+                        return new Var_WaitSecReadDpsAfterInit();
                     }
                 }
             }

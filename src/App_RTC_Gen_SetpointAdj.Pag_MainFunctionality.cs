@@ -24,8 +24,7 @@ namespace MELMENEX.toolB.ProductDatabase
 
             public static Pag_MainFunctionality Create(MELMENEX.toolB.ProductData.Application application)
             {
-                Pag_MainFunctionality newParameter = new Pag_MainFunctionality(application);
-                return newParameter;
+                return new Pag_MainFunctionality(application);
             }
 
             public override MELMENEX.toolB.ProductData.Parameter[] Parameters
@@ -72,8 +71,7 @@ namespace MELMENEX.toolB.ProductDatabase
                 /// </summary>
                 public static Par_Dummy_Hide_Dummy_Datapoints Create(MELMENEX.toolB.ProductData.Parameter parameter)
                 {
-                    Par_Dummy_Hide_Dummy_Datapoints newParameter = new Par_Dummy_Hide_Dummy_Datapoints(parameter);
-                    return newParameter;
+                    return new Par_Dummy_Hide_Dummy_Datapoints(parameter);
                 }
 
                 public class Var_Dummy_Hide_Dummy_Datapoints : MELMENEX.toolB.ProductData.VariableEnum
@@ -90,8 +88,7 @@ namespace MELMENEX.toolB.ProductDatabase
 
                     public static Var_Dummy_Hide_Dummy_Datapoints Create()
                     {
-                        Var_Dummy_Hide_Dummy_Datapoints newVariable = new Var_Dummy_Hide_Dummy_Datapoints();
-                        return newVariable;
+                        return new Var_Dummy_Hide_Dummy_Datapoints();
                     }
                 }
             }
@@ -114,8 +111,7 @@ namespace MELMENEX.toolB.ProductDatabase
 
                 public static Par_RtcButtonFunctionality Create(MELMENEX.toolB.ProductData.Parameter parameter)
                 {
-                    Par_RtcButtonFunctionality newParameter = new Par_RtcButtonFunctionality(parameter);
-                    return newParameter;
+                    return new Par_RtcButtonFunctionality(parameter);
                 }
 
                 public class Var_RtcButtonFunctionality : MELMENEX.toolB.ProductData.VariableEnum
@@ -132,8 +128,7 @@ namespace MELMENEX.toolB.ProductDatabase
 
                     public static Var_RtcButtonFunctionality Create()
                     {
-                        Var_RtcButtonFunctionality newVariable = new Var_RtcButtonFunctionality();
-                        return newVariable;
+                        return new Var_RtcButtonFunctionality();
                     }
                 }
             }
@@ -152,8 +147,7 @@ namespace MELMENEX.toolB.ProductDatabase
 
                 public static Par_ValueUpDownConfig Create(MELMENEX.toolB.ProductData.Parameter parameter)
                 {
-                    Par_ValueUpDownConfig newParameter = new Par_ValueUpDownConfig(parameter);
-                    return newParameter;
+                    return new Par_ValueUpDownConfig(parameter);
                 }
 
                 public override bool Exists
@@ -182,8 +176,7 @@ namespace MELMENEX.toolB.ProductDatabase
 
                     public static Var_ValueUpDownConfig Create()
                     {
-                        Var_ValueUpDownConfig newVariable = new Var_ValueUpDownConfig();
-                        return newVariable;
+                        return new Var_ValueUpDownConfig();
                     }
                 }
             }
@@ -204,8 +197,7 @@ namespace MELMENEX.toolB.ProductDatabase
 
                 public static Par_ValueStartConfig Create(MELMENEX.toolB.ProductData.Parameter parameter)
                 {
-                    Par_ValueStartConfig newParameter = new Par_ValueStartConfig(parameter);
-                    return newParameter;
+                    return new Par_ValueStartConfig(parameter);
                 }
 
                 public override bool Exists
@@ -233,8 +225,7 @@ namespace MELMENEX.toolB.ProductDatabase
 
                     public static Var_ValueStartConfig Create()
                     {
-                        Var_ValueStartConfig newVariable = new Var_ValueStartConfig();
-                        return newVariable;
+                        return new Var_ValueStartConfig();
                     }
                 }
             }
@@ -255,8 +246,7 @@ namespace MELMENEX.toolB.ProductDatabase
 
                 public static Par_SetpAdj_MinValue Create(MELMENEX.toolB.ProductData.Parameter parameter)
                 {
-                    Par_SetpAdj_MinValue newParameter = new Par_SetpAdj_MinValue(parameter);
-                    return newParameter;
+                    return new Par_SetpAdj_MinValue(parameter);
                 }
 
                 public class Var_SetpAdj_MinValue : MELMENEX.toolB.ProductData.VariableSigned
@@ -270,8 +260,7 @@ namespace MELMENEX.toolB.ProductDatabase
 
                     public static Var_SetpAdj_MinValue Create()
                     {
-                        Var_SetpAdj_MinValue newVariable = new Var_SetpAdj_MinValue();
-                        return newVariable;
+                        return new Var_SetpAdj_MinValue();
                     }
                 }
             }
@@ -290,8 +279,7 @@ namespace MELMENEX.toolB.ProductDatabase
 
                 public static Par_SetpAdj_MaxValue Create(MELMENEX.toolB.ProductData.Parameter parameter)
                 {
-                    Par_SetpAdj_MaxValue newParameter = new Par_SetpAdj_MaxValue(parameter);
-                    return newParameter;
+                    return new Par_SetpAdj_MaxValue(parameter);
                 }
 
                 public class Var_SetpAdj_MaxValue : MELMENEX.toolB.ProductData.VariableSigned
@@ -303,8 +291,7 @@ namespace MELMENEX.toolB.ProductDatabase
 
                     public static Var_SetpAdj_MaxValue Create()
                     {
-                        Var_SetpAdj_MaxValue newVariable = new Var_SetpAdj_MaxValue();
-                        return newVariable;
+                        return new Var_SetpAdj_MaxValue();
                     }
                 }
             }
@@ -325,8 +312,7 @@ namespace MELMENEX.toolB.ProductDatabase
 
                 public static Par_Dummy_ExtdParameters Create(MELMENEX.toolB.ProductData.Parameter parameter)
                 {
-                    Par_Dummy_ExtdParameters newParameter = new Par_Dummy_ExtdParameters(parameter);
-                    return newParameter;
+                    return new Par_Dummy_ExtdParameters(parameter);
                 }
 
                 public override bool Exists
@@ -354,8 +340,7 @@ namespace MELMENEX.toolB.ProductDatabase
 
                     public static Var_Dummy_ExtdParameters Create()
                     {
-                        Var_Dummy_ExtdParameters newVariable = new Var_Dummy_ExtdParameters();
-                        return newVariable;
+                        return new Var_Dummy_ExtdParameters();
                     }
                 }
             }

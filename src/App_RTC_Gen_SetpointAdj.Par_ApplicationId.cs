@@ -19,8 +19,7 @@ namespace MELMENEX.toolB.ProductDatabase
 
             public static Par_ApplicationId Create(MELMENEX.toolB.ProductData.Application application)
             {
-                Par_ApplicationId newParameter = new Par_ApplicationId(application);
-                return newParameter;
+                return new Par_ApplicationId(application);
             }
 
             public class Var_ApplicationId : MELMENEX.toolB.ProductData.VariableUnSigned
@@ -32,8 +31,7 @@ namespace MELMENEX.toolB.ProductDatabase
 
                 public static Var_ApplicationId Create()
                 {
-                    Var_ApplicationId newVariable = new Var_ApplicationId();
-                    return newVariable;
+                    return new Var_ApplicationId();
                 }
             }
         }

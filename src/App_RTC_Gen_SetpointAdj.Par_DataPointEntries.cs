@@ -20,8 +20,7 @@ namespace MELMENEX.toolB.ProductDatabase
 
             public static Par_DataPointEntries Create(MELMENEX.toolB.ProductData.Application application)
             {
-                Par_DataPointEntries newParameter = new Par_DataPointEntries(application);
-                return newParameter;
+                return new Par_DataPointEntries(application);
             }
 
             public class Var_DataPointEntries : MELMENEX.toolB.ProductData.VariableUnSigned
@@ -33,8 +32,7 @@ namespace MELMENEX.toolB.ProductDatabase
 
                 public static Var_DataPointEntries Create()
                 {
-                    Var_DataPointEntries newVariable = new Var_DataPointEntries();
-                    return newVariable;
+                    return new Var_DataPointEntries();
                 }
             }
         }

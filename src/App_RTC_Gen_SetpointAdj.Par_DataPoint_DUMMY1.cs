@@ -17,8 +17,7 @@ namespace MELMENEX.toolB.ProductDatabase
 
             public static Par_DataPoint_DUMMY1 Create(MELMENEX.toolB.ProductData.Application application)
             {
-                Par_DataPoint_DUMMY1 newParameter = new Par_DataPoint_DUMMY1(application);
-                return newParameter;
+                return new Par_DataPoint_DUMMY1(application);
             }
 
             public class Var_DataPoint_DUMMY1 : MELMENEX.toolB.ProductData.VariableUnSigned
@@ -31,8 +30,7 @@ namespace MELMENEX.toolB.ProductDatabase
 
                 public static Var_DataPoint_DUMMY1 Create()
                 {
-                    Var_DataPoint_DUMMY1 newVariable = new Var_DataPoint_DUMMY1();
-                    return newVariable;
+                    return new Var_DataPoint_DUMMY1();
                 }
             }
         }

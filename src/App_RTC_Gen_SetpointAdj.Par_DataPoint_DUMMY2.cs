@@ -18,8 +18,7 @@ namespace MELMENEX.toolB.ProductDatabase
 
             public static Par_DataPoint_DUMMY2 Create(MELMENEX.toolB.ProductData.Application application)
             {
-                Par_DataPoint_DUMMY2 newParameter = new Par_DataPoint_DUMMY2(application);
-                return newParameter;
+                return new Par_DataPoint_DUMMY2(application);
             }
 
             public class Var_DataPoint_DUMMY2 : MELMENEX.toolB.ProductData.VariableUnSigned
@@ -31,8 +30,7 @@ namespace MELMENEX.toolB.ProductDatabase
 
                 public static Var_DataPoint_DUMMY2 Create()
                 {
-                    Var_DataPoint_DUMMY2 newVariable = new Var_DataPoint_DUMMY2();
-                    return newVariable;
+                    return new Var_DataPoint_DUMMY2();
                 }
             }
         }

@@ -16,8 +16,7 @@ namespace MELMENEX.toolB.ProductDatabase
 
             public static Par_DataPoint_DUMMY3 Create(MELMENEX.toolB.ProductData.Application application)
             {
-                Par_DataPoint_DUMMY3 newParameter = new Par_DataPoint_DUMMY3(application);
-                return newParameter;
+                return new Par_DataPoint_DUMMY3(application);
             }
 
             public class Var_DataPoint_DUMMY3 : MELMENEX.toolB.ProductData.VariableUnSigned
@@ -31,8 +30,7 @@ namespace MELMENEX.toolB.ProductDatabase
 
                 public static Var_DataPoint_DUMMY3 Create()
                 {
-                    Var_DataPoint_DUMMY3 newVariable = new Var_DataPoint_DUMMY3();
-                    return newVariable;
+                    return new Var_DataPoint_DUMMY3();
                 }
             }
         }

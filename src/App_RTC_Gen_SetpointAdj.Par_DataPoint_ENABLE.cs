@@ -18,8 +18,7 @@ namespace MELMENEX.toolB.ProductDatabase
 
             public static Par_DataPoint_ENABLE Create(MELMENEX.toolB.ProductData.Application application)
             {
-                Par_DataPoint_ENABLE newParameter = new Par_DataPoint_ENABLE(application);
-                return newParameter;
+                return new Par_DataPoint_ENABLE(application);
             }
 
             public class Var_DataPoint_ENABLE : MELMENEX.toolB.ProductData.VariableUnSigned
@@ -31,8 +30,7 @@ namespace MELMENEX.toolB.ProductDatabase
 
                 public static Var_DataPoint_ENABLE Create()
                 {
-                    Var_DataPoint_ENABLE newVariable = new Var_DataPoint_ENABLE();
-                    return newVariable;
+                    return new Var_DataPoint_ENABLE();
                 }
             }
         }

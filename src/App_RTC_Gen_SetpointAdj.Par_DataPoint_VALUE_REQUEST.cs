@@ -18,8 +18,7 @@ namespace MELMENEX.toolB.ProductDatabase
 
             public static Par_DataPoint_VALUE_REQUEST Create(MELMENEX.toolB.ProductData.Application application)
             {
-                Par_DataPoint_VALUE_REQUEST newParameter = new Par_DataPoint_VALUE_REQUEST(application);
-                return newParameter;
+                return new Par_DataPoint_VALUE_REQUEST(application);
             }
 
             public class Var_DataPoint_VALUE_REQUEST : MELMENEX.toolB.ProductData.VariableUnSigned
@@ -31,8 +30,7 @@ namespace MELMENEX.toolB.ProductDatabase
 
                 public static Var_DataPoint_VALUE_REQUEST Create()
                 {
-                    Var_DataPoint_VALUE_REQUEST newVariable = new Var_DataPoint_VALUE_REQUEST();
-                    return newVariable;
+                    return new Var_DataPoint_VALUE_REQUEST();
                 }
             }
         }

@@ -18,8 +18,7 @@ namespace MELMENEX.toolB.ProductDatabase
 
             public static Par_DataPoint_VALUE_RESPONSE Create(MELMENEX.toolB.ProductData.Application application)
             {
-                Par_DataPoint_VALUE_RESPONSE newParameter = new Par_DataPoint_VALUE_RESPONSE(application);
-                return newParameter;
+                return new Par_DataPoint_VALUE_RESPONSE(application);
             }
 
             public class Var_DataPoint_VALUE_RESPONSE : MELMENEX.toolB.ProductData.VariableUnSigned
@@ -31,8 +30,7 @@ namespace MELMENEX.toolB.ProductDatabase
 
                 public static Var_DataPoint_VALUE_RESPONSE Create()
                 {
-                    Var_DataPoint_VALUE_RESPONSE newVariable = new Var_DataPoint_VALUE_RESPONSE();
-                    return newVariable;
+                    return new Var_DataPoint_VALUE_RESPONSE();
                 }
             }
         }

@@ -17,8 +17,7 @@ namespace MELMENEX.toolB.ProductDatabase
 
             public static Par_SizeOfConfigBlock Create(MELMENEX.toolB.ProductData.Application application)
             {
-                Par_SizeOfConfigBlock newParameter = new Par_SizeOfConfigBlock(application);
-                return newParameter;
+                return new Par_SizeOfConfigBlock(application);
             }
 
             public class Var_SizeOfConfigBlock : MELMENEX.toolB.ProductData.VariableUnSigned
@@ -31,8 +30,7 @@ namespace MELMENEX.toolB.ProductDatabase
 
                 public static Var_SizeOfConfigBlock Create()
                 {
-                    Var_SizeOfConfigBlock newVariable = new Var_SizeOfConfigBlock();
-                    return newVariable;
+                    return new Var_SizeOfConfigBlock();
                 }
             }
         }

@@ -19,8 +19,7 @@ namespace MELMENEX.toolB.ProductDatabase
 
         public static App_RTC_Gen_SetpointAdj Create(MELMENEX.toolB.ProductData.Channel channel)
         {
-            App_RTC_Gen_SetpointAdj newProduct = new App_RTC_Gen_SetpointAdj(channel);
-            return newProduct;
+            return new App_RTC_Gen_SetpointAdj(channel);
         }
 
         #region Config Block

@@ -23,8 +23,7 @@ namespace MELMENEX.toolB.ProductDatabase
 
         public static App_RTC_unified_01_6128_28 Create(Channel channel)
         {
-            App_RTC_unified_01_6128_28 application = new App_RTC_unified_01_6128_28(channel);
-            return application;
+            return new App_RTC_unified_01_6128_28(channel);
         }
     }
 }

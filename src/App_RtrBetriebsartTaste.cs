@@ -23,8 +23,7 @@ namespace MELMENEX.toolB.ProductDatabase
 
         public static App_RtrBetriebsartTaste Create(Channel channel)
         {
-            App_RtrBetriebsartTaste application = new App_RtrBetriebsartTaste(channel);
-            return application;
+            return new App_RtrBetriebsartTaste(channel);
         }
     }
 }

@@ -23,8 +23,7 @@ namespace MELMENEX.toolB.ProductDatabase
 
         public static App_SchaltenWippe Create(Channel channel)
         {
-            App_SchaltenWippe application = new App_SchaltenWippe(channel);
-            return application;
+            return new App_SchaltenWippe(channel);
         }
     }
 }

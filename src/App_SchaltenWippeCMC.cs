@@ -23,8 +23,7 @@ namespace MELMENEX.toolB.ProductDatabase
 
         public static App_SchaltenWippeCMC Create(Channel channel)
         {
-            App_SchaltenWippeCMC application = new App_SchaltenWippeCMC(channel);
-            return application;
+            return new App_SchaltenWippeCMC(channel);
         }
     }
 }

@@ -23,8 +23,7 @@ namespace MELMENEX.toolB.ProductDatabase
 
         public static App_SchwellwertHysterese Create(Channel channel)
         {
-            App_SchwellwertHysterese application = new App_SchwellwertHysterese(channel);
-            return application;
+            return new App_SchwellwertHysterese(channel);
         }
     }
 }

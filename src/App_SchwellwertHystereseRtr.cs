@@ -23,8 +23,7 @@ namespace MELMENEX.toolB.ProductDatabase
 
         public static App_SchwellwertHystereseRtr Create(Channel channel)
         {
-            App_SchwellwertHystereseRtr application = new App_SchwellwertHystereseRtr(channel);
-            return application;
+            return new App_SchwellwertHystereseRtr(channel);
         }
     }
 }

@@ -23,8 +23,7 @@ namespace MELMENEX.toolB.ProductDatabase
 
         public static App_Sequenz Create(Channel channel)
         {
-            App_Sequenz application = new App_Sequenz(channel);
-            return application;
+            return new App_Sequenz(channel);
         }
     }
 }

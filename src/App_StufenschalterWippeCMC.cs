@@ -23,8 +23,7 @@ namespace MELMENEX.toolB.ProductDatabase
 
         public static App_StufenschalterWippeCMC Create(Channel channel)
         {
-            App_StufenschalterWippeCMC application = new App_StufenschalterWippeCMC(channel);
-            return application;
+            return new App_StufenschalterWippeCMC(channel);
         }
     }
 }

@@ -50,13 +50,10 @@ namespace MELMENEX.toolB.ProductDatabase
           {
 
 
-              // _test is just another reference to this page, so assigning through it fills this
-              // instance's own cache.
-              Pag_Allgemein _test = this;
               // Array order is the contract: position 0 must stay Par_AnzahlKanaele, because
-              // ParameterIndex and the Exists tests elsewhere, which read Parameters[0] of a page,
+              // ParameterIndex and the Exists tests elsewhere, which read position 0 of a page,
               // depend on it.
-              _test.parameters = new MELMENEX.toolB.ProductData.Parameter[] 
+              parameters = new MELMENEX.toolB.ProductData.Parameter[] 
                                                               {
                                                                 Pag_Allgemein.Par_AnzahlKanaele.Create(this),
                                                                 Pag_Allgemein.Par_ScrollzeitTimeout.Create(this),
@@ -321,11 +318,10 @@ namespace MELMENEX.toolB.ProductDatabase
           {
 
 
-              Pag_Kanal1 _test = this;
               // Position 0 must stay Par_Objekttyp and position 2 Par_Beschreibung, since
               // Par_Anzahl_Kommastellen, Par_Beschreibung and Par_SymbolAuswahl read those
               // positions.
-              _test.parameters = new MELMENEX.toolB.ProductData.Parameter[] 
+              parameters = new MELMENEX.toolB.ProductData.Parameter[] 
                                                               {
                                                                 Pag_Kanal1.Par_Objekttyp.Create(this),
                                                                 Pag_Kanal1.Par_Anzahl_Kommastellen.Create(this),

@@ -23,8 +23,7 @@ namespace MELMENEX.toolB.ProductDatabase
 
         public static App_Tor Create(Channel channel)
         {
-            App_Tor application = new App_Tor(channel);
-            return application;
+            return new App_Tor(channel);
         }
     }
 }

@@ -23,8 +23,7 @@ namespace MELMENEX.toolB.ProductDatabase
 
         public static App_Verzoegerung Create(Channel channel)
         {
-            App_Verzoegerung application = new App_Verzoegerung(channel);
-            return application;
+            return new App_Verzoegerung(channel);
         }
     }
 }

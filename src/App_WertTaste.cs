@@ -23,8 +23,7 @@ namespace MELMENEX.toolB.ProductDatabase
 
         public static App_WertTaste Create(Channel channel)
         {
-            App_WertTaste application = new App_WertTaste(channel);
-            return application;
+            return new App_WertTaste(channel);
         }
     }
 }

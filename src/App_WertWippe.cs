@@ -23,8 +23,7 @@ namespace MELMENEX.toolB.ProductDatabase
 
         public static App_WertWippe Create(Channel channel)
         {
-            App_WertWippe application = new App_WertWippe(channel);
-            return application;
+            return new App_WertWippe(channel);
         }
     }
 }

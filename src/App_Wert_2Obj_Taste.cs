@@ -23,8 +23,7 @@ namespace MELMENEX.toolB.ProductDatabase
 
         public static App_Wert_2Obj_Taste Create(Channel channel)
         {
-            App_Wert_2Obj_Taste application = new App_Wert_2Obj_Taste(channel);
-            return application;
+            return new App_Wert_2Obj_Taste(channel);
         }
     }
 }

@@ -23,8 +23,7 @@ namespace MELMENEX.toolB.ProductDatabase
 
         public static App_WertdimmenWippeCMC Create(Channel channel)
         {
-            App_WertdimmenWippeCMC application = new App_WertdimmenWippeCMC(channel);
-            return application;
+            return new App_WertdimmenWippeCMC(channel);
         }
     }
 }

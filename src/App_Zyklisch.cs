@@ -23,8 +23,7 @@ namespace MELMENEX.toolB.ProductDatabase
 
         public static App_Zyklisch Create(Channel channel)
         {
-            App_Zyklisch application = new App_Zyklisch(channel);
-            return application;
+            return new App_Zyklisch(channel);
         }
     }
 }
