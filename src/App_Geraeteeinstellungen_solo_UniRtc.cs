@@ -46,7 +46,7 @@ namespace MELMENEX.toolB.ProductDatabase
 
         #region BasisAdressen
 		/// <summary>
-		/// Offset handed to the base class for the config block; its value equals the Baggage of
+		/// Offset handed to the base class for the config block; its value equals the AreaOffset of
 		/// Par_ApplicationID, and the note names the slot AppParam[11].
 		/// </summary>
 		protected override ushort ConfigBlockOffset
@@ -54,7 +54,7 @@ namespace MELMENEX.toolB.ProductDatabase
 			get { return 0x000B; } //AppParam[11]
 		}
 		/// <summary>
-		/// Offset of the config block size; it equals the Baggage of Par_SizeOfConfigBlock, and the
+		/// Offset of the config block size; it equals the AreaOffset of Par_SizeOfConfigBlock, and the
 		/// note names the slot AppParam[6].
 		/// </summary>
 		protected override ushort ConfigBlockSizeOffset
@@ -203,7 +203,7 @@ namespace MELMENEX.toolB.ProductDatabase
         }
         #region Par_DataPointEntries Anzahl der Objekte 2116
 		/// <summary>
-		/// Hidden unsigned parameter whose MaxValue 0xff matches the 0 to 0xff range of its
+		/// Unsigned parameter kept out of the database whose MaxValue 0xff matches the 0 to 0xff range of its
 		/// variable. It has no Exists override, so nothing in this class hides it.
 		/// </summary>
 		public class Par_DataPointEntries : Parameter
@@ -213,19 +213,19 @@ namespace MELMENEX.toolB.ProductDatabase
             {
                 Application = application;
                 Initialize(
-                      0x00000005,  // Baggage
+                      0x00000005,  // AreaOffset
                       AddressAttribute.None,  // AddrAttribute
-                      0x00000001,  // MemoryFlags
+                      0x00000001,  // Length
                       0x000000ff,  // MaxValue
-                      0x00,  // BitMask
-                      1, 
+                      0x00,  // TemplateIndex
+                      1, // DefaultValueObject
                       ParameterType.Unsigned,  // Type
                       Var_DataPointEntries.Create(), // Variable
-                      0,  // ExtFlags
-                      false,  // Visible
-                      0, // parameter number for dialog
+                      0,  // MaxIntervall
+                      false,  // CreateInDatabase
+                      0, // StringIndex
                       "Text_AnzahlderObjekte",// Text
-                      null);// Description
+                      null);// ImageName
             }
             
             public static Par_DataPointEntries Create(Application application)
@@ -259,8 +259,8 @@ namespace MELMENEX.toolB.ProductDatabase
 		#endregion Par_DataPointEntries
         #region Par_SizeOfConfigBlock Anzahl der Daten, die an das Display gesendet werden 2117
 		/// <summary>
-		/// Hidden unsigned parameter whose MaxValue 0xffff matches its 0 to 65535 range. Its
-		/// unlabeled argument 0x0e is the same as in Par_LengthParameterSet.
+		/// Unsigned parameter kept out of the database whose MaxValue 0xffff matches its 0 to 65535 range. Its
+		/// DefaultValueObject 0x0e is the same as in Par_LengthParameterSet.
 		/// </summary>
 		public class Par_SizeOfConfigBlock : Parameter
 		{ 
@@ -269,19 +269,19 @@ namespace MELMENEX.toolB.ProductDatabase
             {
                 Application = application;
                 Initialize(
-                      0x00000006,  // Baggage
+                      0x00000006,  // AreaOffset
                       AddressAttribute.None,  // AddrAttribute
-                      0x00000002,  // MemoryFlags
+                      0x00000002,  // Length
                       0x0000ffff,  // MaxValue
-                      0x00,  // BitMask
-					  0x0000000e, 
+                      0x00,  // TemplateIndex
+					  0x0000000e, // DefaultValueObject
                       ParameterType.Unsigned,  // Type
                       Var_SizeOfConfigBlock.Create(), // Variable
-                      0,  // ExtFlags
-                      false,  // Visible
-                      0, // parameter number for dialog
+                      0,  // MaxIntervall
+                      false,  // CreateInDatabase
+                      0, // StringIndex
                       "Text_AnzahlderDatendieandasDisplaygesendetwerden",// Text
-                      null);// Description
+                      null);// ImageName
             }
             
             public static Par_SizeOfConfigBlock Create(Application application)
@@ -314,7 +314,7 @@ namespace MELMENEX.toolB.ProductDatabase
 		#endregion Par_SizeOfConfigBlock
         #region Par_DataPoint_Displayhinterleuchtung  2119
 		/// <summary>
-		/// Hidden unsigned parameter with the widest range here, 0 to 0xffffff (24 bits). Its text
+		/// Unsigned parameter kept out of the database with the widest range here, 0 to 0xffffff (24 bits). Its text
 		/// key Text_ has no suffix, the same key Par_ApplicationID uses.
 		/// </summary>
 		public class Par_DataPoint_Displayhinterleuchtung : Parameter
@@ -324,19 +324,19 @@ namespace MELMENEX.toolB.ProductDatabase
             {
                 Application = application;
                 Initialize(
-                      0x00000008,  // Baggage
+                      0x00000008,  // AreaOffset
                       AddressAttribute.None,  // AddrAttribute
-                      0x00000003,  // MemoryFlags
+                      0x00000003,  // Length
                       0x00ffffff,  // MaxValue
-                      0x00,  // BitMask
-                      1, 
+                      0x00,  // TemplateIndex
+                      1, // DefaultValueObject
                       ParameterType.Unsigned,  // Type
                       Var_DataPoint_Displayhinterleuchtung.Create(), // Variable
-                      0,  // ExtFlags
-                      false,  // Visible
-                      0, // parameter number for dialog
+                      0,  // MaxIntervall
+                      false,  // CreateInDatabase
+                      0, // StringIndex
                       "Text_",// Text
-                      null);// Description
+                      null);// ImageName
             }
             
             public static Par_DataPoint_Displayhinterleuchtung Create(Application application)
@@ -370,7 +370,7 @@ namespace MELMENEX.toolB.ProductDatabase
 		#endregion Par_DataPoint_Displayhinterleuchtung
         #region Par_ApplicationID  2120
 		/// <summary>
-		/// Hidden unsigned parameter with range 0 to 0xffff. Its Baggage 0x0B is the same number
+		/// Unsigned parameter kept out of the database with range 0 to 0xffff. Its AreaOffset 0x0B is the same number
 		/// that ConfigBlockOffset returns.
 		/// </summary>
 		public class Par_ApplicationID : Parameter
@@ -380,19 +380,19 @@ namespace MELMENEX.toolB.ProductDatabase
             {
                 Application = application;
                 Initialize(
-                      0x0000000B,  // Baggage
+                      0x0000000B,  // AreaOffset
                       AddressAttribute.None,  // AddrAttribute
-                      0x00000002,  // MemoryFlags
+                      0x00000002,  // Length
                       0x0000ffff,  // MaxValue
-                      0x00,  // BitMask
-					  0x0000c01f, 
+                      0x00,  // TemplateIndex
+					  0x0000c01f, // DefaultValueObject
                       ParameterType.Unsigned,  // Type
                       Var_ApplicationID.Create(), // Variable
-                      0,  // ExtFlags
-                      false,  // Visible
-                      0, // parameter number for dialog
+                      0,  // MaxIntervall
+                      false,  // CreateInDatabase
+                      0, // StringIndex
                       "Text_",// Text
-                      null);// Description
+                      null);// ImageName
             }
             
             public static Par_ApplicationID Create(Application application)
@@ -425,8 +425,8 @@ namespace MELMENEX.toolB.ProductDatabase
 		#endregion Par_ApplicationID
         #region Par_LengthParameterSet Laenge des Parametersatzes 2121
 		/// <summary>
-		/// Hidden unsigned parameter with the same MemoryFlags, MaxValue and unlabeled argument
-		/// 0x0e as Par_SizeOfConfigBlock, but with its own Baggage 0x0D.
+		/// Unsigned parameter kept out of the database with the same Length, MaxValue and DefaultValueObject
+		/// 0x0e as Par_SizeOfConfigBlock, but with its own AreaOffset 0x0D.
 		/// </summary>
 		public class Par_LengthParameterSet : Parameter
 		{ 
@@ -435,19 +435,19 @@ namespace MELMENEX.toolB.ProductDatabase
             {
                 Application = application;
                 Initialize(
-                      0x0000000D,  // Baggage
+                      0x0000000D,  // AreaOffset
                       AddressAttribute.None,  // AddrAttribute
-                      0x00000002,  // MemoryFlags
+                      0x00000002,  // Length
                       0x0000ffff,  // MaxValue
-                      0x00,  // BitMask
-					  0x0000000e, 
+                      0x00,  // TemplateIndex
+					  0x0000000e, // DefaultValueObject
                       ParameterType.Unsigned,  // Type
                       Var_LengthParameterSet.Create(), // Variable
-                      0,  // ExtFlags
-                      false,  // Visible
-                      0, // parameter number for dialog
+                      0,  // MaxIntervall
+                      false,  // CreateInDatabase
+                      0, // StringIndex
                       "Text_LaengedesParametersatzes",// Text
-                      null);// Description
+                      null);// ImageName
             }
             
             public static Par_LengthParameterSet Create(Application application)
@@ -480,9 +480,9 @@ namespace MELMENEX.toolB.ProductDatabase
 		#endregion Par_LengthParameterSet
         #region Par_BeiDownloadUeberschreiben Einstellungen bei Download ueberschreiben 2122
 		/// <summary>
-		/// First enum parameter, and still hidden. Its Baggage 0x0F is shared with
+		/// First enum parameter, and still kept out of the database. Its AreaOffset 0x0F is shared with
 		/// Par_Displaykontrast and Par_ShowCurrentTemp, which differ from it in MaxValue and
-		/// BitMask. The pair MaxValue 0x80 with BitMask 0x07 recurs in Par_RTC_menue_button.
+		/// TemplateIndex. The pair MaxValue 0x80 with TemplateIndex 0x07 recurs in Par_RTC_menue_button.
 		/// </summary>
 		public class Par_BeiDownloadUeberschreiben : Parameter
 		{ 
@@ -491,19 +491,19 @@ namespace MELMENEX.toolB.ProductDatabase
             {
                 Application = application;
                 Initialize(
-                      0x0000000F,  // Baggage
+                      0x0000000F,  // AreaOffset
                       AddressAttribute.None,  // AddrAttribute
-                      0x00000001,  // MemoryFlags
+                      0x00000001,  // Length
                       0x00000080,  // MaxValue
-                      0x07,  // BitMask
-                      1, 
+                      0x07,  // TemplateIndex
+                      1, // DefaultValueObject
                       ParameterType.Enum,  // Type
                       Var_BeiDownloadUeberschreiben.Create(), // Variable
-                      0,  // ExtFlags
-                      false,  // Visible
-                      0, // parameter number for dialog
+                      0,  // MaxIntervall
+                      false,  // CreateInDatabase
+                      0, // StringIndex
                       "Text_EinstellungenbeiDownloadueberschreiben",// Text
-                      null);// Description
+                      null);// ImageName
             }
             
             public static Par_BeiDownloadUeberschreiben Create(Application application)
@@ -538,7 +538,7 @@ namespace MELMENEX.toolB.ProductDatabase
 		#endregion Par_BeiDownloadUeberschreiben
         #region Par_Displaykontrast Displaykontrast 2130
 		/// <summary>
-		/// First visible parameter. It has no Exists override, unlike the backlight-dependent and
+		/// First parameter created in the database. It has no Exists override, unlike the backlight-dependent and
 		/// temperature-dependent parameters further down.
 		/// </summary>
 		public class Par_Displaykontrast : Parameter
@@ -548,19 +548,19 @@ namespace MELMENEX.toolB.ProductDatabase
             {
                 Application = application;
                 Initialize(
-                      0x0000000F,  // Baggage
+                      0x0000000F,  // AreaOffset
                       AddressAttribute.None,  // AddrAttribute
-                      0x00000001,  // MemoryFlags
+                      0x00000001,  // Length
                       0x00000007,  // MaxValue
-                      0x00,  // BitMask
-                      1, 
+                      0x00,  // TemplateIndex
+                      1, // DefaultValueObject
                       ParameterType.Enum,  // Type
                       Var_Displaykontrast.Create(), // Variable
-                      0,  // ExtFlags
-                      true,  // Visible
-                      0, // parameter number for dialog
+                      0,  // MaxIntervall
+                      true,  // CreateInDatabase
+                      0, // StringIndex
                       "Text_Displaykontrast",// Text
-                      null);// Description
+                      null);// ImageName
             }
             
             public static Par_Displaykontrast Create(Application application)
@@ -596,7 +596,7 @@ namespace MELMENEX.toolB.ProductDatabase
 		#endregion Par_Displaykontrast
         #region Par_Ruecksprungzeit Ruecksprungzeit 2131
 		/// <summary>
-		/// Visible return-time parameter with its own Baggage 0x10 and MaxValue 0xff.
+		/// Return-time parameter with its own AreaOffset 0x10 and MaxValue 0xff.
 		/// </summary>
 		public class Par_Ruecksprungzeit : Parameter
 		{ 
@@ -605,19 +605,19 @@ namespace MELMENEX.toolB.ProductDatabase
             {
                 Application = application;
                 Initialize(
-                      0x00000010,  // Baggage
+                      0x00000010,  // AreaOffset
                       AddressAttribute.None,  // AddrAttribute
-                      0x00000001,  // MemoryFlags
+                      0x00000001,  // Length
                       0x000000ff,  // MaxValue
-                      0x00,  // BitMask
-                      1, 
+                      0x00,  // TemplateIndex
+                      1, // DefaultValueObject
                       ParameterType.Enum,  // Type
                       Var_Ruecksprungzeit.Create(), // Variable
-                      0,  // ExtFlags
-                      true,  // Visible
-                      0, // parameter number for dialog
+                      0,  // MaxIntervall
+                      true,  // CreateInDatabase
+                      0, // StringIndex
                       "Text_Ruecksprungzeit",// Text
-                      null);// Description
+                      null);// ImageName
             }
             
             public static Par_Ruecksprungzeit Create(Application application)
@@ -661,7 +661,7 @@ namespace MELMENEX.toolB.ProductDatabase
 		/// <summary>
 		/// Backlight mode. The communication object and Par_HinterleuchtungNachReset both read this
 		/// parameter through ParameterIndex.Par_Displayhinterleuchtung to decide whether they
-		/// exist. Its unlabeled argument is 2, where every other parameter here uses 0 or 1.
+		/// exist. Its DefaultValueObject is 2, where every other parameter here uses 0 or 1.
 		/// </summary>
 		public class Par_Displayhinterleuchtung : Parameter
 		{ 
@@ -670,19 +670,19 @@ namespace MELMENEX.toolB.ProductDatabase
             {
                 Application = application;
                 Initialize(
-                      0x00000011,  // Baggage
+                      0x00000011,  // AreaOffset
                       AddressAttribute.None,  // AddrAttribute
-                      0x00000001,  // MemoryFlags
+                      0x00000001,  // Length
                       0x00000007,  // MaxValue
-                      0x00,  // BitMask
-                      2, 
+                      0x00,  // TemplateIndex
+                      2, // DefaultValueObject
                       ParameterType.Enum,  // Type
                       Var_Displayhinterleuchtung.Create(), // Variable
-                      0,  // ExtFlags
-                      true,  // Visible
-                      0, // parameter number for dialog
+                      0,  // MaxIntervall
+                      true,  // CreateInDatabase
+                      0, // StringIndex
                       "Text_Displayhinterleuchtung",// Text
-                      null);// Description
+                      null);// ImageName
             }
             
             public static Par_Displayhinterleuchtung Create(Application application)
@@ -721,8 +721,8 @@ namespace MELMENEX.toolB.ProductDatabase
 		#endregion Par_Displayhinterleuchtung
         #region Par_HinterleuchtungNachReset Zustand der Displayhinterleuchtung nach Reset 2133
 		/// <summary>
-		/// State of the backlight after reset. It has the same Baggage 0x11 as
-		/// Par_Displayhinterleuchtung but uses BitMask 0x03, MaxValue 0x08 and unlabeled argument
+		/// State of the backlight after reset. It has the same AreaOffset 0x11 as
+		/// Par_Displayhinterleuchtung but uses TemplateIndex 0x03, MaxValue 0x08 and DefaultValueObject
 		/// 0.
 		/// </summary>
 		public class Par_HinterleuchtungNachReset : Parameter
@@ -732,19 +732,19 @@ namespace MELMENEX.toolB.ProductDatabase
             {
                 Application = application;
                 Initialize(
-                      0x00000011,  // Baggage
+                      0x00000011,  // AreaOffset
                       AddressAttribute.None,  // AddrAttribute
-                      0x00000001,  // MemoryFlags
+                      0x00000001,  // Length
                       0x00000008,  // MaxValue
-                      0x03,  // BitMask
-                      0, 
+                      0x03,  // TemplateIndex
+                      0, // DefaultValueObject
                       ParameterType.Enum,  // Type
                       Var_HinterleuchtungNachReset.Create(), // Variable
-                      0,  // ExtFlags
-                      true,  // Visible
-                      0, // parameter number for dialog
+                      0,  // MaxIntervall
+                      true,  // CreateInDatabase
+                      0, // StringIndex
                       "Text_ZustandderDisplayhinterleuchtungnachReset",// Text
-                      null);// Description
+                      null);// ImageName
             }
             
             public static Par_HinterleuchtungNachReset Create(Application application)
@@ -798,7 +798,7 @@ namespace MELMENEX.toolB.ProductDatabase
 		#endregion Par_HinterleuchtungNachReset
         #region Par_RTC_menue_button Zusatztaste aktiviert RTR-Einstellungen 2138
 		/// <summary>
-		/// Visible yes/no parameter with its own Baggage 0x18. It has no Exists override, so it
+		/// Yes/no parameter with its own AreaOffset 0x18. It has no Exists override, so it
 		/// stays present under every backlight mode.
 		/// </summary>
 		public class Par_RTC_menue_button : Parameter
@@ -808,19 +808,19 @@ namespace MELMENEX.toolB.ProductDatabase
             {
                 Application = application;
                 Initialize(
-                      0x00000018,  // Baggage
+                      0x00000018,  // AreaOffset
                       AddressAttribute.None,  // AddrAttribute
-                      0x00000001,  // MemoryFlags
+                      0x00000001,  // Length
                       0x00000080,  // MaxValue
-                      0x07,  // BitMask
-                      1, 
+                      0x07,  // TemplateIndex
+                      1, // DefaultValueObject
                       ParameterType.Enum,  // Type
                       Var_RTC_menue_button.Create(), // Variable
-                      0,  // ExtFlags
-                      true,  // Visible
-                      0, // parameter number for dialog
+                      0,  // MaxIntervall
+                      true,  // CreateInDatabase
+                      0, // StringIndex
                       "Text_ZusatztasteaktiviertRTR_Einstellungen",// Text
-                      null);// Description
+                      null);// ImageName
             }
             
             public static Par_RTC_menue_button Create(Application application)
@@ -855,8 +855,8 @@ namespace MELMENEX.toolB.ProductDatabase
         #region Par_ShowCurrentTemp Anzeige der Ist-Temperatur 2134
 		/// <summary>
 		/// Switch for showing the current temperature; Par_DelayShowCurrentTemp reads it to decide
-		/// whether it exists. It shares Baggage 0x0F with two other parameters and differs from
-		/// them in MaxValue 0x40, BitMask 0x06 and unlabeled argument 0.
+		/// whether it exists. It shares AreaOffset 0x0F with two other parameters and differs from
+		/// them in MaxValue 0x40, TemplateIndex 0x06 and DefaultValueObject 0.
 		/// </summary>
 		public class Par_ShowCurrentTemp : Parameter
 		{ 
@@ -865,19 +865,19 @@ namespace MELMENEX.toolB.ProductDatabase
             {
                 Application = application;
                 Initialize(
-                      0x0000000F,  // Baggage
+                      0x0000000F,  // AreaOffset
                       AddressAttribute.None,  // AddrAttribute
-                      0x00000001,  // MemoryFlags
+                      0x00000001,  // Length
                       0x00000040,  // MaxValue
-                      0x06,  // BitMask
-                      0, 
+                      0x06,  // TemplateIndex
+                      0, // DefaultValueObject
                       ParameterType.Enum,  // Type
                       Var_ShowCurrentTemp.Create(), // Variable
-                      0,  // ExtFlags
-                      true,  // Visible
-                      0, // parameter number for dialog
+                      0,  // MaxIntervall
+                      true,  // CreateInDatabase
+                      0, // StringIndex
                       "Text_AnzeigederIst_Temperatur",// Text
-                      null);// Description
+                      null);// ImageName
             }
             
             public static Par_ShowCurrentTemp Create(Application application)
@@ -911,7 +911,7 @@ namespace MELMENEX.toolB.ProductDatabase
 		#endregion Par_ShowCurrentTemp
         #region Par_DelayShowCurrentTemp Wartezeit fuer Anzeige der Ist-Temperatur 2145
 		/// <summary>
-		/// Delay before the current temperature is shown. It has Baggage 0x12 and MaxValue 0xff,
+		/// Delay before the current temperature is shown. It has AreaOffset 0x12 and MaxValue 0xff,
 		/// which is large enough for its biggest option, 240.
 		/// </summary>
 		public class Par_DelayShowCurrentTemp : Parameter
@@ -921,19 +921,19 @@ namespace MELMENEX.toolB.ProductDatabase
             {
                 Application = application;
                 Initialize(
-                      0x00000012,  // Baggage
+                      0x00000012,  // AreaOffset
                       AddressAttribute.None,  // AddrAttribute
-                      0x00000001,  // MemoryFlags
+                      0x00000001,  // Length
                       0x000000ff,  // MaxValue
-                      0x00,  // BitMask
-                      1, 
+                      0x00,  // TemplateIndex
+                      1, // DefaultValueObject
                       ParameterType.Enum,  // Type
                       Var_DelayShowCurrentTemp.Create(), // Variable
-                      0,  // ExtFlags
-                      true,  // Visible
-                      0, // parameter number for dialog
+                      0,  // MaxIntervall
+                      true,  // CreateInDatabase
+                      0, // StringIndex
                       "Text_WartezeitfuerAnzeigederIst_Temperatur",// Text
-                      null);// Description
+                      null);// ImageName
             }
             
             public static Par_DelayShowCurrentTemp Create(Application application)

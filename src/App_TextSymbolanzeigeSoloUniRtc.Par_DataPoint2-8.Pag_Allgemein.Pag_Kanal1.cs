@@ -46,7 +46,7 @@ namespace MELMENEX.toolB.ProductDatabase
         /// <summary>
         /// Text-type data point entry for display channel 3, attached directly to the application
         /// rather than to a page. The classes for channels 3 to 8 follow the same layout and differ
-        /// only in group object number, download address, parameter number and their nested value
+        /// only in AreaOffset, default, StringIndex and their nested value
         /// type.
         /// </summary>
         public class Par_DataPoint_AnzeigeKanal3 : MELMENEX.toolB.ProductData.Parameter
@@ -64,20 +64,20 @@ namespace MELMENEX.toolB.ProductDatabase
                 Application = application;
                 // A length of 3 bytes holds up to 0xffffff (16,777,215), the largest unsigned
                 // 24-bit value, which is why that is the maximum here. From channel 3 onward the
-                // group object number rises by 3 per channel (14, 17, 20 … 29), the parameter
-                // number by 1 (4 to 9), and the download address by 0x10001 (0x20003, 0x30004 …
+                // AreaOffset rises by 3 per channel (14, 17, 20 … 29), the StringIndex
+                // by 1 (4 to 9), and the default by 0x10001 (0x20003, 0x30004 …
                 // 0x70008).
                 Initialize(
-                    14, // Group Object Nr.
+                    14, // AreaOffset
                     AddressAttribute.None, // Address Attributes
                     3, // Parameter Length
                     0xffffff, // Maximum Value
-                    0, // Default Value
-                    0x20003, // Download Address
+                    0, // TemplateIndex
+                    0x20003, // DefaultValueObject
                     ParameterType.Unsigned, // Parameter Type Code
                     Var_DataPoint_AnzeigeKanal3.Create(), // Variable Class
-                    0, // Byte-Alignment
-                    false, // Pflicht-Parameter
+                    0, // MaxIntervall
+                    false, // CreateInDatabase
                     4, // Parameter Nr.
                     "Text_", // Text-Schluessel
                     null);
@@ -151,20 +151,20 @@ namespace MELMENEX.toolB.ProductDatabase
             private Par_DataPoint_AnzeigeKanal4(MELMENEX.toolB.ProductData.Application application)
             {
                 Application = application;
-                // The values follow the channel pattern: group object 17 (14 + 3), download
-                // address 0x30004 (0x20003 + 0x10001) and parameter number 5. It is a
-                // non-mandatory alphanumeric entry of 3 bytes with default 0.
+                // The values follow the channel pattern: AreaOffset 17 (14 + 3), default
+                // 0x30004 (0x20003 + 0x10001) and StringIndex 5. It is an unsigned entry of 3
+                // bytes, not created in the database, with TemplateIndex 0.
                 Initialize(
-                    17, // Group Object Nr.
+                    17, // AreaOffset
                     AddressAttribute.None, // Address Attributes
                     3, // Parameter Length
                     0xffffff, // Maximum Value
-                    0, // Default Value
-                    0x30004, // Download Address
+                    0, // TemplateIndex
+                    0x30004, // DefaultValueObject
                     ParameterType.Unsigned, // Parameter Type Code
                     Var_DataPoint_AnzeigeKanal4.Create(), // Variable Class
-                    0, // Byte-Alignment
-                    false, // Pflicht-Parameter
+                    0, // MaxIntervall
+                    false, // CreateInDatabase
                     5, // Parameter Nr.
                     "Text_", // Text-Schluessel
                     null);
@@ -232,20 +232,20 @@ namespace MELMENEX.toolB.ProductDatabase
             private Par_DataPoint_AnzeigeKanal5(MELMENEX.toolB.ProductData.Application application)
             {
                 Application = application;
-                // Group object 20, download address 0x40005 and parameter number 6 continue the
+                // AreaOffset 20, default 0x40005 and StringIndex 6 continue the
                 // steps of +3, +0x10001 and +1 from channel 4. Length and range match the other
                 // text channels.
                 Initialize(
-                    20, // Group Object Nr.
+                    20, // AreaOffset
                     AddressAttribute.None, // Address Attributes
                     3, // Parameter Length
                     0xffffff, // Maximum Value
-                    0, // Default Value
-                    0x40005, // Download Address
+                    0, // TemplateIndex
+                    0x40005, // DefaultValueObject
                     ParameterType.Unsigned, // Parameter Type Code
                     Var_DataPoint_AnzeigeKanal5.Create(), // Variable Class
-                    0, // Byte-Alignment
-                    false, // Pflicht-Parameter
+                    0, // MaxIntervall
+                    false, // CreateInDatabase
                     6, // Parameter Nr.
                     "Text_", // Text-Schluessel
                     null);
@@ -311,20 +311,20 @@ namespace MELMENEX.toolB.ProductDatabase
             private Par_DataPoint_AnzeigeKanal6(MELMENEX.toolB.ProductData.Application application)
             {
                 Application = application;
-                // Group object 23, download address 0x50006 and parameter number 7. For example,
+                // AreaOffset 23, default 0x50006 and StringIndex 7. For example,
                 // channel 6 gives 0x20003 + 3 × 0x10001 = 0x50006, counting channel 3 as the
                 // start.
                 Initialize(
-                    23, // Group Object Nr.
+                    23, // AreaOffset
                     AddressAttribute.None, // Address Attributes
                     3, // Parameter Length
                     0xffffff, // Maximum Value
-                    0, // Default Value
-                    0x50006, // Download Address
+                    0, // TemplateIndex
+                    0x50006, // DefaultValueObject
                     ParameterType.Unsigned, // Parameter Type Code
                     Var_DataPoint_AnzeigeKanal6.Create(), // Variable Class
-                    0, // Byte-Alignment
-                    false, // Pflicht-Parameter
+                    0, // MaxIntervall
+                    false, // CreateInDatabase
                     7, // Parameter Nr.
                     "Text_", // Text-Schluessel
                     null);
@@ -390,19 +390,19 @@ namespace MELMENEX.toolB.ProductDatabase
             private Par_DataPoint_AnzeigeKanal7(MELMENEX.toolB.ProductData.Application application)
             {
                 Application = application;
-                // Group object 26, download address 0x60007 and parameter number 8, one step after
+                // AreaOffset 26, default 0x60007 and StringIndex 8, one step after
                 // channel 6 in each sequence.
                 Initialize(
-                    26, // Group Object Nr.
+                    26, // AreaOffset
                     AddressAttribute.None, // Address Attributes
                     3, // Parameter Length
                     0xffffff, // Maximum Value
-                    0, // Default Value
-                    0x60007, // Download Address
+                    0, // TemplateIndex
+                    0x60007, // DefaultValueObject
                     ParameterType.Unsigned, // Parameter Type Code
                     Var_DataPoint_AnzeigeKanal7.Create(), // Variable Class
-                    0, // Byte-Alignment
-                    false, // Pflicht-Parameter
+                    0, // MaxIntervall
+                    false, // CreateInDatabase
                     8, // Parameter Nr.
                     "Text_", // Text-Schluessel
                     null);
@@ -467,20 +467,20 @@ namespace MELMENEX.toolB.ProductDatabase
             private Par_DataPoint_AnzeigeKanal8(MELMENEX.toolB.ProductData.Application application)
             {
                 Application = application;
-                // Group object 29, download address 0x70008 and parameter number 9 close the
+                // AreaOffset 29, default 0x70008 and StringIndex 9 close the
                 // sequence. The next top-level entry, the application identifier, continues with
-                // group object 32 and parameter number 10.
+                // AreaOffset 32 and StringIndex 10.
                 Initialize(
-                    29, // Group Object Nr.
+                    29, // AreaOffset
                     AddressAttribute.None, // Address Attributes
                     3, // Parameter Length
                     0xffffff, // Maximum Value
-                    0, // Default Value
-                    0x70008, // Download Address
+                    0, // TemplateIndex
+                    0x70008, // DefaultValueObject
                     ParameterType.Unsigned, // Parameter Type Code
                     Var_DataPoint_AnzeigeKanal8.Create(), // Variable Class
-                    0, // Byte-Alignment
-                    false, // Pflicht-Parameter
+                    0, // MaxIntervall
+                    false, // CreateInDatabase
                     9, // Parameter Nr.
                     "Text_", // Text-Schluessel
                     null);
@@ -546,20 +546,20 @@ namespace MELMENEX.toolB.ProductDatabase
             private Par_ApplicationID(MELMENEX.toolB.ProductData.Application application)
             {
                 Application = application;
-                // A length of 2 bytes holds up to 0xffff (65,535), hence the maximum. Group object
-                // 32 and parameter number 10 continue the channel sequence, but the download
-                // address 0xc031 does not follow the channel address pattern.
+                // A length of 2 bytes holds up to 0xffff (65,535), hence the maximum. AreaOffset
+                // 32 and StringIndex 10 continue the channel sequence, but the default 0xc031
+                // does not follow the channel pattern.
                 Initialize(
-                    32, // Group Object Nr.
+                    32, // AreaOffset
                     AddressAttribute.None, // Address Attributes
                     2, // Parameter Length
                     0xffff, // Maximum Value
-                    0, // Default Value
-                    0xc031, // Download Address
+                    0, // TemplateIndex
+                    0xc031, // DefaultValueObject
                     ParameterType.Unsigned, // Parameter Type Code
                     Var_ApplicationID.Create(), // Variable Class
-                    0, // Byte-Alignment
-                    false, // Pflicht-Parameter
+                    0, // MaxIntervall
+                    false, // CreateInDatabase
                     10, // Parameter Nr.
                     "Text_", // Text-Schluessel
                     null);
@@ -625,20 +625,20 @@ namespace MELMENEX.toolB.ProductDatabase
             private Pag_Allgemein(MELMENEX.toolB.ProductData.Application application)
             {
                 Application = application;
-                // As an aggregate it passes no download address and no value type; its settings
-                // live in the children returned by Parameters. Parameter number 100 starts the
+                // As an aggregate it passes no default and no value type; its settings
+                // live in the children returned by Parameters. StringIndex 100 starts the
                 // block whose children are numbered 101 to 104.
                 Initialize(
-                    0, // Group Object Nr.
+                    0, // AreaOffset
                     AddressAttribute.NoAddress, // Address Attributes
                     1, // Parameter Length
                     0xff, // Maximum Value
-                    0, // Default Value
-                    null, // Download Address
+                    0, // TemplateIndex
+                    null, // DefaultValueObject
                     ParameterType.Page, // Parameter Type Code
                     null, // Variable Class
-                    0, // Byte-Alignment
-                    true, // Pflicht-Parameter
+                    0, // MaxIntervall
+                    true, // CreateInDatabase
                     100, // Parameter Nr.
                     "Text_Allgemein", // Text-Schluessel
                     null);
@@ -693,7 +693,7 @@ namespace MELMENEX.toolB.ProductDatabase
             #region Parameter:
 
             /// <summary>
-            /// Setting for how many display channels are in use; it is mandatory and always present
+            /// Setting for how many display channels are in use; it is created in the database and always present
             /// on the page.
             /// </summary>
             public class Par_AnzahlKanaele : MELMENEX.toolB.ProductData.Parameter
@@ -706,19 +706,19 @@ namespace MELMENEX.toolB.ProductDatabase
                 private Par_AnzahlKanaele(MELMENEX.toolB.ProductData.Parameter parameter)
                 {
                     ParentParameter = parameter;
-                    // One byte at download address 1 with parameter maximum 0xf, while the value
-                    // type limits entries to 0 to 8. Default 0 means no channels.
+                    // One byte with default 1 and parameter maximum 0xf, while the value type
+                    // limits entries to 0 to 8.
                     Initialize(
-                        34, // Group Object Nr.
+                        34, // AreaOffset
                         AddressAttribute.None, // Address Attributes
                         1, // Parameter Length
                         0xf, // Maximum Value
-                        0, // Default Value
-                        1, // Download Address
+                        0, // TemplateIndex
+                        1, // DefaultValueObject
                         ParameterType.Unsigned, // Parameter Type Code
                         Var_AnzahlKanaele.Create(), // Variable Class
-                        0, // Byte-Alignment
-                        true, // Pflicht-Parameter
+                        0, // MaxIntervall
+                        true, // CreateInDatabase
                         101, // Parameter Nr.
                         "Text_AnzahlderKanaele", // Text-Schluessel
                         null);
@@ -785,19 +785,19 @@ namespace MELMENEX.toolB.ProductDatabase
                 private Par_ScrollzeitTimeout(MELMENEX.toolB.ProductData.Parameter parameter)
                 {
                     ParentParameter = parameter;
-                    // An enumerator of 1 byte at download address 2, mandatory, default 0, which
-                    // is the first option of the list below.
+                    // An enumerator of 1 byte, created in the database, with default 2 and
+                    // TemplateIndex 0.
                     Initialize(
-                        35, // Group Object Nr.
+                        35, // AreaOffset
                         AddressAttribute.None, // Address Attributes
                         1, // Parameter Length
                         0xff, // Maximum Value
-                        0, // Default Value
-                        2, // Download Address
+                        0, // TemplateIndex
+                        2, // DefaultValueObject
                         ParameterType.Enum, // Parameter Type Code
                         Var_ScrollzeitTimeout.Create(), // Variable Class
-                        0, // Byte-Alignment
-                        true, // Pflicht-Parameter
+                        0, // MaxIntervall
+                        true, // CreateInDatabase
                         102, // Parameter Nr.
                         "Text_ScrollzeitTimeout", // Text-Schluessel
                         null);
@@ -893,19 +893,19 @@ namespace MELMENEX.toolB.ProductDatabase
                 private Par_AnzeigeSpannungswiederkehr(MELMENEX.toolB.ProductData.Parameter parameter)
                 {
                     ParentParameter = parameter;
-                    // An enumerator of 1 byte at download address 1 with maximum 0xf, which covers
-                    // the highest code 8. It is mandatory with default 0, the "no value" option.
+                    // An enumerator of 1 byte with default 1 and maximum 0xf, which covers the
+                    // highest code 8. It is created in the database, with TemplateIndex 0.
                     Initialize(
-                        36, // Group Object Nr.
+                        36, // AreaOffset
                         AddressAttribute.None, // Address Attributes
                         1, // Parameter Length
                         0xf, // Maximum Value
-                        0, // Default Value
-                        1, // Download Address
+                        0, // TemplateIndex
+                        1, // DefaultValueObject
                         ParameterType.Enum, // Parameter Type Code
                         Var_AnzeigeSpannungswiederkehr.Create(), // Variable Class
-                        0, // Byte-Alignment
-                        true, // Pflicht-Parameter
+                        0, // MaxIntervall
+                        true, // CreateInDatabase
                         103, // Parameter Nr.
                         "Text_AnzeigekanalnachSpannungswiederkehr", // Text-Schluessel
                         null);
@@ -997,19 +997,19 @@ namespace MELMENEX.toolB.ProductDatabase
                 private Par_BeiDownloadUeberschreiben(MELMENEX.toolB.ProductData.Parameter parameter)
                 {
                     ParentParameter = parameter;
-                    // A mandatory 1-byte enumerator numbered 104, the last child of the general
+                    // A 1-byte enumerator, created in the database, numbered 104, the last child of the general
                     // page. This class has no Exists override.
                     Initialize(
-                        34, // Group Object Nr.
+                        34, // AreaOffset
                         AddressAttribute.None, // Address Attributes
                         1, // Parameter Length
                         0x80, // Maximum Value
-                        7, // Default Value
-                        1, // Download Address
+                        7, // TemplateIndex
+                        1, // DefaultValueObject
                         ParameterType.Enum, // Parameter Type Code
                         Var_BeiDownloadUeberschreiben.Create(), // Variable Class
-                        0, // Byte-Alignment
-                        true, // Pflicht-Parameter
+                        0, // MaxIntervall
+                        true, // CreateInDatabase
                         104, // Parameter Nr.
                         "Text_EinstellungenbeiDownloadueberschreiben", // Text-Schluessel
                         null);
@@ -1090,19 +1090,19 @@ namespace MELMENEX.toolB.ProductDatabase
             {
                 Application = application;
                 // The page aggregates its children and has no address or value type of its own.
-                // Parameter number 200 starts the block whose children are numbered 201, 204 and
+                // StringIndex 200 starts the block whose children are numbered 201, 204 and
                 // 205 in this class.
                 Initialize(
-                    0, // Group Object Nr.
+                    0, // AreaOffset
                     AddressAttribute.NoAddress, // Address Attributes
                     1, // Parameter Length
                     0xff, // Maximum Value
-                    0, // Default Value
-                    null, // Download Address
+                    0, // TemplateIndex
+                    null, // DefaultValueObject
                     ParameterType.Page, // Parameter Type Code
                     null, // Variable Class
-                    0, // Byte-Alignment
-                    true, // Pflicht-Parameter
+                    0, // MaxIntervall
+                    true, // CreateInDatabase
                     200, // Parameter Nr.
                     "Text_Kanal1", // Text-Schluessel
                     null);
@@ -1210,19 +1210,19 @@ namespace MELMENEX.toolB.ProductDatabase
                 private Par_Objekttyp(MELMENEX.toolB.ProductData.Parameter parameter)
                 {
                     ParentParameter = parameter;
-                    // A mandatory 1-byte enumerator at download address 1. Its maximum 0x3f (63)
+                    // A 1-byte enumerator, created in the database, with default 1. Its maximum 0x3f (63)
                     // lies above the highest code in the option list, 0x0d (13).
                     Initialize(
-                        37, // Group Object Nr.
+                        37, // AreaOffset
                         AddressAttribute.None, // Address Attributes
                         1, // Parameter Length
                         0x3f, // Maximum Value
-                        0, // Default Value
-                        1, // Download Address
+                        0, // TemplateIndex
+                        1, // DefaultValueObject
                         ParameterType.Enum, // Parameter Type Code
                         Var_Objekttyp.Create(), // Variable Class
-                        0, // Byte-Alignment
-                        true, // Pflicht-Parameter
+                        0, // MaxIntervall
+                        true, // CreateInDatabase
                         201, // Parameter Nr.
                         "Text_Objekttyp", // Text-Schluessel
                         null);
@@ -1300,19 +1300,19 @@ namespace MELMENEX.toolB.ProductDatabase
                 private Par_Anzahl_Kommastellen(MELMENEX.toolB.ProductData.Parameter parameter)
                 {
                     ParentParameter = parameter;
-                    // A mandatory 1-byte alphanumeric entry with maximum 3 and default 0 (no
-                    // decimals), numbered 204.
+                    // A 1-byte unsigned entry, created in the database, with maximum 3 and default 0
+                    // (no decimals), numbered 204.
                     Initialize(
-                        38, // Group Object Nr.
+                        38, // AreaOffset
                         AddressAttribute.None, // Address Attributes
                         1, // Parameter Length
                         3, // Maximum Value
-                        0, // Default Value
-                        0, // Download Address
+                        0, // TemplateIndex
+                        0, // DefaultValueObject
                         ParameterType.Unsigned, // Parameter Type Code
                         Var_Anzahl_Kommastellen.Create(), // Variable Class
-                        0, // Byte-Alignment
-                        true, // Pflicht-Parameter
+                        0, // MaxIntervall
+                        true, // CreateInDatabase
                         204, // Parameter Nr.
                         "Text_AnzahlNachkommastellen", // Text-Schluessel
                         null);
@@ -1397,19 +1397,19 @@ namespace MELMENEX.toolB.ProductDatabase
                 private Par_Beschreibung(MELMENEX.toolB.ProductData.Parameter parameter)
                 {
                     ParentParameter = parameter;
-                    // An optional enumerator numbered 205, with default 2 and maximum 4. This
-                    // class has no Exists override.
+                    // An enumerator numbered 205, not created in the database, with TemplateIndex 2
+                    // and maximum 4. This class has no Exists override.
                     Initialize(
-                        38, // Group Object Nr.
+                        38, // AreaOffset
                         AddressAttribute.None, // Address Attributes
                         1, // Parameter Length
                         4, // Maximum Value
-                        2, // Default Value
-                        0, // Download Address
+                        2, // TemplateIndex
+                        0, // DefaultValueObject
                         ParameterType.Enum, // Parameter Type Code
                         Var_Beschreibung.Create(), // Variable Class
-                        0, // Byte-Alignment
-                        false, // Pflicht-Parameter
+                        0, // MaxIntervall
+                        false, // CreateInDatabase
                         205, // Parameter Nr.
                         "Text_Beschreibungdurch", // Text-Schluessel
                         null);
