@@ -605,7 +605,7 @@ namespace MELMENEX.toolB.ProductDatabase
                         Convert.ToInt64((this.Application.Parameters[(int)App_BWDalrovio.ParameterIndex.Pag_Common].Parameters[(int)Pag_Common.ParameterIndex.Par_OutputType].ParameterValue)) == 1)
                     {
                         ObjectType newtype = MELMENEX.toolB.PDBEnums.ObjectType.fourByteSigned;
-                        if (newtype != ObjectType.none)
+                        if (newtype != ObjectType.Undefined)
                         {
                             return newtype;
                         }
@@ -618,7 +618,7 @@ namespace MELMENEX.toolB.ProductDatabase
                              Convert.ToInt64((this.Application.Parameters[(int)App_BWDalrovio.ParameterIndex.Pag_Common].Parameters[(int)Pag_Common.ParameterIndex.Par_OutputType].ParameterValue)) == 2)
                     {
                         ObjectType newtype = MELMENEX.toolB.PDBEnums.ObjectType.oneByteUnSigned;
-                        if (newtype != ObjectType.none)
+                        if (newtype != ObjectType.Undefined)
                         {
                             return newtype;
                         }

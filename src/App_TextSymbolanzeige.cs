@@ -180,7 +180,7 @@ public partial class App_TextSymbolanzeige : GenericApplication
 		}
 		/// <summary>
 		/// Maps the channel-1 value to a status type: value k from 2 to 12 gives FL(k-1)_Status1,
-		/// so 2 gives FL1_Status1 and 12 gives FL11_Status1. Any other value, or a hidden entry,
+		/// so 2 gives OT_1BIT and 12 gives OT_14BYTE. Any other value, or a hidden entry,
 		/// yields ObjectType.Undefined. For example, value 1 passes the nonzero test in Exists, so
 		/// the object is shown, but its type is Undefined.
 		/// </summary>
@@ -190,90 +190,90 @@ public partial class App_TextSymbolanzeige : GenericApplication
 			{
 				if (Application.Parameters[0x0c].Parameters[0].Exists && (System.Convert.ToInt64(Application.Parameters[0x0c].Parameters[0].ParameterValue) == 2))
 				{
-					// If the chosen member equals ObjectType.NoType, the type set up in the base
+					// If the chosen member equals ObjectType.Undefined, the type set up in the base
 					// is returned instead; the same guard repeats in every branch.
-					if (ObjectType.FL1_Status1 != ObjectType.NoType)
-						return ObjectType.FL1_Status1;
+					if (ObjectType.OT_1BIT != ObjectType.Undefined)
+						return ObjectType.OT_1BIT;
 					else
 						return base.Type;
 				}
 				else
 					if (Application.Parameters[0x0c].Parameters[0].Exists && (System.Convert.ToInt64(Application.Parameters[0x0c].Parameters[0].ParameterValue) == 3))
 				{
-					if (ObjectType.FL2_Status1 != ObjectType.NoType)
-						return ObjectType.FL2_Status1;
+					if (ObjectType.OT_2BIT != ObjectType.Undefined)
+						return ObjectType.OT_2BIT;
 					else
 						return base.Type;
 				}
 				else
 					if (Application.Parameters[0x0c].Parameters[0].Exists && (System.Convert.ToInt64(Application.Parameters[0x0c].Parameters[0].ParameterValue) == 4))
 				{
-					if (ObjectType.FL3_Status1 != ObjectType.NoType)
-						return ObjectType.FL3_Status1;
+					if (ObjectType.OT_4BIT != ObjectType.Undefined)
+						return ObjectType.OT_4BIT;
 					else
 						return base.Type;
 				}
 				else
 					if (Application.Parameters[0x0c].Parameters[0].Exists && (System.Convert.ToInt64(Application.Parameters[0x0c].Parameters[0].ParameterValue) == 5))
 				{
-					if (ObjectType.FL4_Status1 != ObjectType.NoType)
-						return ObjectType.FL4_Status1;
+					if (ObjectType.OT_1BYTE_SI != ObjectType.Undefined)
+						return ObjectType.OT_1BYTE_SI;
 					else
 						return base.Type;
 				}
 				else
 					if (Application.Parameters[0x0c].Parameters[0].Exists && (System.Convert.ToInt64(Application.Parameters[0x0c].Parameters[0].ParameterValue) == 6))
 				{
-					if (ObjectType.FL5_Status1 != ObjectType.NoType)
-						return ObjectType.FL5_Status1;
+					if (ObjectType.OT_1BYTE_V != ObjectType.Undefined)
+						return ObjectType.OT_1BYTE_V;
 					else
 						return base.Type;
 				}
 				else
 					if (Application.Parameters[0x0c].Parameters[0].Exists && (System.Convert.ToInt64(Application.Parameters[0x0c].Parameters[0].ParameterValue) == 7))
 				{
-					if (ObjectType.FL6_Status1 != ObjectType.NoType)
-						return ObjectType.FL6_Status1;
+					if (ObjectType.OT_1BYTE_OS != ObjectType.Undefined)
+						return ObjectType.OT_1BYTE_OS;
 					else
 						return base.Type;
 				}
 				else
 					if (Application.Parameters[0x0c].Parameters[0].Exists && (System.Convert.ToInt64(Application.Parameters[0x0c].Parameters[0].ParameterValue) == 8))
 				{
-					if (ObjectType.FL7_Status1 != ObjectType.NoType)
-						return ObjectType.FL7_Status1;
+					if (ObjectType.OT_2BYTE_F != ObjectType.Undefined)
+						return ObjectType.OT_2BYTE_F;
 					else
 						return base.Type;
 				}
 				else
 					if (Application.Parameters[0x0c].Parameters[0].Exists && (System.Convert.ToInt64(Application.Parameters[0x0c].Parameters[0].ParameterValue) == 9))
 				{
-					if (ObjectType.FL8_Status1 != ObjectType.NoType)
-						return ObjectType.FL8_Status1;
+					if (ObjectType.OT_2BYTE != ObjectType.Undefined)
+						return ObjectType.OT_2BYTE;
 					else
 						return base.Type;
 				}
 				else
 					if (Application.Parameters[0x0c].Parameters[0].Exists && (System.Convert.ToInt64(Application.Parameters[0x0c].Parameters[0].ParameterValue) == 10))
 				{
-					if (ObjectType.FL9_Status1 != ObjectType.NoType)
-						return ObjectType.FL9_Status1;
+					if (ObjectType.OT_2BYTE_V != ObjectType.Undefined)
+						return ObjectType.OT_2BYTE_V;
 					else
 						return base.Type;
 				}
 				else
 					if (Application.Parameters[0x0c].Parameters[0].Exists && (System.Convert.ToInt64(Application.Parameters[0x0c].Parameters[0].ParameterValue) == 11))
 				{
-					if (ObjectType.FL10_Status1 != ObjectType.NoType)
-						return ObjectType.FL10_Status1;
+					if (ObjectType.OT_2BYTE_OS != ObjectType.Undefined)
+						return ObjectType.OT_2BYTE_OS;
 					else
 						return base.Type;
 				}
 				else
 					if (Application.Parameters[0x0c].Parameters[0].Exists && (System.Convert.ToInt64(Application.Parameters[0x0c].Parameters[0].ParameterValue) == 12))
 				{
-					if (ObjectType.FL11_Status1 != ObjectType.NoType)
-						return ObjectType.FL11_Status1;
+					if (ObjectType.OT_14BYTE != ObjectType.Undefined)
+						return ObjectType.OT_14BYTE;
 					else
 						return base.Type;
 				}
@@ -324,91 +324,91 @@ public partial class App_TextSymbolanzeige : GenericApplication
 			get
 			{
 				// Same mapping as channel 1, applied to the value of Pag_Kanal2: for example, 7
-				// gives FL6_Status1 and 13 falls through to Undefined.
+				// gives OT_1BYTE_OS and 13 falls through to Undefined.
 				if (Application.Parameters[0x0d].Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal2.ParameterIndex.Par_Objekttyp].Exists && (System.Convert.ToInt64(Application.Parameters[0x0d].Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal2.ParameterIndex.Par_Objekttyp].ParameterValue) == 2))
 				{
-					if (ObjectType.FL1_Status1 != ObjectType.NoType)
-						return ObjectType.FL1_Status1;
+					if (ObjectType.OT_1BIT != ObjectType.Undefined)
+						return ObjectType.OT_1BIT;
 					else
 						return base.Type;
 				}
 				else
 					if (Application.Parameters[0x0d].Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal2.ParameterIndex.Par_Objekttyp].Exists && (System.Convert.ToInt64(Application.Parameters[0x0d].Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal2.ParameterIndex.Par_Objekttyp].ParameterValue) == 3))
 				{
-					if (ObjectType.FL2_Status1 != ObjectType.NoType)
-						return ObjectType.FL2_Status1;
+					if (ObjectType.OT_2BIT != ObjectType.Undefined)
+						return ObjectType.OT_2BIT;
 					else
 						return base.Type;
 				}
 				else
 					if (Application.Parameters[0x0d].Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal2.ParameterIndex.Par_Objekttyp].Exists && (System.Convert.ToInt64(Application.Parameters[0x0d].Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal2.ParameterIndex.Par_Objekttyp].ParameterValue) == 4))
 				{
-					if (ObjectType.FL3_Status1 != ObjectType.NoType)
-						return ObjectType.FL3_Status1;
+					if (ObjectType.OT_4BIT != ObjectType.Undefined)
+						return ObjectType.OT_4BIT;
 					else
 						return base.Type;
 				}
 				else
 					if (Application.Parameters[0x0d].Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal2.ParameterIndex.Par_Objekttyp].Exists && (System.Convert.ToInt64(Application.Parameters[0x0d].Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal2.ParameterIndex.Par_Objekttyp].ParameterValue) == 5))
 				{
-					if (ObjectType.FL4_Status1 != ObjectType.NoType)
-						return ObjectType.FL4_Status1;
+					if (ObjectType.OT_1BYTE_SI != ObjectType.Undefined)
+						return ObjectType.OT_1BYTE_SI;
 					else
 						return base.Type;
 				}
 				else
 					if (Application.Parameters[0x0d].Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal2.ParameterIndex.Par_Objekttyp].Exists && (System.Convert.ToInt64(Application.Parameters[0x0d].Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal2.ParameterIndex.Par_Objekttyp].ParameterValue) == 6))
 				{
-					if (ObjectType.FL5_Status1 != ObjectType.NoType)
-						return ObjectType.FL5_Status1;
+					if (ObjectType.OT_1BYTE_V != ObjectType.Undefined)
+						return ObjectType.OT_1BYTE_V;
 					else
 						return base.Type;
 				}
 				else
 					if (Application.Parameters[0x0d].Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal2.ParameterIndex.Par_Objekttyp].Exists && (System.Convert.ToInt64(Application.Parameters[0x0d].Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal2.ParameterIndex.Par_Objekttyp].ParameterValue) == 7))
 				{
-					if (ObjectType.FL6_Status1 != ObjectType.NoType)
-						return ObjectType.FL6_Status1;
+					if (ObjectType.OT_1BYTE_OS != ObjectType.Undefined)
+						return ObjectType.OT_1BYTE_OS;
 					else
 						return base.Type;
 				}
 				else
 					if (Application.Parameters[0x0d].Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal2.ParameterIndex.Par_Objekttyp].Exists && (System.Convert.ToInt64(Application.Parameters[0x0d].Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal2.ParameterIndex.Par_Objekttyp].ParameterValue) == 8))
 				{
-					if (ObjectType.FL7_Status1 != ObjectType.NoType)
-						return ObjectType.FL7_Status1;
+					if (ObjectType.OT_2BYTE_F != ObjectType.Undefined)
+						return ObjectType.OT_2BYTE_F;
 					else
 						return base.Type;
 				}
 				else
 					if (Application.Parameters[0x0d].Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal2.ParameterIndex.Par_Objekttyp].Exists && (System.Convert.ToInt64(Application.Parameters[0x0d].Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal2.ParameterIndex.Par_Objekttyp].ParameterValue) == 9))
 				{
-					if (ObjectType.FL8_Status1 != ObjectType.NoType)
-						return ObjectType.FL8_Status1;
+					if (ObjectType.OT_2BYTE != ObjectType.Undefined)
+						return ObjectType.OT_2BYTE;
 					else
 						return base.Type;
 				}
 				else
 					if (Application.Parameters[0x0d].Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal2.ParameterIndex.Par_Objekttyp].Exists && (System.Convert.ToInt64(Application.Parameters[0x0d].Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal2.ParameterIndex.Par_Objekttyp].ParameterValue) == 10))
 				{
-					if (ObjectType.FL9_Status1 != ObjectType.NoType)
-						return ObjectType.FL9_Status1;
+					if (ObjectType.OT_2BYTE_V != ObjectType.Undefined)
+						return ObjectType.OT_2BYTE_V;
 					else
 						return base.Type;
 				}
 				else
 					if (Application.Parameters[0x0d].Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal2.ParameterIndex.Par_Objekttyp].Exists && (System.Convert.ToInt64(Application.Parameters[0x0d].Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal2.ParameterIndex.Par_Objekttyp].ParameterValue) == 11))
 				{
-					if (ObjectType.FL10_Status1 != ObjectType.NoType)
-						return ObjectType.FL10_Status1;
+					if (ObjectType.OT_2BYTE_OS != ObjectType.Undefined)
+						return ObjectType.OT_2BYTE_OS;
 					else
 						return base.Type;
 				}
 				else
 					if (Application.Parameters[0x0d].Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal2.ParameterIndex.Par_Objekttyp].Exists && (System.Convert.ToInt64(Application.Parameters[0x0d].Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal2.ParameterIndex.Par_Objekttyp].ParameterValue) == 12))
 				{
-					if (ObjectType.FL11_Status1 != ObjectType.NoType)
-						return ObjectType.FL11_Status1;
+					if (ObjectType.OT_14BYTE != ObjectType.Undefined)
+						return ObjectType.OT_14BYTE;
 					else
 						return base.Type;
 				}
@@ -456,7 +456,7 @@ public partial class App_TextSymbolanzeige : GenericApplication
 			}
 		}
 		/// <summary>
-		/// Values 2 through 12 of Pag_Kanal3 select FL1_Status1 through FL11_Status1. Values 0 and
+		/// Values 2 through 12 of Pag_Kanal3 select OT_1BIT through OT_14BYTE. Values 0 and
 		/// 1, or a hidden entry, give Undefined.
 		/// </summary>
 		public override ObjectType Type
@@ -465,88 +465,88 @@ public partial class App_TextSymbolanzeige : GenericApplication
 			{
 				if (Application.Parameters[0x0e].Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal3.ParameterIndex.Par_Objekttyp].Exists && (System.Convert.ToInt64(Application.Parameters[0x0e].Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal3.ParameterIndex.Par_Objekttyp].ParameterValue) == 2))
 				{
-					if (ObjectType.FL1_Status1 != ObjectType.NoType)
-						return ObjectType.FL1_Status1;
+					if (ObjectType.OT_1BIT != ObjectType.Undefined)
+						return ObjectType.OT_1BIT;
 					else
 						return base.Type;
 				}
 				else
 					if (Application.Parameters[0x0e].Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal3.ParameterIndex.Par_Objekttyp].Exists && (System.Convert.ToInt64(Application.Parameters[0x0e].Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal3.ParameterIndex.Par_Objekttyp].ParameterValue) == 3))
 				{
-					if (ObjectType.FL2_Status1 != ObjectType.NoType)
-						return ObjectType.FL2_Status1;
+					if (ObjectType.OT_2BIT != ObjectType.Undefined)
+						return ObjectType.OT_2BIT;
 					else
 						return base.Type;
 				}
 				else
 					if (Application.Parameters[0x0e].Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal3.ParameterIndex.Par_Objekttyp].Exists && (System.Convert.ToInt64(Application.Parameters[0x0e].Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal3.ParameterIndex.Par_Objekttyp].ParameterValue) == 4))
 				{
-					if (ObjectType.FL3_Status1 != ObjectType.NoType)
-						return ObjectType.FL3_Status1;
+					if (ObjectType.OT_4BIT != ObjectType.Undefined)
+						return ObjectType.OT_4BIT;
 					else
 						return base.Type;
 				}
 				else
 					if (Application.Parameters[0x0e].Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal3.ParameterIndex.Par_Objekttyp].Exists && (System.Convert.ToInt64(Application.Parameters[0x0e].Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal3.ParameterIndex.Par_Objekttyp].ParameterValue) == 5))
 				{
-					if (ObjectType.FL4_Status1 != ObjectType.NoType)
-						return ObjectType.FL4_Status1;
+					if (ObjectType.OT_1BYTE_SI != ObjectType.Undefined)
+						return ObjectType.OT_1BYTE_SI;
 					else
 						return base.Type;
 				}
 				else
 					if (Application.Parameters[0x0e].Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal3.ParameterIndex.Par_Objekttyp].Exists && (System.Convert.ToInt64(Application.Parameters[0x0e].Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal3.ParameterIndex.Par_Objekttyp].ParameterValue) == 6))
 				{
-					if (ObjectType.FL5_Status1 != ObjectType.NoType)
-						return ObjectType.FL5_Status1;
+					if (ObjectType.OT_1BYTE_V != ObjectType.Undefined)
+						return ObjectType.OT_1BYTE_V;
 					else
 						return base.Type;
 				}
 				else
 					if (Application.Parameters[0x0e].Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal3.ParameterIndex.Par_Objekttyp].Exists && (System.Convert.ToInt64(Application.Parameters[0x0e].Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal3.ParameterIndex.Par_Objekttyp].ParameterValue) == 7))
 				{
-					if (ObjectType.FL6_Status1 != ObjectType.NoType)
-						return ObjectType.FL6_Status1;
+					if (ObjectType.OT_1BYTE_OS != ObjectType.Undefined)
+						return ObjectType.OT_1BYTE_OS;
 					else
 						return base.Type;
 				}
 				else
 					if (Application.Parameters[0x0e].Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal3.ParameterIndex.Par_Objekttyp].Exists && (System.Convert.ToInt64(Application.Parameters[0x0e].Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal3.ParameterIndex.Par_Objekttyp].ParameterValue) == 8))
 				{
-					if (ObjectType.FL7_Status1 != ObjectType.NoType)
-						return ObjectType.FL7_Status1;
+					if (ObjectType.OT_2BYTE_F != ObjectType.Undefined)
+						return ObjectType.OT_2BYTE_F;
 					else
 						return base.Type;
 				}
 				else
 					if (Application.Parameters[0x0e].Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal3.ParameterIndex.Par_Objekttyp].Exists && (System.Convert.ToInt64(Application.Parameters[0x0e].Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal3.ParameterIndex.Par_Objekttyp].ParameterValue) == 9))
 				{
-					if (ObjectType.FL8_Status1 != ObjectType.NoType)
-						return ObjectType.FL8_Status1;
+					if (ObjectType.OT_2BYTE != ObjectType.Undefined)
+						return ObjectType.OT_2BYTE;
 					else
 						return base.Type;
 				}
 				else
 					if (Application.Parameters[0x0e].Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal3.ParameterIndex.Par_Objekttyp].Exists && (System.Convert.ToInt64(Application.Parameters[0x0e].Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal3.ParameterIndex.Par_Objekttyp].ParameterValue) == 10))
 				{
-					if (ObjectType.FL9_Status1 != ObjectType.NoType)
-						return ObjectType.FL9_Status1;
+					if (ObjectType.OT_2BYTE_V != ObjectType.Undefined)
+						return ObjectType.OT_2BYTE_V;
 					else
 						return base.Type;
 				}
 				else
 					if (Application.Parameters[0x0e].Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal3.ParameterIndex.Par_Objekttyp].Exists && (System.Convert.ToInt64(Application.Parameters[0x0e].Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal3.ParameterIndex.Par_Objekttyp].ParameterValue) == 11))
 				{
-					if (ObjectType.FL10_Status1 != ObjectType.NoType)
-						return ObjectType.FL10_Status1;
+					if (ObjectType.OT_2BYTE_OS != ObjectType.Undefined)
+						return ObjectType.OT_2BYTE_OS;
 					else
 						return base.Type;
 				}
 				else
 					if (Application.Parameters[0x0e].Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal3.ParameterIndex.Par_Objekttyp].Exists && (System.Convert.ToInt64(Application.Parameters[0x0e].Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal3.ParameterIndex.Par_Objekttyp].ParameterValue) == 12))
 				{
-					if (ObjectType.FL11_Status1 != ObjectType.NoType)
-						return ObjectType.FL11_Status1;
+					if (ObjectType.OT_14BYTE != ObjectType.Undefined)
+						return ObjectType.OT_14BYTE;
 					else
 						return base.Type;
 				}
@@ -592,8 +592,8 @@ public partial class App_TextSymbolanzeige : GenericApplication
 			}
 		}
 		/// <summary>
-		/// The type follows Pag_Kanal4: value 12, the highest one matched, gives FL11_Status1, and
-		/// 2 gives FL1_Status1.
+		/// The type follows Pag_Kanal4: value 12, the highest one matched, gives OT_14BYTE, and
+		/// 2 gives OT_1BIT.
 		/// </summary>
 		public override ObjectType Type
 		{
@@ -601,88 +601,88 @@ public partial class App_TextSymbolanzeige : GenericApplication
 			{
 				if (Application.Parameters[0x0f].Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal4.ParameterIndex.Par_Objekttyp].Exists && (System.Convert.ToInt64(Application.Parameters[0x0f].Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal4.ParameterIndex.Par_Objekttyp].ParameterValue) == 2))
 				{
-					if (ObjectType.FL1_Status1 != ObjectType.NoType)
-						return ObjectType.FL1_Status1;
+					if (ObjectType.OT_1BIT != ObjectType.Undefined)
+						return ObjectType.OT_1BIT;
 					else
 						return base.Type;
 				}
 				else
 					if (Application.Parameters[0x0f].Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal4.ParameterIndex.Par_Objekttyp].Exists && (System.Convert.ToInt64(Application.Parameters[0x0f].Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal4.ParameterIndex.Par_Objekttyp].ParameterValue) == 3))
 				{
-					if (ObjectType.FL2_Status1 != ObjectType.NoType)
-						return ObjectType.FL2_Status1;
+					if (ObjectType.OT_2BIT != ObjectType.Undefined)
+						return ObjectType.OT_2BIT;
 					else
 						return base.Type;
 				}
 				else
 					if (Application.Parameters[0x0f].Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal4.ParameterIndex.Par_Objekttyp].Exists && (System.Convert.ToInt64(Application.Parameters[0x0f].Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal4.ParameterIndex.Par_Objekttyp].ParameterValue) == 4))
 				{
-					if (ObjectType.FL3_Status1 != ObjectType.NoType)
-						return ObjectType.FL3_Status1;
+					if (ObjectType.OT_4BIT != ObjectType.Undefined)
+						return ObjectType.OT_4BIT;
 					else
 						return base.Type;
 				}
 				else
 					if (Application.Parameters[0x0f].Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal4.ParameterIndex.Par_Objekttyp].Exists && (System.Convert.ToInt64(Application.Parameters[0x0f].Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal4.ParameterIndex.Par_Objekttyp].ParameterValue) == 5))
 				{
-					if (ObjectType.FL4_Status1 != ObjectType.NoType)
-						return ObjectType.FL4_Status1;
+					if (ObjectType.OT_1BYTE_SI != ObjectType.Undefined)
+						return ObjectType.OT_1BYTE_SI;
 					else
 						return base.Type;
 				}
 				else
 					if (Application.Parameters[0x0f].Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal4.ParameterIndex.Par_Objekttyp].Exists && (System.Convert.ToInt64(Application.Parameters[0x0f].Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal4.ParameterIndex.Par_Objekttyp].ParameterValue) == 6))
 				{
-					if (ObjectType.FL5_Status1 != ObjectType.NoType)
-						return ObjectType.FL5_Status1;
+					if (ObjectType.OT_1BYTE_V != ObjectType.Undefined)
+						return ObjectType.OT_1BYTE_V;
 					else
 						return base.Type;
 				}
 				else
 					if (Application.Parameters[0x0f].Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal4.ParameterIndex.Par_Objekttyp].Exists && (System.Convert.ToInt64(Application.Parameters[0x0f].Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal4.ParameterIndex.Par_Objekttyp].ParameterValue) == 7))
 				{
-					if (ObjectType.FL6_Status1 != ObjectType.NoType)
-						return ObjectType.FL6_Status1;
+					if (ObjectType.OT_1BYTE_OS != ObjectType.Undefined)
+						return ObjectType.OT_1BYTE_OS;
 					else
 						return base.Type;
 				}
 				else
 					if (Application.Parameters[0x0f].Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal4.ParameterIndex.Par_Objekttyp].Exists && (System.Convert.ToInt64(Application.Parameters[0x0f].Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal4.ParameterIndex.Par_Objekttyp].ParameterValue) == 8))
 				{
-					if (ObjectType.FL7_Status1 != ObjectType.NoType)
-						return ObjectType.FL7_Status1;
+					if (ObjectType.OT_2BYTE_F != ObjectType.Undefined)
+						return ObjectType.OT_2BYTE_F;
 					else
 						return base.Type;
 				}
 				else
 					if (Application.Parameters[0x0f].Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal4.ParameterIndex.Par_Objekttyp].Exists && (System.Convert.ToInt64(Application.Parameters[0x0f].Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal4.ParameterIndex.Par_Objekttyp].ParameterValue) == 9))
 				{
-					if (ObjectType.FL8_Status1 != ObjectType.NoType)
-						return ObjectType.FL8_Status1;
+					if (ObjectType.OT_2BYTE != ObjectType.Undefined)
+						return ObjectType.OT_2BYTE;
 					else
 						return base.Type;
 				}
 				else
 					if (Application.Parameters[0x0f].Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal4.ParameterIndex.Par_Objekttyp].Exists && (System.Convert.ToInt64(Application.Parameters[0x0f].Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal4.ParameterIndex.Par_Objekttyp].ParameterValue) == 10))
 				{
-					if (ObjectType.FL9_Status1 != ObjectType.NoType)
-						return ObjectType.FL9_Status1;
+					if (ObjectType.OT_2BYTE_V != ObjectType.Undefined)
+						return ObjectType.OT_2BYTE_V;
 					else
 						return base.Type;
 				}
 				else
 					if (Application.Parameters[0x0f].Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal4.ParameterIndex.Par_Objekttyp].Exists && (System.Convert.ToInt64(Application.Parameters[0x0f].Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal4.ParameterIndex.Par_Objekttyp].ParameterValue) == 11))
 				{
-					if (ObjectType.FL10_Status1 != ObjectType.NoType)
-						return ObjectType.FL10_Status1;
+					if (ObjectType.OT_2BYTE_OS != ObjectType.Undefined)
+						return ObjectType.OT_2BYTE_OS;
 					else
 						return base.Type;
 				}
 				else
 					if (Application.Parameters[0x0f].Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal4.ParameterIndex.Par_Objekttyp].Exists && (System.Convert.ToInt64(Application.Parameters[0x0f].Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal4.ParameterIndex.Par_Objekttyp].ParameterValue) == 12))
 				{
-					if (ObjectType.FL11_Status1 != ObjectType.NoType)
-						return ObjectType.FL11_Status1;
+					if (ObjectType.OT_14BYTE != ObjectType.Undefined)
+						return ObjectType.OT_14BYTE;
 					else
 						return base.Type;
 				}

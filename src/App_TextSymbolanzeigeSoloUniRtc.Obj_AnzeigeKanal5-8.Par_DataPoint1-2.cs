@@ -74,7 +74,7 @@ namespace MELMENEX.toolB.ProductDatabase
 					if (base.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal5].Parameters[(int)Pag_Kanal5.ParameterIndex.Par_Objekttyp].Exists && (Convert.ToInt64(base.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal5].Parameters[(int)Pag_Kanal5.ParameterIndex.Par_Objekttyp].ParameterValue) == 2))
 					{
 						MELMENEX.toolB.PDBEnums.ObjectType type = ObjectType.OT_1BIT;
-						if (type != ObjectType.OT_UNDEFINED)
+						if (type != ObjectType.Undefined)
 						{
 							return type;
 						}
@@ -83,7 +83,7 @@ namespace MELMENEX.toolB.ProductDatabase
 					else if (base.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal5].Parameters[(int)Pag_Kanal5.ParameterIndex.Par_Objekttyp].Exists && (Convert.ToInt64(base.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal5].Parameters[(int)Pag_Kanal5.ParameterIndex.Par_Objekttyp].ParameterValue) == 3))
 					{
 						MELMENEX.toolB.PDBEnums.ObjectType type2 = ObjectType.OT_2BIT;
-						if (type2 != ObjectType.OT_UNDEFINED)
+						if (type2 != ObjectType.Undefined)
 						{
 							return type2;
 						}
@@ -92,7 +92,7 @@ namespace MELMENEX.toolB.ProductDatabase
 					else if (base.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal5].Parameters[(int)Pag_Kanal5.ParameterIndex.Par_Objekttyp].Exists && (Convert.ToInt64(base.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal5].Parameters[(int)Pag_Kanal5.ParameterIndex.Par_Objekttyp].ParameterValue) == 4))
 					{
 						MELMENEX.toolB.PDBEnums.ObjectType type3 = ObjectType.OT_4BIT;
-						if (type3 != ObjectType.OT_UNDEFINED)
+						if (type3 != ObjectType.Undefined)
 						{
 							return type3;
 						}
@@ -101,7 +101,7 @@ namespace MELMENEX.toolB.ProductDatabase
 					else if (base.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal5].Parameters[(int)Pag_Kanal5.ParameterIndex.Par_Objekttyp].Exists && (Convert.ToInt64(base.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal5].Parameters[(int)Pag_Kanal5.ParameterIndex.Par_Objekttyp].ParameterValue) == 5))
 					{
 						MELMENEX.toolB.PDBEnums.ObjectType type4 = ObjectType.OT_1BYTE_SI;
-						if (type4 != ObjectType.OT_UNDEFINED)
+						if (type4 != ObjectType.Undefined)
 						{
 							return type4;
 						}
@@ -110,7 +110,7 @@ namespace MELMENEX.toolB.ProductDatabase
 					else if (base.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal5].Parameters[(int)Pag_Kanal5.ParameterIndex.Par_Objekttyp].Exists && (Convert.ToInt64(base.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal5].Parameters[(int)Pag_Kanal5.ParameterIndex.Par_Objekttyp].ParameterValue) == 6))
 					{
 						MELMENEX.toolB.PDBEnums.ObjectType type5 = ObjectType.OT_1BYTE_V;
-						if (type5 != ObjectType.OT_UNDEFINED)
+						if (type5 != ObjectType.Undefined)
 						{
 							return type5;
 						}
@@ -119,7 +119,7 @@ namespace MELMENEX.toolB.ProductDatabase
 					else if (base.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal5].Parameters[(int)Pag_Kanal5.ParameterIndex.Par_Objekttyp].Exists && (Convert.ToInt64(base.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal5].Parameters[(int)Pag_Kanal5.ParameterIndex.Par_Objekttyp].ParameterValue) == 7))
 					{
 						MELMENEX.toolB.PDBEnums.ObjectType type6 = ObjectType.OT_1BYTE_OS;
-						if (type6 != ObjectType.OT_UNDEFINED)
+						if (type6 != ObjectType.Undefined)
 						{
 							return type6;
 						}
@@ -128,7 +128,7 @@ namespace MELMENEX.toolB.ProductDatabase
 					else if (base.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal5].Parameters[(int)Pag_Kanal5.ParameterIndex.Par_Objekttyp].Exists && (Convert.ToInt64(base.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal5].Parameters[(int)Pag_Kanal5.ParameterIndex.Par_Objekttyp].ParameterValue) == 8))
 					{
 						MELMENEX.toolB.PDBEnums.ObjectType type7 = ObjectType.OT_2BYTE_F;
-						if (type7 != ObjectType.OT_UNDEFINED)
+						if (type7 != ObjectType.Undefined)
 						{
 							return type7;
 						}
@@ -137,7 +137,7 @@ namespace MELMENEX.toolB.ProductDatabase
 					else if (base.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal5].Parameters[(int)Pag_Kanal5.ParameterIndex.Par_Objekttyp].Exists && (Convert.ToInt64(base.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal5].Parameters[(int)Pag_Kanal5.ParameterIndex.Par_Objekttyp].ParameterValue) == 9))
 					{
 						MELMENEX.toolB.PDBEnums.ObjectType type8 = ObjectType.OT_2BYTE;
-						if (type8 != ObjectType.OT_UNDEFINED)
+						if (type8 != ObjectType.Undefined)
 						{
 							return type8;
 						}
@@ -146,7 +146,7 @@ namespace MELMENEX.toolB.ProductDatabase
 					else if (base.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal5].Parameters[(int)Pag_Kanal5.ParameterIndex.Par_Objekttyp].Exists && (Convert.ToInt64(base.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal5].Parameters[(int)Pag_Kanal5.ParameterIndex.Par_Objekttyp].ParameterValue) == 10))
 					{
 						MELMENEX.toolB.PDBEnums.ObjectType type9 = ObjectType.OT_2BYTE_V;
-						if (type9 != ObjectType.OT_UNDEFINED)
+						if (type9 != ObjectType.Undefined)
 						{
 							return type9;
 						}
@@ -155,7 +155,7 @@ namespace MELMENEX.toolB.ProductDatabase
 					else if (base.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal5].Parameters[(int)Pag_Kanal5.ParameterIndex.Par_Objekttyp].Exists && (Convert.ToInt64(base.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal5].Parameters[(int)Pag_Kanal5.ParameterIndex.Par_Objekttyp].ParameterValue) == 11))
 					{
 						MELMENEX.toolB.PDBEnums.ObjectType type10 = ObjectType.OT_2BYTE_OS;
-						if (type10 != ObjectType.OT_UNDEFINED)
+						if (type10 != ObjectType.Undefined)
 						{
 							return type10;
 						}
@@ -164,7 +164,7 @@ namespace MELMENEX.toolB.ProductDatabase
 					else if (base.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal5].Parameters[(int)Pag_Kanal5.ParameterIndex.Par_Objekttyp].Exists && (Convert.ToInt64(base.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal5].Parameters[(int)Pag_Kanal5.ParameterIndex.Par_Objekttyp].ParameterValue) == 12))
 					{
 						MELMENEX.toolB.PDBEnums.ObjectType type11 = ObjectType.OT_14BYTE;
-						if (type11 != ObjectType.OT_UNDEFINED)
+						if (type11 != ObjectType.Undefined)
 						{
 							return type11;
 						}
@@ -237,7 +237,7 @@ namespace MELMENEX.toolB.ProductDatabase
 					if (base.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal6].Parameters[(int)Pag_Kanal6.ParameterIndex.Par_Objekttyp].Exists && (Convert.ToInt64(base.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal6].Parameters[(int)Pag_Kanal6.ParameterIndex.Par_Objekttyp].ParameterValue) == 2))
 					{
 						MELMENEX.toolB.PDBEnums.ObjectType type = ObjectType.OT_1BIT;
-						if (type != ObjectType.OT_UNDEFINED)
+						if (type != ObjectType.Undefined)
 						{
 							return type;
 						}
@@ -246,7 +246,7 @@ namespace MELMENEX.toolB.ProductDatabase
 					else if (base.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal6].Parameters[(int)Pag_Kanal6.ParameterIndex.Par_Objekttyp].Exists && (Convert.ToInt64(base.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal6].Parameters[(int)Pag_Kanal6.ParameterIndex.Par_Objekttyp].ParameterValue) == 3))
 					{
 						MELMENEX.toolB.PDBEnums.ObjectType type2 = ObjectType.OT_2BIT;
-						if (type2 != ObjectType.OT_UNDEFINED)
+						if (type2 != ObjectType.Undefined)
 						{
 							return type2;
 						}
@@ -255,7 +255,7 @@ namespace MELMENEX.toolB.ProductDatabase
 					else if (base.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal6].Parameters[(int)Pag_Kanal6.ParameterIndex.Par_Objekttyp].Exists && (Convert.ToInt64(base.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal6].Parameters[(int)Pag_Kanal6.ParameterIndex.Par_Objekttyp].ParameterValue) == 4))
 					{
 						MELMENEX.toolB.PDBEnums.ObjectType type3 = ObjectType.OT_4BIT;
-						if (type3 != ObjectType.OT_UNDEFINED)
+						if (type3 != ObjectType.Undefined)
 						{
 							return type3;
 						}
@@ -264,7 +264,7 @@ namespace MELMENEX.toolB.ProductDatabase
 					else if (base.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal6].Parameters[(int)Pag_Kanal6.ParameterIndex.Par_Objekttyp].Exists && (Convert.ToInt64(base.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal6].Parameters[(int)Pag_Kanal6.ParameterIndex.Par_Objekttyp].ParameterValue) == 5))
 					{
 						MELMENEX.toolB.PDBEnums.ObjectType type4 = ObjectType.OT_1BYTE_SI;
-						if (type4 != ObjectType.OT_UNDEFINED)
+						if (type4 != ObjectType.Undefined)
 						{
 							return type4;
 						}
@@ -273,7 +273,7 @@ namespace MELMENEX.toolB.ProductDatabase
 					else if (base.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal6].Parameters[(int)Pag_Kanal6.ParameterIndex.Par_Objekttyp].Exists && (Convert.ToInt64(base.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal6].Parameters[(int)Pag_Kanal6.ParameterIndex.Par_Objekttyp].ParameterValue) == 6))
 					{
 						MELMENEX.toolB.PDBEnums.ObjectType type5 = ObjectType.OT_1BYTE_V;
-						if (type5 != ObjectType.OT_UNDEFINED)
+						if (type5 != ObjectType.Undefined)
 						{
 							return type5;
 						}
@@ -282,7 +282,7 @@ namespace MELMENEX.toolB.ProductDatabase
 					else if (base.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal6].Parameters[(int)Pag_Kanal6.ParameterIndex.Par_Objekttyp].Exists && (Convert.ToInt64(base.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal6].Parameters[(int)Pag_Kanal6.ParameterIndex.Par_Objekttyp].ParameterValue) == 7))
 					{
 						MELMENEX.toolB.PDBEnums.ObjectType type6 = ObjectType.OT_1BYTE_OS;
-						if (type6 != ObjectType.OT_UNDEFINED)
+						if (type6 != ObjectType.Undefined)
 						{
 							return type6;
 						}
@@ -291,7 +291,7 @@ namespace MELMENEX.toolB.ProductDatabase
 					else if (base.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal6].Parameters[(int)Pag_Kanal6.ParameterIndex.Par_Objekttyp].Exists && (Convert.ToInt64(base.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal6].Parameters[(int)Pag_Kanal6.ParameterIndex.Par_Objekttyp].ParameterValue) == 8))
 					{
 						MELMENEX.toolB.PDBEnums.ObjectType type7 = ObjectType.OT_2BYTE_F;
-						if (type7 != ObjectType.OT_UNDEFINED)
+						if (type7 != ObjectType.Undefined)
 						{
 							return type7;
 						}
@@ -300,7 +300,7 @@ namespace MELMENEX.toolB.ProductDatabase
 					else if (base.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal6].Parameters[(int)Pag_Kanal6.ParameterIndex.Par_Objekttyp].Exists && (Convert.ToInt64(base.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal6].Parameters[(int)Pag_Kanal6.ParameterIndex.Par_Objekttyp].ParameterValue) == 9))
 					{
 						MELMENEX.toolB.PDBEnums.ObjectType type8 = ObjectType.OT_2BYTE;
-						if (type8 != ObjectType.OT_UNDEFINED)
+						if (type8 != ObjectType.Undefined)
 						{
 							return type8;
 						}
@@ -309,7 +309,7 @@ namespace MELMENEX.toolB.ProductDatabase
 					else if (base.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal6].Parameters[(int)Pag_Kanal6.ParameterIndex.Par_Objekttyp].Exists && (Convert.ToInt64(base.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal6].Parameters[(int)Pag_Kanal6.ParameterIndex.Par_Objekttyp].ParameterValue) == 10))
 					{
 						MELMENEX.toolB.PDBEnums.ObjectType type9 = ObjectType.OT_2BYTE_V;
-						if (type9 != ObjectType.OT_UNDEFINED)
+						if (type9 != ObjectType.Undefined)
 						{
 							return type9;
 						}
@@ -318,7 +318,7 @@ namespace MELMENEX.toolB.ProductDatabase
 					else if (base.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal6].Parameters[(int)Pag_Kanal6.ParameterIndex.Par_Objekttyp].Exists && (Convert.ToInt64(base.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal6].Parameters[(int)Pag_Kanal6.ParameterIndex.Par_Objekttyp].ParameterValue) == 11))
 					{
 						MELMENEX.toolB.PDBEnums.ObjectType type10 = ObjectType.OT_2BYTE_OS;
-						if (type10 != ObjectType.OT_UNDEFINED)
+						if (type10 != ObjectType.Undefined)
 						{
 							return type10;
 						}
@@ -327,7 +327,7 @@ namespace MELMENEX.toolB.ProductDatabase
 					else if (base.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal6].Parameters[(int)Pag_Kanal6.ParameterIndex.Par_Objekttyp].Exists && (Convert.ToInt64(base.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal6].Parameters[(int)Pag_Kanal6.ParameterIndex.Par_Objekttyp].ParameterValue) == 12))
 					{
 						MELMENEX.toolB.PDBEnums.ObjectType type11 = ObjectType.OT_14BYTE;
-						if (type11 != ObjectType.OT_UNDEFINED)
+						if (type11 != ObjectType.Undefined)
 						{
 							return type11;
 						}
@@ -389,7 +389,7 @@ namespace MELMENEX.toolB.ProductDatabase
 					if (base.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal7].Parameters[(int)Pag_Kanal7.ParameterIndex.Par_Objekttyp].Exists && (Convert.ToInt64(base.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal7].Parameters[(int)Pag_Kanal7.ParameterIndex.Par_Objekttyp].ParameterValue) == 2))
 					{
 						MELMENEX.toolB.PDBEnums.ObjectType type = ObjectType.OT_1BIT;
-						if (type != ObjectType.OT_UNDEFINED)
+						if (type != ObjectType.Undefined)
 						{
 							return type;
 						}
@@ -398,7 +398,7 @@ namespace MELMENEX.toolB.ProductDatabase
 					else if (base.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal7].Parameters[(int)Pag_Kanal7.ParameterIndex.Par_Objekttyp].Exists && (Convert.ToInt64(base.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal7].Parameters[(int)Pag_Kanal7.ParameterIndex.Par_Objekttyp].ParameterValue) == 3))
 					{
 						MELMENEX.toolB.PDBEnums.ObjectType type2 = ObjectType.OT_2BIT;
-						if (type2 != ObjectType.OT_UNDEFINED)
+						if (type2 != ObjectType.Undefined)
 						{
 							return type2;
 						}
@@ -407,7 +407,7 @@ namespace MELMENEX.toolB.ProductDatabase
 					else if (base.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal7].Parameters[(int)Pag_Kanal7.ParameterIndex.Par_Objekttyp].Exists && (Convert.ToInt64(base.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal7].Parameters[(int)Pag_Kanal7.ParameterIndex.Par_Objekttyp].ParameterValue) == 4))
 					{
 						MELMENEX.toolB.PDBEnums.ObjectType type3 = ObjectType.OT_4BIT;
-						if (type3 != ObjectType.OT_UNDEFINED)
+						if (type3 != ObjectType.Undefined)
 						{
 							return type3;
 						}
@@ -416,7 +416,7 @@ namespace MELMENEX.toolB.ProductDatabase
 					else if (base.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal7].Parameters[(int)Pag_Kanal7.ParameterIndex.Par_Objekttyp].Exists && (Convert.ToInt64(base.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal7].Parameters[(int)Pag_Kanal7.ParameterIndex.Par_Objekttyp].ParameterValue) == 5))
 					{
 						MELMENEX.toolB.PDBEnums.ObjectType type4 = ObjectType.OT_1BYTE_SI;
-						if (type4 != ObjectType.OT_UNDEFINED)
+						if (type4 != ObjectType.Undefined)
 						{
 							return type4;
 						}
@@ -425,7 +425,7 @@ namespace MELMENEX.toolB.ProductDatabase
 					else if (base.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal7].Parameters[(int)Pag_Kanal7.ParameterIndex.Par_Objekttyp].Exists && (Convert.ToInt64(base.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal7].Parameters[(int)Pag_Kanal7.ParameterIndex.Par_Objekttyp].ParameterValue) == 6))
 					{
 						MELMENEX.toolB.PDBEnums.ObjectType type5 = ObjectType.OT_1BYTE_V;
-						if (type5 != ObjectType.OT_UNDEFINED)
+						if (type5 != ObjectType.Undefined)
 						{
 							return type5;
 						}
@@ -434,7 +434,7 @@ namespace MELMENEX.toolB.ProductDatabase
 					else if (base.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal7].Parameters[(int)Pag_Kanal7.ParameterIndex.Par_Objekttyp].Exists && (Convert.ToInt64(base.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal7].Parameters[(int)Pag_Kanal7.ParameterIndex.Par_Objekttyp].ParameterValue) == 7))
 					{
 						MELMENEX.toolB.PDBEnums.ObjectType type6 = ObjectType.OT_1BYTE_OS;
-						if (type6 != ObjectType.OT_UNDEFINED)
+						if (type6 != ObjectType.Undefined)
 						{
 							return type6;
 						}
@@ -443,7 +443,7 @@ namespace MELMENEX.toolB.ProductDatabase
 					else if (base.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal7].Parameters[(int)Pag_Kanal7.ParameterIndex.Par_Objekttyp].Exists && (Convert.ToInt64(base.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal7].Parameters[(int)Pag_Kanal7.ParameterIndex.Par_Objekttyp].ParameterValue) == 8))
 					{
 						MELMENEX.toolB.PDBEnums.ObjectType type7 = ObjectType.OT_2BYTE_F;
-						if (type7 != ObjectType.OT_UNDEFINED)
+						if (type7 != ObjectType.Undefined)
 						{
 							return type7;
 						}
@@ -452,7 +452,7 @@ namespace MELMENEX.toolB.ProductDatabase
 					else if (base.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal7].Parameters[(int)Pag_Kanal7.ParameterIndex.Par_Objekttyp].Exists && (Convert.ToInt64(base.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal7].Parameters[(int)Pag_Kanal7.ParameterIndex.Par_Objekttyp].ParameterValue) == 9))
 					{
 						MELMENEX.toolB.PDBEnums.ObjectType type8 = ObjectType.OT_2BYTE;
-						if (type8 != ObjectType.OT_UNDEFINED)
+						if (type8 != ObjectType.Undefined)
 						{
 							return type8;
 						}
@@ -461,7 +461,7 @@ namespace MELMENEX.toolB.ProductDatabase
 					else if (base.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal7].Parameters[(int)Pag_Kanal7.ParameterIndex.Par_Objekttyp].Exists && (Convert.ToInt64(base.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal7].Parameters[(int)Pag_Kanal7.ParameterIndex.Par_Objekttyp].ParameterValue) == 10))
 					{
 						MELMENEX.toolB.PDBEnums.ObjectType type9 = ObjectType.OT_2BYTE_V;
-						if (type9 != ObjectType.OT_UNDEFINED)
+						if (type9 != ObjectType.Undefined)
 						{
 							return type9;
 						}
@@ -470,7 +470,7 @@ namespace MELMENEX.toolB.ProductDatabase
 					else if (base.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal7].Parameters[(int)Pag_Kanal7.ParameterIndex.Par_Objekttyp].Exists && (Convert.ToInt64(base.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal7].Parameters[(int)Pag_Kanal7.ParameterIndex.Par_Objekttyp].ParameterValue) == 11))
 					{
 						MELMENEX.toolB.PDBEnums.ObjectType type10 = ObjectType.OT_2BYTE_OS;
-						if (type10 != ObjectType.OT_UNDEFINED)
+						if (type10 != ObjectType.Undefined)
 						{
 							return type10;
 						}
@@ -479,7 +479,7 @@ namespace MELMENEX.toolB.ProductDatabase
 					else if (base.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal7].Parameters[(int)Pag_Kanal7.ParameterIndex.Par_Objekttyp].Exists && (Convert.ToInt64(base.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal7].Parameters[(int)Pag_Kanal7.ParameterIndex.Par_Objekttyp].ParameterValue) == 12))
 					{
 						MELMENEX.toolB.PDBEnums.ObjectType type11 = ObjectType.OT_14BYTE;
-						if (type11 != ObjectType.OT_UNDEFINED)
+						if (type11 != ObjectType.Undefined)
 						{
 							return type11;
 						}
@@ -540,7 +540,7 @@ namespace MELMENEX.toolB.ProductDatabase
 					if (base.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal8].Parameters[(int)Pag_Kanal8.ParameterIndex.Par_Objekttyp].Exists && (Convert.ToInt64(base.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal8].Parameters[(int)Pag_Kanal8.ParameterIndex.Par_Objekttyp].ParameterValue) == 2))
 					{
 						MELMENEX.toolB.PDBEnums.ObjectType type = ObjectType.OT_1BIT;
-						if (type != ObjectType.OT_UNDEFINED)
+						if (type != ObjectType.Undefined)
 						{
 							return type;
 						}
@@ -549,7 +549,7 @@ namespace MELMENEX.toolB.ProductDatabase
 					else if (base.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal8].Parameters[(int)Pag_Kanal8.ParameterIndex.Par_Objekttyp].Exists && (Convert.ToInt64(base.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal8].Parameters[(int)Pag_Kanal8.ParameterIndex.Par_Objekttyp].ParameterValue) == 3))
 					{
 						MELMENEX.toolB.PDBEnums.ObjectType type2 = ObjectType.OT_2BIT;
-						if (type2 != ObjectType.OT_UNDEFINED)
+						if (type2 != ObjectType.Undefined)
 						{
 							return type2;
 						}
@@ -558,7 +558,7 @@ namespace MELMENEX.toolB.ProductDatabase
 					else if (base.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal8].Parameters[(int)Pag_Kanal8.ParameterIndex.Par_Objekttyp].Exists && (Convert.ToInt64(base.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal8].Parameters[(int)Pag_Kanal8.ParameterIndex.Par_Objekttyp].ParameterValue) == 4))
 					{
 						MELMENEX.toolB.PDBEnums.ObjectType type3 = ObjectType.OT_4BIT;
-						if (type3 != ObjectType.OT_UNDEFINED)
+						if (type3 != ObjectType.Undefined)
 						{
 							return type3;
 						}
@@ -567,7 +567,7 @@ namespace MELMENEX.toolB.ProductDatabase
 					else if (base.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal8].Parameters[(int)Pag_Kanal8.ParameterIndex.Par_Objekttyp].Exists && (Convert.ToInt64(base.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal8].Parameters[(int)Pag_Kanal8.ParameterIndex.Par_Objekttyp].ParameterValue) == 5))
 					{
 						MELMENEX.toolB.PDBEnums.ObjectType type4 = ObjectType.OT_1BYTE_SI;
-						if (type4 != ObjectType.OT_UNDEFINED)
+						if (type4 != ObjectType.Undefined)
 						{
 							return type4;
 						}
@@ -576,7 +576,7 @@ namespace MELMENEX.toolB.ProductDatabase
 					else if (base.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal8].Parameters[(int)Pag_Kanal8.ParameterIndex.Par_Objekttyp].Exists && (Convert.ToInt64(base.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal8].Parameters[(int)Pag_Kanal8.ParameterIndex.Par_Objekttyp].ParameterValue) == 6))
 					{
 						MELMENEX.toolB.PDBEnums.ObjectType type5 = ObjectType.OT_1BYTE_V;
-						if (type5 != ObjectType.OT_UNDEFINED)
+						if (type5 != ObjectType.Undefined)
 						{
 							return type5;
 						}
@@ -585,7 +585,7 @@ namespace MELMENEX.toolB.ProductDatabase
 					else if (base.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal8].Parameters[(int)Pag_Kanal8.ParameterIndex.Par_Objekttyp].Exists && (Convert.ToInt64(base.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal8].Parameters[(int)Pag_Kanal8.ParameterIndex.Par_Objekttyp].ParameterValue) == 7))
 					{
 						MELMENEX.toolB.PDBEnums.ObjectType type6 = ObjectType.OT_1BYTE_OS;
-						if (type6 != ObjectType.OT_UNDEFINED)
+						if (type6 != ObjectType.Undefined)
 						{
 							return type6;
 						}
@@ -594,7 +594,7 @@ namespace MELMENEX.toolB.ProductDatabase
 					else if (base.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal8].Parameters[(int)Pag_Kanal8.ParameterIndex.Par_Objekttyp].Exists && (Convert.ToInt64(base.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal8].Parameters[(int)Pag_Kanal8.ParameterIndex.Par_Objekttyp].ParameterValue) == 8))
 					{
 						MELMENEX.toolB.PDBEnums.ObjectType type7 = ObjectType.OT_2BYTE_F;
-						if (type7 != ObjectType.OT_UNDEFINED)
+						if (type7 != ObjectType.Undefined)
 						{
 							return type7;
 						}
@@ -603,7 +603,7 @@ namespace MELMENEX.toolB.ProductDatabase
 					else if (base.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal8].Parameters[(int)Pag_Kanal8.ParameterIndex.Par_Objekttyp].Exists && (Convert.ToInt64(base.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal8].Parameters[(int)Pag_Kanal8.ParameterIndex.Par_Objekttyp].ParameterValue) == 9))
 					{
 						MELMENEX.toolB.PDBEnums.ObjectType type8 = ObjectType.OT_2BYTE;
-						if (type8 != ObjectType.OT_UNDEFINED)
+						if (type8 != ObjectType.Undefined)
 						{
 							return type8;
 						}
@@ -612,7 +612,7 @@ namespace MELMENEX.toolB.ProductDatabase
 					else if (base.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal8].Parameters[(int)Pag_Kanal8.ParameterIndex.Par_Objekttyp].Exists && (Convert.ToInt64(base.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal8].Parameters[(int)Pag_Kanal8.ParameterIndex.Par_Objekttyp].ParameterValue) == 10))
 					{
 						MELMENEX.toolB.PDBEnums.ObjectType type9 = ObjectType.OT_2BYTE_V;
-						if (type9 != ObjectType.OT_UNDEFINED)
+						if (type9 != ObjectType.Undefined)
 						{
 							return type9;
 						}
@@ -621,7 +621,7 @@ namespace MELMENEX.toolB.ProductDatabase
 					else if (base.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal8].Parameters[(int)Pag_Kanal8.ParameterIndex.Par_Objekttyp].Exists && (Convert.ToInt64(base.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal8].Parameters[(int)Pag_Kanal8.ParameterIndex.Par_Objekttyp].ParameterValue) == 11))
 					{
 						MELMENEX.toolB.PDBEnums.ObjectType type10 = ObjectType.OT_2BYTE_OS;
-						if (type10 != ObjectType.OT_UNDEFINED)
+						if (type10 != ObjectType.Undefined)
 						{
 							return type10;
 						}
@@ -630,7 +630,7 @@ namespace MELMENEX.toolB.ProductDatabase
 					else if (base.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal8].Parameters[(int)Pag_Kanal8.ParameterIndex.Par_Objekttyp].Exists && (Convert.ToInt64(base.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal8].Parameters[(int)Pag_Kanal8.ParameterIndex.Par_Objekttyp].ParameterValue) == 12))
 					{
 						MELMENEX.toolB.PDBEnums.ObjectType type11 = ObjectType.OT_14BYTE;
-						if (type11 != ObjectType.OT_UNDEFINED)
+						if (type11 != ObjectType.Undefined)
 						{
 							return type11;
 						}

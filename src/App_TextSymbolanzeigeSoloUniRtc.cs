@@ -222,10 +222,10 @@ namespace MELMENEX.toolB.ProductDatabase
 					// comparison fails and the getter reaches the 1-bit default at the end.
 					if (this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal1].Parameters[(int)Pag_Kanal1.ParameterIndex.Par_Objekttyp].Exists && Convert.ToInt64(this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal1].Parameters[(int)Pag_Kanal1.ParameterIndex.Par_Objekttyp].ParameterValue) == 2)
 					{
-						// If the mapped data point type equals ObjectType.Empty, the getter
-						// returns base.Type instead. This branch therefore never hands out Empty
+						// If the mapped data point type equals ObjectType.Undefined, the getter
+						// returns base.Type instead. This branch therefore never hands out Undefined
 						// itself.
-						if (DataPointType.DPT_Bool != ObjectType.Empty)
+						if (DataPointType.DPT_Bool != ObjectType.Undefined)
 							return DataPointType.DPT_Bool;
 						// Returning here ends the lookup, so later branches are never tried as a
 						// second fallback.
@@ -233,7 +233,7 @@ namespace MELMENEX.toolB.ProductDatabase
 					}
 					if (this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal1].Parameters[(int)Pag_Kanal1.ParameterIndex.Par_Objekttyp].Exists && Convert.ToInt64(this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal1].Parameters[(int)Pag_Kanal1.ParameterIndex.Par_Objekttyp].ParameterValue) == 3)
 					{
-						if (DataPointType.DPT_Switch != ObjectType.Empty)
+						if (DataPointType.DPT_Switch != ObjectType.Undefined)
 							return DataPointType.DPT_Switch;
 						return base.Type;
 					}
@@ -241,25 +241,25 @@ namespace MELMENEX.toolB.ProductDatabase
 					{
 						// Example: a channel-one value of 4 fails the checks for 2 and 3, lands
 						// here and reports DPT_Scaling.
-						if (DataPointType.DPT_Scaling != ObjectType.Empty)
+						if (DataPointType.DPT_Scaling != ObjectType.Undefined)
 							return DataPointType.DPT_Scaling;
 						return base.Type;
 					}
 					if (this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal1].Parameters[(int)Pag_Kanal1.ParameterIndex.Par_Objekttyp].Exists && Convert.ToInt64(this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal1].Parameters[(int)Pag_Kanal1.ParameterIndex.Par_Objekttyp].ParameterValue) == 5)
 					{
-						if (DataPointType.DPT_Value_1_Ucount != ObjectType.Empty)
+						if (DataPointType.DPT_Value_1_Ucount != ObjectType.Undefined)
 							return DataPointType.DPT_Value_1_Ucount;
 						return base.Type;
 					}
 					if (this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal1].Parameters[(int)Pag_Kanal1.ParameterIndex.Par_Objekttyp].Exists && Convert.ToInt64(this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal1].Parameters[(int)Pag_Kanal1.ParameterIndex.Par_Objekttyp].ParameterValue) == 6)
 					{
-						if (DataPointType.DPT_Percent_V8 != ObjectType.Empty)
+						if (DataPointType.DPT_Percent_V8 != ObjectType.Undefined)
 							return DataPointType.DPT_Percent_V8;
 						return base.Type;
 					}
 					if (this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal1].Parameters[(int)Pag_Kanal1.ParameterIndex.Par_Objekttyp].Exists && Convert.ToInt64(this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal1].Parameters[(int)Pag_Kanal1.ParameterIndex.Par_Objekttyp].ParameterValue) == 7)
 					{
-						if (DataPointType.DPT_Value_4_Ucount != ObjectType.Empty)
+						if (DataPointType.DPT_Value_4_Ucount != ObjectType.Undefined)
 							return DataPointType.DPT_Value_4_Ucount;
 						return base.Type;
 					}
@@ -268,31 +268,31 @@ namespace MELMENEX.toolB.ProductDatabase
 					// type in all channel objects.
 					if (this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal1].Parameters[(int)Pag_Kanal1.ParameterIndex.Par_Objekttyp].Exists && Convert.ToInt64(this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal1].Parameters[(int)Pag_Kanal1.ParameterIndex.Par_Objekttyp].ParameterValue) == 8)
 					{
-						if (DataPointType.DPT_Value_2_Ucount != ObjectType.Empty)
+						if (DataPointType.DPT_Value_2_Ucount != ObjectType.Undefined)
 							return DataPointType.DPT_Value_2_Ucount;
 						return base.Type;
 					}
 					if (this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal1].Parameters[(int)Pag_Kanal1.ParameterIndex.Par_Objekttyp].Exists && Convert.ToInt64(this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal1].Parameters[(int)Pag_Kanal1.ParameterIndex.Par_Objekttyp].ParameterValue) == 9)
 					{
-						if (DataPointType.DPT_Value_2_Count != ObjectType.Empty)
+						if (DataPointType.DPT_Value_2_Count != ObjectType.Undefined)
 							return DataPointType.DPT_Value_2_Count;
 						return base.Type;
 					}
 					if (this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal1].Parameters[(int)Pag_Kanal1.ParameterIndex.Par_Objekttyp].Exists && Convert.ToInt64(this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal1].Parameters[(int)Pag_Kanal1.ParameterIndex.Par_Objekttyp].ParameterValue) == 10)
 					{
-						if (DataPointType.DPT_Value_1_Count != ObjectType.Empty)
+						if (DataPointType.DPT_Value_1_Count != ObjectType.Undefined)
 							return DataPointType.DPT_Value_1_Count;
 						return base.Type;
 					}
 					if (this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal1].Parameters[(int)Pag_Kanal1.ParameterIndex.Par_Objekttyp].Exists && Convert.ToInt64(this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal1].Parameters[(int)Pag_Kanal1.ParameterIndex.Par_Objekttyp].ParameterValue) == 11)
 					{
-						if (DataPointType.DPT_Angle != ObjectType.Empty)
+						if (DataPointType.DPT_Angle != ObjectType.Undefined)
 							return DataPointType.DPT_Angle;
 						return base.Type;
 					}
 					if (this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal1].Parameters[(int)Pag_Kanal1.ParameterIndex.Par_Objekttyp].Exists && Convert.ToInt64(this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal1].Parameters[(int)Pag_Kanal1.ParameterIndex.Par_Objekttyp].ParameterValue) == 12)
 					{
-						if (DataPointType.DPT_Value_4_Count != ObjectType.Empty)
+						if (DataPointType.DPT_Value_4_Count != ObjectType.Undefined)
 							return DataPointType.DPT_Value_4_Count;
 						return base.Type;
 					}
@@ -369,67 +369,67 @@ namespace MELMENEX.toolB.ProductDatabase
 					// second branch.
 					if (this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal2].Parameters[(int)Pag_Kanal2.ParameterIndex.Par_Objekttyp].Exists && Convert.ToInt64(this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal2].Parameters[(int)Pag_Kanal2.ParameterIndex.Par_Objekttyp].ParameterValue) == 2)
 					{
-						if (DataPointType.DPT_Bool != ObjectType.Empty)
+						if (DataPointType.DPT_Bool != ObjectType.Undefined)
 							return DataPointType.DPT_Bool;
 						return base.Type;
 					}
 					if (this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal2].Parameters[(int)Pag_Kanal2.ParameterIndex.Par_Objekttyp].Exists && Convert.ToInt64(this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal2].Parameters[(int)Pag_Kanal2.ParameterIndex.Par_Objekttyp].ParameterValue) == 3)
 					{
-						if (DataPointType.DPT_Switch != ObjectType.Empty)
+						if (DataPointType.DPT_Switch != ObjectType.Undefined)
 							return DataPointType.DPT_Switch;
 						return base.Type;
 					}
 					if (this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal2].Parameters[(int)Pag_Kanal2.ParameterIndex.Par_Objekttyp].Exists && Convert.ToInt64(this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal2].Parameters[(int)Pag_Kanal2.ParameterIndex.Par_Objekttyp].ParameterValue) == 4)
 					{
-						if (DataPointType.DPT_Scaling != ObjectType.Empty)
+						if (DataPointType.DPT_Scaling != ObjectType.Undefined)
 							return DataPointType.DPT_Scaling;
 						return base.Type;
 					}
 					if (this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal2].Parameters[(int)Pag_Kanal2.ParameterIndex.Par_Objekttyp].Exists && Convert.ToInt64(this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal2].Parameters[(int)Pag_Kanal2.ParameterIndex.Par_Objekttyp].ParameterValue) == 5)
 					{
-						if (DataPointType.DPT_Value_1_Ucount != ObjectType.Empty)
+						if (DataPointType.DPT_Value_1_Ucount != ObjectType.Undefined)
 							return DataPointType.DPT_Value_1_Ucount;
 						return base.Type;
 					}
 					if (this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal2].Parameters[(int)Pag_Kanal2.ParameterIndex.Par_Objekttyp].Exists && Convert.ToInt64(this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal2].Parameters[(int)Pag_Kanal2.ParameterIndex.Par_Objekttyp].ParameterValue) == 6)
 					{
-						if (DataPointType.DPT_Percent_V8 != ObjectType.Empty)
+						if (DataPointType.DPT_Percent_V8 != ObjectType.Undefined)
 							return DataPointType.DPT_Percent_V8;
 						return base.Type;
 					}
 					if (this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal2].Parameters[(int)Pag_Kanal2.ParameterIndex.Par_Objekttyp].Exists && Convert.ToInt64(this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal2].Parameters[(int)Pag_Kanal2.ParameterIndex.Par_Objekttyp].ParameterValue) == 7)
 					{
-						if (DataPointType.DPT_Value_4_Ucount != ObjectType.Empty)
+						if (DataPointType.DPT_Value_4_Ucount != ObjectType.Undefined)
 							return DataPointType.DPT_Value_4_Ucount;
 						return base.Type;
 					}
 					if (this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal2].Parameters[(int)Pag_Kanal2.ParameterIndex.Par_Objekttyp].Exists && Convert.ToInt64(this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal2].Parameters[(int)Pag_Kanal2.ParameterIndex.Par_Objekttyp].ParameterValue) == 8)
 					{
-						if (DataPointType.DPT_Value_2_Ucount != ObjectType.Empty)
+						if (DataPointType.DPT_Value_2_Ucount != ObjectType.Undefined)
 							return DataPointType.DPT_Value_2_Ucount;
 						return base.Type;
 					}
 					if (this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal2].Parameters[(int)Pag_Kanal2.ParameterIndex.Par_Objekttyp].Exists && Convert.ToInt64(this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal2].Parameters[(int)Pag_Kanal2.ParameterIndex.Par_Objekttyp].ParameterValue) == 9)
 					{
-						if (DataPointType.DPT_Value_2_Count != ObjectType.Empty)
+						if (DataPointType.DPT_Value_2_Count != ObjectType.Undefined)
 							return DataPointType.DPT_Value_2_Count;
 						return base.Type;
 					}
 					if (this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal2].Parameters[(int)Pag_Kanal2.ParameterIndex.Par_Objekttyp].Exists && Convert.ToInt64(this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal2].Parameters[(int)Pag_Kanal2.ParameterIndex.Par_Objekttyp].ParameterValue) == 10)
 					{
-						if (DataPointType.DPT_Value_1_Count != ObjectType.Empty)
+						if (DataPointType.DPT_Value_1_Count != ObjectType.Undefined)
 							return DataPointType.DPT_Value_1_Count;
 						return base.Type;
 					}
 					if (this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal2].Parameters[(int)Pag_Kanal2.ParameterIndex.Par_Objekttyp].Exists && Convert.ToInt64(this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal2].Parameters[(int)Pag_Kanal2.ParameterIndex.Par_Objekttyp].ParameterValue) == 11)
 					{
-						if (DataPointType.DPT_Angle != ObjectType.Empty)
+						if (DataPointType.DPT_Angle != ObjectType.Undefined)
 							return DataPointType.DPT_Angle;
 						return base.Type;
 					}
 					if (this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal2].Parameters[(int)Pag_Kanal2.ParameterIndex.Par_Objekttyp].Exists && Convert.ToInt64(this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal2].Parameters[(int)Pag_Kanal2.ParameterIndex.Par_Objekttyp].ParameterValue) == 12)
 					{
-						if (DataPointType.DPT_Value_4_Count != ObjectType.Empty)
+						if (DataPointType.DPT_Value_4_Count != ObjectType.Undefined)
 							return DataPointType.DPT_Value_4_Count;
 						return base.Type;
 					}
@@ -501,67 +501,67 @@ namespace MELMENEX.toolB.ProductDatabase
 				{
 					if (this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal3].Parameters[(int)Pag_Kanal3.ParameterIndex.Par_Objekttyp].Exists && Convert.ToInt64(this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal3].Parameters[(int)Pag_Kanal3.ParameterIndex.Par_Objekttyp].ParameterValue) == 2)
 					{
-						if (DataPointType.DPT_Bool != ObjectType.Empty)
+						if (DataPointType.DPT_Bool != ObjectType.Undefined)
 							return DataPointType.DPT_Bool;
 						return base.Type;
 					}
 					if (this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal3].Parameters[(int)Pag_Kanal3.ParameterIndex.Par_Objekttyp].Exists && Convert.ToInt64(this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal3].Parameters[(int)Pag_Kanal3.ParameterIndex.Par_Objekttyp].ParameterValue) == 3)
 					{
-						if (DataPointType.DPT_Switch != ObjectType.Empty)
+						if (DataPointType.DPT_Switch != ObjectType.Undefined)
 							return DataPointType.DPT_Switch;
 						return base.Type;
 					}
 					if (this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal3].Parameters[(int)Pag_Kanal3.ParameterIndex.Par_Objekttyp].Exists && Convert.ToInt64(this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal3].Parameters[(int)Pag_Kanal3.ParameterIndex.Par_Objekttyp].ParameterValue) == 4)
 					{
-						if (DataPointType.DPT_Scaling != ObjectType.Empty)
+						if (DataPointType.DPT_Scaling != ObjectType.Undefined)
 							return DataPointType.DPT_Scaling;
 						return base.Type;
 					}
 					if (this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal3].Parameters[(int)Pag_Kanal3.ParameterIndex.Par_Objekttyp].Exists && Convert.ToInt64(this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal3].Parameters[(int)Pag_Kanal3.ParameterIndex.Par_Objekttyp].ParameterValue) == 5)
 					{
-						if (DataPointType.DPT_Value_1_Ucount != ObjectType.Empty)
+						if (DataPointType.DPT_Value_1_Ucount != ObjectType.Undefined)
 							return DataPointType.DPT_Value_1_Ucount;
 						return base.Type;
 					}
 					if (this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal3].Parameters[(int)Pag_Kanal3.ParameterIndex.Par_Objekttyp].Exists && Convert.ToInt64(this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal3].Parameters[(int)Pag_Kanal3.ParameterIndex.Par_Objekttyp].ParameterValue) == 6)
 					{
-						if (DataPointType.DPT_Percent_V8 != ObjectType.Empty)
+						if (DataPointType.DPT_Percent_V8 != ObjectType.Undefined)
 							return DataPointType.DPT_Percent_V8;
 						return base.Type;
 					}
 					if (this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal3].Parameters[(int)Pag_Kanal3.ParameterIndex.Par_Objekttyp].Exists && Convert.ToInt64(this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal3].Parameters[(int)Pag_Kanal3.ParameterIndex.Par_Objekttyp].ParameterValue) == 7)
 					{
-						if (DataPointType.DPT_Value_4_Ucount != ObjectType.Empty)
+						if (DataPointType.DPT_Value_4_Ucount != ObjectType.Undefined)
 							return DataPointType.DPT_Value_4_Ucount;
 						return base.Type;
 					}
 					if (this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal3].Parameters[(int)Pag_Kanal3.ParameterIndex.Par_Objekttyp].Exists && Convert.ToInt64(this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal3].Parameters[(int)Pag_Kanal3.ParameterIndex.Par_Objekttyp].ParameterValue) == 8)
 					{
-						if (DataPointType.DPT_Value_2_Ucount != ObjectType.Empty)
+						if (DataPointType.DPT_Value_2_Ucount != ObjectType.Undefined)
 							return DataPointType.DPT_Value_2_Ucount;
 						return base.Type;
 					}
 					if (this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal3].Parameters[(int)Pag_Kanal3.ParameterIndex.Par_Objekttyp].Exists && Convert.ToInt64(this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal3].Parameters[(int)Pag_Kanal3.ParameterIndex.Par_Objekttyp].ParameterValue) == 9)
 					{
-						if (DataPointType.DPT_Value_2_Count != ObjectType.Empty)
+						if (DataPointType.DPT_Value_2_Count != ObjectType.Undefined)
 							return DataPointType.DPT_Value_2_Count;
 						return base.Type;
 					}
 					if (this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal3].Parameters[(int)Pag_Kanal3.ParameterIndex.Par_Objekttyp].Exists && Convert.ToInt64(this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal3].Parameters[(int)Pag_Kanal3.ParameterIndex.Par_Objekttyp].ParameterValue) == 10)
 					{
-						if (DataPointType.DPT_Value_1_Count != ObjectType.Empty)
+						if (DataPointType.DPT_Value_1_Count != ObjectType.Undefined)
 							return DataPointType.DPT_Value_1_Count;
 						return base.Type;
 					}
 					if (this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal3].Parameters[(int)Pag_Kanal3.ParameterIndex.Par_Objekttyp].Exists && Convert.ToInt64(this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal3].Parameters[(int)Pag_Kanal3.ParameterIndex.Par_Objekttyp].ParameterValue) == 11)
 					{
-						if (DataPointType.DPT_Angle != ObjectType.Empty)
+						if (DataPointType.DPT_Angle != ObjectType.Undefined)
 							return DataPointType.DPT_Angle;
 						return base.Type;
 					}
 					if (this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal3].Parameters[(int)Pag_Kanal3.ParameterIndex.Par_Objekttyp].Exists && Convert.ToInt64(this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal3].Parameters[(int)Pag_Kanal3.ParameterIndex.Par_Objekttyp].ParameterValue) == 12)
 					{
-						if (DataPointType.DPT_Value_4_Count != ObjectType.Empty)
+						if (DataPointType.DPT_Value_4_Count != ObjectType.Undefined)
 							return DataPointType.DPT_Value_4_Count;
 						return base.Type;
 					}
@@ -634,67 +634,67 @@ namespace MELMENEX.toolB.ProductDatabase
 				{
 					if (this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal4].Parameters[(int)Pag_Kanal4.ParameterIndex.Par_Objekttyp].Exists && Convert.ToInt64(this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal4].Parameters[(int)Pag_Kanal4.ParameterIndex.Par_Objekttyp].ParameterValue) == 2)
 					{
-						if (DataPointType.DPT_Bool != ObjectType.Empty)
+						if (DataPointType.DPT_Bool != ObjectType.Undefined)
 							return DataPointType.DPT_Bool;
 						return base.Type;
 					}
 					if (this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal4].Parameters[(int)Pag_Kanal4.ParameterIndex.Par_Objekttyp].Exists && Convert.ToInt64(this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal4].Parameters[(int)Pag_Kanal4.ParameterIndex.Par_Objekttyp].ParameterValue) == 3)
 					{
-						if (DataPointType.DPT_Switch != ObjectType.Empty)
+						if (DataPointType.DPT_Switch != ObjectType.Undefined)
 							return DataPointType.DPT_Switch;
 						return base.Type;
 					}
 					if (this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal4].Parameters[(int)Pag_Kanal4.ParameterIndex.Par_Objekttyp].Exists && Convert.ToInt64(this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal4].Parameters[(int)Pag_Kanal4.ParameterIndex.Par_Objekttyp].ParameterValue) == 4)
 					{
-						if (DataPointType.DPT_Scaling != ObjectType.Empty)
+						if (DataPointType.DPT_Scaling != ObjectType.Undefined)
 							return DataPointType.DPT_Scaling;
 						return base.Type;
 					}
 					if (this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal4].Parameters[(int)Pag_Kanal4.ParameterIndex.Par_Objekttyp].Exists && Convert.ToInt64(this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal4].Parameters[(int)Pag_Kanal4.ParameterIndex.Par_Objekttyp].ParameterValue) == 5)
 					{
-						if (DataPointType.DPT_Value_1_Ucount != ObjectType.Empty)
+						if (DataPointType.DPT_Value_1_Ucount != ObjectType.Undefined)
 							return DataPointType.DPT_Value_1_Ucount;
 						return base.Type;
 					}
 					if (this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal4].Parameters[(int)Pag_Kanal4.ParameterIndex.Par_Objekttyp].Exists && Convert.ToInt64(this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal4].Parameters[(int)Pag_Kanal4.ParameterIndex.Par_Objekttyp].ParameterValue) == 6)
 					{
-						if (DataPointType.DPT_Percent_V8 != ObjectType.Empty)
+						if (DataPointType.DPT_Percent_V8 != ObjectType.Undefined)
 							return DataPointType.DPT_Percent_V8;
 						return base.Type;
 					}
 					if (this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal4].Parameters[(int)Pag_Kanal4.ParameterIndex.Par_Objekttyp].Exists && Convert.ToInt64(this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal4].Parameters[(int)Pag_Kanal4.ParameterIndex.Par_Objekttyp].ParameterValue) == 7)
 					{
-						if (DataPointType.DPT_Value_4_Ucount != ObjectType.Empty)
+						if (DataPointType.DPT_Value_4_Ucount != ObjectType.Undefined)
 							return DataPointType.DPT_Value_4_Ucount;
 						return base.Type;
 					}
 					if (this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal4].Parameters[(int)Pag_Kanal4.ParameterIndex.Par_Objekttyp].Exists && Convert.ToInt64(this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal4].Parameters[(int)Pag_Kanal4.ParameterIndex.Par_Objekttyp].ParameterValue) == 8)
 					{
-						if (DataPointType.DPT_Value_2_Ucount != ObjectType.Empty)
+						if (DataPointType.DPT_Value_2_Ucount != ObjectType.Undefined)
 							return DataPointType.DPT_Value_2_Ucount;
 						return base.Type;
 					}
 					if (this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal4].Parameters[(int)Pag_Kanal4.ParameterIndex.Par_Objekttyp].Exists && Convert.ToInt64(this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal4].Parameters[(int)Pag_Kanal4.ParameterIndex.Par_Objekttyp].ParameterValue) == 9)
 					{
-						if (DataPointType.DPT_Value_2_Count != ObjectType.Empty)
+						if (DataPointType.DPT_Value_2_Count != ObjectType.Undefined)
 							return DataPointType.DPT_Value_2_Count;
 						return base.Type;
 					}
 					if (this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal4].Parameters[(int)Pag_Kanal4.ParameterIndex.Par_Objekttyp].Exists && Convert.ToInt64(this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal4].Parameters[(int)Pag_Kanal4.ParameterIndex.Par_Objekttyp].ParameterValue) == 10)
 					{
-						if (DataPointType.DPT_Value_1_Count != ObjectType.Empty)
+						if (DataPointType.DPT_Value_1_Count != ObjectType.Undefined)
 							return DataPointType.DPT_Value_1_Count;
 						return base.Type;
 					}
 					if (this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal4].Parameters[(int)Pag_Kanal4.ParameterIndex.Par_Objekttyp].Exists && Convert.ToInt64(this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal4].Parameters[(int)Pag_Kanal4.ParameterIndex.Par_Objekttyp].ParameterValue) == 11)
 					{
-						if (DataPointType.DPT_Angle != ObjectType.Empty)
+						if (DataPointType.DPT_Angle != ObjectType.Undefined)
 							return DataPointType.DPT_Angle;
 						return base.Type;
 					}
 					if (this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal4].Parameters[(int)Pag_Kanal4.ParameterIndex.Par_Objekttyp].Exists && Convert.ToInt64(this.Application.Parameters[(int)App_TextSymbolanzeigeSoloUniRtc.ParameterIndex.Pag_Kanal4].Parameters[(int)Pag_Kanal4.ParameterIndex.Par_Objekttyp].ParameterValue) == 12)
 					{
-						if (DataPointType.DPT_Value_4_Count != ObjectType.Empty)
+						if (DataPointType.DPT_Value_4_Count != ObjectType.Undefined)
 							return DataPointType.DPT_Value_4_Count;
 						return base.Type;
 					}

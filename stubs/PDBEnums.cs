@@ -23,11 +23,10 @@ namespace MELMENEX.toolB.PDBEnums
 
     public enum ObjectType
     {
-        Undefined, none, NoType, Empty, OT_UNDEFINED, DataPointType_1_1_bit, OT_TEXTDISPLAY,
+        // 0 and 5 are the numbers the setpoint application casts.
+        Undefined = 0, DataPointType_1_1_bit = 5, OT_TEXTDISPLAY,
         oneBit, oneBitPriority, BoolUnswitch, timePeriod, twoByteFloatValue, fourByteSigned,
         oneByteUnSigned, Datatype, LargeDatatype, Scene, ValueProportional,
-        FL1_Status1, FL2_Status1, FL3_Status1, FL4_Status1, FL5_Status1, FL6_Status1, FL7_Status1,
-        FL8_Status1, FL9_Status1, FL10_Status1, FL11_Status1,
         OT_1BIT, OT_2BIT, OT_4BIT, OT_1BYTE_SI, OT_1BYTE_V, OT_1BYTE_OS, OT_2BYTE_F, OT_2BYTE,
         OT_2BYTE_V, OT_2BYTE_OS, OT_14BYTE,
     }
