@@ -9,7 +9,6 @@
  * order.
  */
 using System;
-using System.IO;
 using MELMENEX.toolB.ProductData;
 using MELMENEX.toolB.PDBEnums;
 

@@ -12,8 +12,6 @@ namespace MELMENEX.toolB.ProductDatabase
 {
   #region Usings
   using System;
-  using System.IO;
-  using System.Xml.Serialization;
 
   using MELMENEX.toolB.PDBEnums;
   using MELMENEX.toolB.ProductData;

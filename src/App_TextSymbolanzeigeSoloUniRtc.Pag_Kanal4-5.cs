@@ -13,7 +13,6 @@
 using System;
 using MELMENEX.toolB.ProductData;
 using MELMENEX.toolB.PDBEnums;
-using System.Drawing; 
 
 namespace MELMENEX.toolB.ProductDatabase 
 {

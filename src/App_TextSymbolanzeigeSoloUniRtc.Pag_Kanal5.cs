@@ -7,7 +7,6 @@
  * child positions in these arrays.
  */
 using System;
-using System.IO;
 
 using MELMENEX.toolB.ProductData;
 

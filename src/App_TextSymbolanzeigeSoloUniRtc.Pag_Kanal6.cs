@@ -9,7 +9,6 @@
  * its child array once, on first access, and reuses it afterwards.
  */
 using System;
-using System.IO;
 
 using MELMENEX.toolB.ProductData;
 

@@ -2,8 +2,6 @@
  * Defines an unsigned variable type bounded by a minimum of 1 and a maximum of 127. Create is the
  * only way to build it, because the constructor is private.
  */
-using system = System.Globalization;
-using text = System.Text;
 namespace MELMENEX.toolB.ProductDatabase
 {
     using ProductData;

@@ -2,8 +2,6 @@
  * Defines an enumerated variable whose options pair a display label with a number. Create is the
  * only way to build it.
  */
-using system = System.Globalization;
-using text = System.Text;
 namespace MELMENEX.toolB.ProductDatabase
 {
     using ProductData;

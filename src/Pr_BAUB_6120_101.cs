@@ -3,8 +3,6 @@
  * and has a single Channel_FanIn. Create builds it and can also set Address, AreaType and Visible.
  * Channels and the channel's Applications are built on first read and cached per instance.
  */
-using system = System.Globalization;
-using text = System.Text;
 using MELMENEX.toolB.ProductData;
 using MELMENEX.toolB.PDBEnums;
 

@@ -7,8 +7,6 @@
  * applications selected. Each channel builds and caches its own application list on first read.
  */
 using System;
-using system = System.Globalization;
-using text = System.Text;
 using MELMENEX.toolB.ProductData;
 using MELMENEX.toolB.PDBEnums;
 

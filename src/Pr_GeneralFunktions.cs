@@ -4,8 +4,6 @@
  * hands out fresh Channel_1 objects. Each channel builds and caches its own list of fourteen
  * applications on first read, each bound to that channel.
  */
-using system = System.Globalization;
-using text = System.Text;
 using MELMENEX.toolB.ProductData;
 using MELMENEX.toolB.PDBEnums;
 
