@@ -63,7 +63,7 @@ namespace MELMENEX.toolB.ProductDatabase
 					/// The `new` modifier hides the base class's static Create, so the result is
 					/// typed as this nested class.
 					/// </summary>
-					public new static App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal1.Par_Beschreibung.Var_Beschreibung Create()
+					public static App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal1.Par_Beschreibung.Var_Beschreibung Create()
 					{
 						return new App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal1.Par_Beschreibung.Var_Beschreibung();
 					}
@@ -111,7 +111,7 @@ namespace MELMENEX.toolB.ProductDatabase
 						this.Initialize(options);
 					}
 					
-					public new static App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal1.Par_SymbolAuswahl.Var_SymbolAuswahl Create()
+					public static App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal1.Par_SymbolAuswahl.Var_SymbolAuswahl Create()
 					{
 						return new App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal1.Par_SymbolAuswahl.Var_SymbolAuswahl();
 					}
@@ -132,7 +132,7 @@ namespace MELMENEX.toolB.ProductDatabase
 				/// This factory is the only way to build the option. Pages call it with themselves
 				/// as parent when they fill their Parameters array.
 				/// </summary>
-				public new static App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal1.Par_SymbolAuswahl Create(MELMENEX.toolB.ProductData.Parameter parameter)
+				public static App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal1.Par_SymbolAuswahl Create(MELMENEX.toolB.ProductData.Parameter parameter)
 				{
 					return new App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal1.Par_SymbolAuswahl(parameter);
 				}
@@ -166,7 +166,7 @@ namespace MELMENEX.toolB.ProductDatabase
 					this.Initialize(40, MELMENEX.toolB.PDBEnums.AddressAttribute.None, 36, 0, 0, "Text_Text", MELMENEX.toolB.PDBEnums.ParameterType.Text, null, 0, true, 212, "Text_Textzeile", null);
 				}
 				
-				public new static App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal1.Par_OffsetText1BeiStatisch Create(MELMENEX.toolB.ProductData.Parameter parameter)
+				public static App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal1.Par_OffsetText1BeiStatisch Create(MELMENEX.toolB.ProductData.Parameter parameter)
 				{
 					return new App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal1.Par_OffsetText1BeiStatisch(parameter);
 				}
@@ -201,7 +201,7 @@ namespace MELMENEX.toolB.ProductDatabase
 					this.Initialize(40, MELMENEX.toolB.PDBEnums.AddressAttribute.None, 36, 0, 0, "Text_ausgeschaltet", MELMENEX.toolB.PDBEnums.ParameterType.Text, null, 0, true, 212, "Text_TextbeiObjektwert0", null);
 				}
 				
-				public new static App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal1.Par_OffsetText1Bei1Bit Create(MELMENEX.toolB.ProductData.Parameter parameter)
+				public static App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal1.Par_OffsetText1Bei1Bit Create(MELMENEX.toolB.ProductData.Parameter parameter)
 				{
 					return new App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal1.Par_OffsetText1Bei1Bit(parameter);
 				}
@@ -234,7 +234,7 @@ namespace MELMENEX.toolB.ProductDatabase
 					this.Initialize(40, MELMENEX.toolB.PDBEnums.AddressAttribute.None, 36, 0, 0, "Text_Text", MELMENEX.toolB.PDBEnums.ParameterType.Text, null, 0, true, 212, "Text_Titel", null);
 				}
 				
-				public new static App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal1.Par_OffsetText1 Create(MELMENEX.toolB.ProductData.Parameter parameter)
+				public static App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal1.Par_OffsetText1 Create(MELMENEX.toolB.ProductData.Parameter parameter)
 				{
 					return new App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal1.Par_OffsetText1(parameter);
 				}
@@ -273,7 +273,7 @@ namespace MELMENEX.toolB.ProductDatabase
 						this.Initialize(options);
 					}
 					
-					public new static App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal1.Par_Text2.Var_Text2 Create()
+					public static App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal1.Par_Text2.Var_Text2 Create()
 					{
 						return new App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal1.Par_Text2.Var_Text2();
 					}
@@ -288,7 +288,7 @@ namespace MELMENEX.toolB.ProductDatabase
 					this.Initialize(38, MELMENEX.toolB.PDBEnums.AddressAttribute.None, 1, 16, 4, 1, MELMENEX.toolB.PDBEnums.ParameterType.Enum, App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal1.Par_Text2.Var_Text2.Create(), 0, true, 207, "Text_Einheitenanzeige", null);
 				}
 				
-				public new static App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal1.Par_Text2 Create(MELMENEX.toolB.ProductData.Parameter parameter)
+				public static App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal1.Par_Text2 Create(MELMENEX.toolB.ProductData.Parameter parameter)
 				{
 					return new App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal1.Par_Text2(parameter);
 				}
@@ -322,7 +322,7 @@ namespace MELMENEX.toolB.ProductDatabase
 					this.Initialize(42, MELMENEX.toolB.PDBEnums.AddressAttribute.None, 36, 0, 0, "Text_Text", MELMENEX.toolB.PDBEnums.ParameterType.Text, null, 0, true, 213, "Text_Einheit", null);
 				}
 				
-				public new static App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal1.Par_OffsetText2 Create(MELMENEX.toolB.ProductData.Parameter parameter)
+				public static App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal1.Par_OffsetText2 Create(MELMENEX.toolB.ProductData.Parameter parameter)
 				{
 					return new App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal1.Par_OffsetText2(parameter);
 				}
@@ -355,7 +355,7 @@ namespace MELMENEX.toolB.ProductDatabase
 					this.Initialize(42, MELMENEX.toolB.PDBEnums.AddressAttribute.None, 36, 0, 0, "Text_eingeschaltet", MELMENEX.toolB.PDBEnums.ParameterType.Text, null, 0, true, 213, "Text_TextbeiObjektwert1", null);
 				}
 				
-				public new static App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal1.Par_OffsetText2Bei1bit Create(MELMENEX.toolB.ProductData.Parameter parameter)
+				public static App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal1.Par_OffsetText2Bei1bit Create(MELMENEX.toolB.ProductData.Parameter parameter)
 				{
 					return new App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal1.Par_OffsetText2Bei1bit(parameter);
 				}
@@ -394,7 +394,7 @@ namespace MELMENEX.toolB.ProductDatabase
 						this.Initialize(options);
 					}
 					
-					public new static App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal1.Par_AusgabeWochentag.Var_AusgabeWochentag Create()
+					public static App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal1.Par_AusgabeWochentag.Var_AusgabeWochentag Create()
 					{
 						return new App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal1.Par_AusgabeWochentag.Var_AusgabeWochentag();
 					}
@@ -408,7 +408,7 @@ namespace MELMENEX.toolB.ProductDatabase
 					this.Initialize(39, MELMENEX.toolB.PDBEnums.AddressAttribute.None, 1, 2, 1, 1, MELMENEX.toolB.PDBEnums.ParameterType.Enum, App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal1.Par_AusgabeWochentag.Var_AusgabeWochentag.Create(), 0, true, 209, "Text_AusgabedesWochentags", null);
 				}
 				
-				public new static App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal1.Par_AusgabeWochentag Create(MELMENEX.toolB.ProductData.Parameter parameter)
+				public static App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal1.Par_AusgabeWochentag Create(MELMENEX.toolB.ProductData.Parameter parameter)
 				{
 					return new App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal1.Par_AusgabeWochentag(parameter);
 				}
@@ -441,7 +441,7 @@ namespace MELMENEX.toolB.ProductDatabase
 						this.Initialize(options);
 					}
 					
-					public new static App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal1.Par_Zeitformat.Var_Zeitformat Create()
+					public static App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal1.Par_Zeitformat.Var_Zeitformat Create()
 					{
 						return new App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal1.Par_Zeitformat.Var_Zeitformat();
 					}
@@ -456,7 +456,7 @@ namespace MELMENEX.toolB.ProductDatabase
 					this.Initialize(39, MELMENEX.toolB.PDBEnums.AddressAttribute.None, 1, 4, 2, 0, MELMENEX.toolB.PDBEnums.ParameterType.Enum, App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal1.Par_Zeitformat.Var_Zeitformat.Create(), 0, true, 210, "Text_FormatderUhrzeit", null);
 				}
 				
-				public new static App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal1.Par_Zeitformat Create(MELMENEX.toolB.ProductData.Parameter parameter)
+				public static App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal1.Par_Zeitformat Create(MELMENEX.toolB.ProductData.Parameter parameter)
 				{
 					return new App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal1.Par_Zeitformat(parameter);
 				}
@@ -489,7 +489,7 @@ namespace MELMENEX.toolB.ProductDatabase
 						this.Initialize(options);
 					}
 					
-					public new static App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal1.Par_Datumsformat.Var_Datumsformat Create()
+					public static App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal1.Par_Datumsformat.Var_Datumsformat Create()
 					{
 						return new App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal1.Par_Datumsformat.Var_Datumsformat();
 					}
@@ -504,7 +504,7 @@ namespace MELMENEX.toolB.ProductDatabase
 					this.Initialize(39, MELMENEX.toolB.PDBEnums.AddressAttribute.None, 1, 8, 3, 0, MELMENEX.toolB.PDBEnums.ParameterType.Enum, App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal1.Par_Datumsformat.Var_Datumsformat.Create(), 0, true, 211, "Text_Datumsformat", null);
 				}
 				
-				public new static App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal1.Par_Datumsformat Create(MELMENEX.toolB.ProductData.Parameter parameter)
+				public static App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal1.Par_Datumsformat Create(MELMENEX.toolB.ProductData.Parameter parameter)
 				{
 					return new App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal1.Par_Datumsformat(parameter);
 				}
@@ -554,7 +554,7 @@ namespace MELMENEX.toolB.ProductDatabase
 							this.Initialize(options);
 						}
 						
-						public new static App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal1.Pag_TextdarstellungKanal1.Par_TextScrollen.Var_TextScrollen Create()
+						public static App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal1.Pag_TextdarstellungKanal1.Par_TextScrollen.Var_TextScrollen Create()
 						{
 							return new App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal1.Pag_TextdarstellungKanal1.Par_TextScrollen.Var_TextScrollen();
 						}
@@ -568,7 +568,7 @@ namespace MELMENEX.toolB.ProductDatabase
 						this.Initialize(37, MELMENEX.toolB.PDBEnums.AddressAttribute.None, 1, 64, 6, 1, MELMENEX.toolB.PDBEnums.ParameterType.Enum, App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal1.Pag_TextdarstellungKanal1.Par_TextScrollen.Var_TextScrollen.Create(), 0, true, 202, "Text_ScrollendesTextes", null);
 					}
 					
-					public new static App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal1.Pag_TextdarstellungKanal1.Par_TextScrollen Create(MELMENEX.toolB.ProductData.Parameter parameter)
+					public static App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal1.Pag_TextdarstellungKanal1.Par_TextScrollen Create(MELMENEX.toolB.ProductData.Parameter parameter)
 					{
 						return new App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal1.Pag_TextdarstellungKanal1.Par_TextScrollen(parameter);
 					}
@@ -587,7 +587,7 @@ namespace MELMENEX.toolB.ProductDatabase
 							this.Initialize(options);
 						}
 						
-						public new static App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal1.Pag_TextdarstellungKanal1.Par_TextBeiDPUpdate.Var_TextBeiDPUpdate Create()
+						public static App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal1.Pag_TextdarstellungKanal1.Par_TextBeiDPUpdate.Var_TextBeiDPUpdate Create()
 						{
 							return new App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal1.Pag_TextdarstellungKanal1.Par_TextBeiDPUpdate.Var_TextBeiDPUpdate();
 						}
@@ -599,7 +599,7 @@ namespace MELMENEX.toolB.ProductDatabase
 						this.Initialize(37, MELMENEX.toolB.PDBEnums.AddressAttribute.None, 1, 128, 7, 1, MELMENEX.toolB.PDBEnums.ParameterType.Enum, App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal1.Pag_TextdarstellungKanal1.Par_TextBeiDPUpdate.Var_TextBeiDPUpdate.Create(), 0, true, 203, "Text_TexterscheintbeiUpdatedesDatenpunktes", null);
 					}
 					
-					public new static App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal1.Pag_TextdarstellungKanal1.Par_TextBeiDPUpdate Create(MELMENEX.toolB.ProductData.Parameter parameter)
+					public static App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal1.Pag_TextdarstellungKanal1.Par_TextBeiDPUpdate Create(MELMENEX.toolB.ProductData.Parameter parameter)
 					{
 						return new App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal1.Pag_TextdarstellungKanal1.Par_TextBeiDPUpdate(parameter);
 					}
@@ -641,7 +641,7 @@ namespace MELMENEX.toolB.ProductDatabase
 					this.Initialize(0, MELMENEX.toolB.PDBEnums.AddressAttribute.NoAddress, 1, 255, 0, null, MELMENEX.toolB.PDBEnums.ParameterType.Page, null, 0, true, 220, "Text_Textdarstellung", null);
 				}
 				
-				public new static App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal1.Pag_TextdarstellungKanal1 Create(MELMENEX.toolB.ProductData.Parameter parameter)
+				public static App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal1.Pag_TextdarstellungKanal1 Create(MELMENEX.toolB.ProductData.Parameter parameter)
 				{
 					return new App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal1.Pag_TextdarstellungKanal1(parameter);
 				}
@@ -679,7 +679,7 @@ namespace MELMENEX.toolB.ProductDatabase
 					this.Initialize(46, MELMENEX.toolB.PDBEnums.AddressAttribute.None, 1, 63, 0, 1, MELMENEX.toolB.PDBEnums.ParameterType.Enum, App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal2.Par_Objekttyp.Var_Objekttyp.Create(), 0, true, 201, "Text_Objekttyp", null);
 				}
 				
-				public new static App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal2.Par_Objekttyp Create(MELMENEX.toolB.ProductData.Parameter parameter)
+				public static App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal2.Par_Objekttyp Create(MELMENEX.toolB.ProductData.Parameter parameter)
 				{
 					return new App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal2.Par_Objekttyp(parameter);
 				}
@@ -696,7 +696,7 @@ namespace MELMENEX.toolB.ProductDatabase
 				this.Initialize(0, MELMENEX.toolB.PDBEnums.AddressAttribute.NoAddress, 1, 255, 0, null, MELMENEX.toolB.PDBEnums.ParameterType.Page, null, 0, true, 300, "Text_Kanal2", null);
 			}
 			
-			public new static App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal2 Create(MELMENEX.toolB.ProductData.Application application)
+			public static App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal2 Create(MELMENEX.toolB.ProductData.Application application)
 			{
 				return new App_TextSymbolanzeigeSoloUniRtc.Pag_Kanal2(application);
 			}
