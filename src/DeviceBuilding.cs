@@ -69,9 +69,7 @@ namespace MELMENEX.toolB.ProductDatabase
 
         Product[] IInitialTypes.GetProducts()
         {
-            Product[] p = null;
-
-            return p;
+            return null;
         }
 
         Product IInitialTypes.GetGeneralFunction()
