@@ -31,7 +31,7 @@ namespace MELMENEX.toolB.ProductDatabase
                 {
                     // Reads the option from Pag_ExtdFunctionality, so this rule depends on that
                     // page's ParameterIndex order.
-                    if (((MELMENEX.toolB.ProductData.Element)Application.Parameters[(int)ParameterIndex.Pag_ExtdFunctionality].Parameters[(int)Pag_ExtdFunctionality.ParameterIndex.Par_EnableDp]).Exists && Convert.ToInt64(Application.Parameters[(int)ParameterIndex.Pag_ExtdFunctionality].Parameters[(int)Pag_ExtdFunctionality.ParameterIndex.Par_EnableDp].ParameterValue) == 1)
+                    if (Application.Parameters[(int)ParameterIndex.Pag_ExtdFunctionality].Parameters[(int)Pag_ExtdFunctionality.ParameterIndex.Par_EnableDp].Exists && Convert.ToInt64(Application.Parameters[(int)ParameterIndex.Pag_ExtdFunctionality].Parameters[(int)Pag_ExtdFunctionality.ParameterIndex.Par_EnableDp].ParameterValue) == 1)
                         return true;
                     return false;
                 }

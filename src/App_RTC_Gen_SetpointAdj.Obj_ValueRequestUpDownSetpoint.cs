@@ -32,7 +32,7 @@ namespace MELMENEX.toolB.ProductDatabase
                     // This is the same condition that Par_ValueUpDownConfig and
                     // Par_ValueStartConfig use, so the object and those options always appear
                     // together.
-                    if (((MELMENEX.toolB.ProductData.Element)Application.Parameters[(int)ParameterIndex.Pag_MainFunctionality].Parameters[(int)Pag_MainFunctionality.ParameterIndex.Par_RtcButtonFunctionality]).Exists && Convert.ToInt64(Application.Parameters[(int)ParameterIndex.Pag_MainFunctionality].Parameters[(int)Pag_MainFunctionality.ParameterIndex.Par_RtcButtonFunctionality].ParameterValue) == 1)
+                    if (Application.Parameters[(int)ParameterIndex.Pag_MainFunctionality].Parameters[(int)Pag_MainFunctionality.ParameterIndex.Par_RtcButtonFunctionality].Exists && Convert.ToInt64(Application.Parameters[(int)ParameterIndex.Pag_MainFunctionality].Parameters[(int)Pag_MainFunctionality.ParameterIndex.Par_RtcButtonFunctionality].ParameterValue) == 1)
                         return true;
                     return false;
                 }

@@ -37,7 +37,7 @@ namespace MELMENEX.toolB.ProductDatabase
                     // The switch is read through the other page's index, so this page disappears
                     // when the switch is 0 or hidden. The switch is hidden when
                     // Par_RtcButtonFunctionality is 0.
-                    if (((MELMENEX.toolB.ProductData.Element)Application.Parameters[(int)App_RTC_Gen_SetpointAdj.ParameterIndex.Pag_MainFunctionality].Parameters[(int)Pag_MainFunctionality.ParameterIndex.Par_Dummy_ExtdParameters]).Exists && Convert.ToInt64(Application.Parameters[(int)App_RTC_Gen_SetpointAdj.ParameterIndex.Pag_MainFunctionality].Parameters[(int)Pag_MainFunctionality.ParameterIndex.Par_Dummy_ExtdParameters].ParameterValue) == 1)
+                    if (Application.Parameters[(int)App_RTC_Gen_SetpointAdj.ParameterIndex.Pag_MainFunctionality].Parameters[(int)Pag_MainFunctionality.ParameterIndex.Par_Dummy_ExtdParameters].Exists && Convert.ToInt64(Application.Parameters[(int)App_RTC_Gen_SetpointAdj.ParameterIndex.Pag_MainFunctionality].Parameters[(int)Pag_MainFunctionality.ParameterIndex.Par_Dummy_ExtdParameters].ParameterValue) == 1)
                         return true;
                     return false;
                 }
@@ -90,7 +90,7 @@ namespace MELMENEX.toolB.ProductDatabase
                         // The page's own rule is repeated here rather than the page being asked,
                         // so this entry is hidden under the same condition even when read
                         // directly.
-                        if (((MELMENEX.toolB.ProductData.Element)Application.Parameters[(int)App_RTC_Gen_SetpointAdj.ParameterIndex.Pag_MainFunctionality].Parameters[(int)Pag_MainFunctionality.ParameterIndex.Par_Dummy_ExtdParameters]).Exists && Convert.ToInt64(Application.Parameters[(int)App_RTC_Gen_SetpointAdj.ParameterIndex.Pag_MainFunctionality].Parameters[(int)Pag_MainFunctionality.ParameterIndex.Par_Dummy_ExtdParameters].ParameterValue) == 1)
+                        if (Application.Parameters[(int)App_RTC_Gen_SetpointAdj.ParameterIndex.Pag_MainFunctionality].Parameters[(int)Pag_MainFunctionality.ParameterIndex.Par_Dummy_ExtdParameters].Exists && Convert.ToInt64(Application.Parameters[(int)App_RTC_Gen_SetpointAdj.ParameterIndex.Pag_MainFunctionality].Parameters[(int)Pag_MainFunctionality.ParameterIndex.Par_Dummy_ExtdParameters].ParameterValue) == 1)
                             return true;
                         return false;
                     }
@@ -139,7 +139,7 @@ namespace MELMENEX.toolB.ProductDatabase
                         // Needs both the extended switch and Par_EnableDp at 1. Checking the
                         // extended switch first ends the test early when the page is closed, and
                         // Par_EnableDp's own Exists repeats that condition anyway.
-                        if (((MELMENEX.toolB.ProductData.Element)Application.Parameters[(int)App_RTC_Gen_SetpointAdj.ParameterIndex.Pag_MainFunctionality].Parameters[(int)Pag_MainFunctionality.ParameterIndex.Par_Dummy_ExtdParameters]).Exists && Convert.ToInt64(Application.Parameters[(int)App_RTC_Gen_SetpointAdj.ParameterIndex.Pag_MainFunctionality].Parameters[(int)Pag_MainFunctionality.ParameterIndex.Par_Dummy_ExtdParameters].ParameterValue) == 1 && ((MELMENEX.toolB.ProductData.Element)Application.Parameters[(int)App_RTC_Gen_SetpointAdj.ParameterIndex.Pag_ExtdFunctionality].Parameters[(int)Pag_ExtdFunctionality.ParameterIndex.Par_EnableDp]).Exists && Convert.ToInt64(Application.Parameters[(int)App_RTC_Gen_SetpointAdj.ParameterIndex.Pag_ExtdFunctionality].Parameters[(int)Pag_ExtdFunctionality.ParameterIndex.Par_EnableDp].ParameterValue) == 1)
+                        if (Application.Parameters[(int)App_RTC_Gen_SetpointAdj.ParameterIndex.Pag_MainFunctionality].Parameters[(int)Pag_MainFunctionality.ParameterIndex.Par_Dummy_ExtdParameters].Exists && Convert.ToInt64(Application.Parameters[(int)App_RTC_Gen_SetpointAdj.ParameterIndex.Pag_MainFunctionality].Parameters[(int)Pag_MainFunctionality.ParameterIndex.Par_Dummy_ExtdParameters].ParameterValue) == 1 && Application.Parameters[(int)App_RTC_Gen_SetpointAdj.ParameterIndex.Pag_ExtdFunctionality].Parameters[(int)Pag_ExtdFunctionality.ParameterIndex.Par_EnableDp].Exists && Convert.ToInt64(Application.Parameters[(int)App_RTC_Gen_SetpointAdj.ParameterIndex.Pag_ExtdFunctionality].Parameters[(int)Pag_ExtdFunctionality.ParameterIndex.Par_EnableDp].ParameterValue) == 1)
                             return true;
                         return false;
                     }
@@ -190,7 +190,7 @@ namespace MELMENEX.toolB.ProductDatabase
                     {
                         // Identical to Par_EnableDpLogic's rule, so the two appear and vanish
                         // together.
-                        if (((MELMENEX.toolB.ProductData.Element)Application.Parameters[(int)App_RTC_Gen_SetpointAdj.ParameterIndex.Pag_MainFunctionality].Parameters[(int)Pag_MainFunctionality.ParameterIndex.Par_Dummy_ExtdParameters]).Exists && Convert.ToInt64(Application.Parameters[(int)App_RTC_Gen_SetpointAdj.ParameterIndex.Pag_MainFunctionality].Parameters[(int)Pag_MainFunctionality.ParameterIndex.Par_Dummy_ExtdParameters].ParameterValue) == 1 && ((MELMENEX.toolB.ProductData.Element)Application.Parameters[(int)App_RTC_Gen_SetpointAdj.ParameterIndex.Pag_ExtdFunctionality].Parameters[(int)Pag_ExtdFunctionality.ParameterIndex.Par_EnableDp]).Exists && Convert.ToInt64(Application.Parameters[(int)App_RTC_Gen_SetpointAdj.ParameterIndex.Pag_ExtdFunctionality].Parameters[(int)Pag_ExtdFunctionality.ParameterIndex.Par_EnableDp].ParameterValue) == 1)
+                        if (Application.Parameters[(int)App_RTC_Gen_SetpointAdj.ParameterIndex.Pag_MainFunctionality].Parameters[(int)Pag_MainFunctionality.ParameterIndex.Par_Dummy_ExtdParameters].Exists && Convert.ToInt64(Application.Parameters[(int)App_RTC_Gen_SetpointAdj.ParameterIndex.Pag_MainFunctionality].Parameters[(int)Pag_MainFunctionality.ParameterIndex.Par_Dummy_ExtdParameters].ParameterValue) == 1 && Application.Parameters[(int)App_RTC_Gen_SetpointAdj.ParameterIndex.Pag_ExtdFunctionality].Parameters[(int)Pag_ExtdFunctionality.ParameterIndex.Par_EnableDp].Exists && Convert.ToInt64(Application.Parameters[(int)App_RTC_Gen_SetpointAdj.ParameterIndex.Pag_ExtdFunctionality].Parameters[(int)Pag_ExtdFunctionality.ParameterIndex.Par_EnableDp].ParameterValue) == 1)
                             return true;
                         return false;
                     }
@@ -237,7 +237,7 @@ namespace MELMENEX.toolB.ProductDatabase
                     {
                         // Needs only the extended switch, not Par_EnableDp, so reading after reset
                         // can be chosen without the enable object.
-                        if (((MELMENEX.toolB.ProductData.Element)Application.Parameters[(int)App_RTC_Gen_SetpointAdj.ParameterIndex.Pag_MainFunctionality].Parameters[(int)Pag_MainFunctionality.ParameterIndex.Par_Dummy_ExtdParameters]).Exists && Convert.ToInt64(Application.Parameters[(int)App_RTC_Gen_SetpointAdj.ParameterIndex.Pag_MainFunctionality].Parameters[(int)Pag_MainFunctionality.ParameterIndex.Par_Dummy_ExtdParameters].ParameterValue) == 1)
+                        if (Application.Parameters[(int)App_RTC_Gen_SetpointAdj.ParameterIndex.Pag_MainFunctionality].Parameters[(int)Pag_MainFunctionality.ParameterIndex.Par_Dummy_ExtdParameters].Exists && Convert.ToInt64(Application.Parameters[(int)App_RTC_Gen_SetpointAdj.ParameterIndex.Pag_MainFunctionality].Parameters[(int)Pag_MainFunctionality.ParameterIndex.Par_Dummy_ExtdParameters].ParameterValue) == 1)
                             return true;
                         return false;
                     }
@@ -285,7 +285,7 @@ namespace MELMENEX.toolB.ProductDatabase
                     {
                         // Shown only when the extended switch is 1 and Par_ReadDpsAfterInit is 1.
                         // For example, switch 1 with read 0 hides it.
-                        if (((MELMENEX.toolB.ProductData.Element)Application.Parameters[(int)App_RTC_Gen_SetpointAdj.ParameterIndex.Pag_MainFunctionality].Parameters[(int)Pag_MainFunctionality.ParameterIndex.Par_Dummy_ExtdParameters]).Exists && Convert.ToInt64(Application.Parameters[(int)App_RTC_Gen_SetpointAdj.ParameterIndex.Pag_MainFunctionality].Parameters[(int)Pag_MainFunctionality.ParameterIndex.Par_Dummy_ExtdParameters].ParameterValue) == 1 && ((MELMENEX.toolB.ProductData.Element)Application.Parameters[(int)App_RTC_Gen_SetpointAdj.ParameterIndex.Pag_ExtdFunctionality].Parameters[(int)Pag_ExtdFunctionality.ParameterIndex.Par_ReadDpsAfterInit]).Exists && Convert.ToInt64(Application.Parameters[(int)App_RTC_Gen_SetpointAdj.ParameterIndex.Pag_ExtdFunctionality].Parameters[(int)Pag_ExtdFunctionality.ParameterIndex.Par_ReadDpsAfterInit].ParameterValue) == 1)
+                        if (Application.Parameters[(int)App_RTC_Gen_SetpointAdj.ParameterIndex.Pag_MainFunctionality].Parameters[(int)Pag_MainFunctionality.ParameterIndex.Par_Dummy_ExtdParameters].Exists && Convert.ToInt64(Application.Parameters[(int)App_RTC_Gen_SetpointAdj.ParameterIndex.Pag_MainFunctionality].Parameters[(int)Pag_MainFunctionality.ParameterIndex.Par_Dummy_ExtdParameters].ParameterValue) == 1 && Application.Parameters[(int)App_RTC_Gen_SetpointAdj.ParameterIndex.Pag_ExtdFunctionality].Parameters[(int)Pag_ExtdFunctionality.ParameterIndex.Par_ReadDpsAfterInit].Exists && Convert.ToInt64(Application.Parameters[(int)App_RTC_Gen_SetpointAdj.ParameterIndex.Pag_ExtdFunctionality].Parameters[(int)Pag_ExtdFunctionality.ParameterIndex.Par_ReadDpsAfterInit].ParameterValue) == 1)
                             return true;
                         return false;
                     }

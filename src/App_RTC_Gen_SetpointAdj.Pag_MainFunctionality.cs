@@ -156,7 +156,7 @@ namespace MELMENEX.toolB.ProductDatabase
                     {
                         // This is the same test the request object uses, so the option is offered
                         // exactly when Obj_ValueRequestUpDownSetpoint exists.
-                        if (((MELMENEX.toolB.ProductData.Element)Application.Parameters[(int)App_RTC_Gen_SetpointAdj.ParameterIndex.Pag_MainFunctionality].Parameters[(int)Pag_MainFunctionality.ParameterIndex.Par_RtcButtonFunctionality]).Exists && Convert.ToInt64(Application.Parameters[(int)App_RTC_Gen_SetpointAdj.ParameterIndex.Pag_MainFunctionality].Parameters[(int)Pag_MainFunctionality.ParameterIndex.Par_RtcButtonFunctionality].ParameterValue) == 1)
+                        if (Application.Parameters[(int)App_RTC_Gen_SetpointAdj.ParameterIndex.Pag_MainFunctionality].Parameters[(int)Pag_MainFunctionality.ParameterIndex.Par_RtcButtonFunctionality].Exists && Convert.ToInt64(Application.Parameters[(int)App_RTC_Gen_SetpointAdj.ParameterIndex.Pag_MainFunctionality].Parameters[(int)Pag_MainFunctionality.ParameterIndex.Par_RtcButtonFunctionality].ParameterValue) == 1)
                             return true;
                         return false;
                     }
@@ -206,7 +206,7 @@ namespace MELMENEX.toolB.ProductDatabase
                     {
                         // Because the response object also checks this option's Exists, hiding
                         // this option through the button switch hides that object too.
-                        if (((MELMENEX.toolB.ProductData.Element)Application.Parameters[(int)App_RTC_Gen_SetpointAdj.ParameterIndex.Pag_MainFunctionality].Parameters[(int)Pag_MainFunctionality.ParameterIndex.Par_RtcButtonFunctionality]).Exists && Convert.ToInt64(Application.Parameters[(int)App_RTC_Gen_SetpointAdj.ParameterIndex.Pag_MainFunctionality].Parameters[(int)Pag_MainFunctionality.ParameterIndex.Par_RtcButtonFunctionality].ParameterValue) == 1)
+                        if (Application.Parameters[(int)App_RTC_Gen_SetpointAdj.ParameterIndex.Pag_MainFunctionality].Parameters[(int)Pag_MainFunctionality.ParameterIndex.Par_RtcButtonFunctionality].Exists && Convert.ToInt64(Application.Parameters[(int)App_RTC_Gen_SetpointAdj.ParameterIndex.Pag_MainFunctionality].Parameters[(int)Pag_MainFunctionality.ParameterIndex.Par_RtcButtonFunctionality].ParameterValue) == 1)
                             return true;
                         return false;
                     }
@@ -321,7 +321,7 @@ namespace MELMENEX.toolB.ProductDatabase
                     {
                         // This entry is offered only while the button switch is 1, so turning that
                         // switch to 0 also hides the extended page through this Exists check.
-                        if (((MELMENEX.toolB.ProductData.Element)Application.Parameters[(int)App_RTC_Gen_SetpointAdj.ParameterIndex.Pag_MainFunctionality].Parameters[(int)Pag_MainFunctionality.ParameterIndex.Par_RtcButtonFunctionality]).Exists && Convert.ToInt64(Application.Parameters[(int)App_RTC_Gen_SetpointAdj.ParameterIndex.Pag_MainFunctionality].Parameters[(int)Pag_MainFunctionality.ParameterIndex.Par_RtcButtonFunctionality].ParameterValue) == 1)
+                        if (Application.Parameters[(int)App_RTC_Gen_SetpointAdj.ParameterIndex.Pag_MainFunctionality].Parameters[(int)Pag_MainFunctionality.ParameterIndex.Par_RtcButtonFunctionality].Exists && Convert.ToInt64(Application.Parameters[(int)App_RTC_Gen_SetpointAdj.ParameterIndex.Pag_MainFunctionality].Parameters[(int)Pag_MainFunctionality.ParameterIndex.Par_RtcButtonFunctionality].ParameterValue) == 1)
                             return true;
                         return false;
                     }
