@@ -133,7 +133,7 @@ namespace MELMENEX.toolB.ProductDatabase
 				private Pag_TextdarstellungKanal7(Parameter parameter) : base()
 				{
 					ParentParameter = parameter;
-					// The page is declared with a virtual address, ParameterType.Page and no
+					// The page is declared with no address, ParameterType.Page and no
 					// variable object. It holds no value of its own and only groups
 					// Par_TextScrollen and Par_TextBeiDPUpdate under the label key
 					// Text_Textdarstellung, with sort number 820.
@@ -918,7 +918,7 @@ namespace MELMENEX.toolB.ProductDatabase
 				// This page is attached to the application directly through Application. Its
 				// nested children instead receive only ParentParameter when they are created.
 				Application = application;
-				// The page has a virtual address, ParameterType.Page and no variable object, so it
+				// The page has no address, ParameterType.Page and no variable object, so it
 				// groups children without a value of its own. It carries the label key Text_Kanal8
 				// and sort number 900.
 				Initialize(0x00, AddressAttribute.NoAddress, 0x01, 0xFF, 0x00, null, ParameterType.Page, null, 0, true, 900, "Text_Kanal8", null);

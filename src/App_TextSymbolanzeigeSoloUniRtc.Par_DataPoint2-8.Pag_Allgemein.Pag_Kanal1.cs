@@ -997,8 +997,8 @@ namespace MELMENEX.toolB.ProductDatabase
                 private Par_BeiDownloadUeberschreiben(MELMENEX.toolB.ProductData.Parameter parameter)
                 {
                     ParentParameter = parameter;
-                    // A 1-byte enumerator, created in the database, numbered 104, the last child of the general
-                    // page. This class has no Exists override.
+                    // A 1-byte enumerator, created in the database, numbered 104, the last child of
+                    // the general page. This class has no Exists override.
                     Initialize(
                         34, // AreaOffset
                         AddressAttribute.None, // Address Attributes
@@ -1210,8 +1210,8 @@ namespace MELMENEX.toolB.ProductDatabase
                 private Par_Objekttyp(MELMENEX.toolB.ProductData.Parameter parameter)
                 {
                     ParentParameter = parameter;
-                    // A 1-byte enumerator, created in the database, with default 1. Its maximum 0x3f (63)
-                    // lies above the highest code in the option list, 0x0d (13).
+                    // A 1-byte enumerator, created in the database, with default 1. Its maximum 0x3f
+                    // (63) lies above the highest code in the option list, 0x0d (13).
                     Initialize(
                         37, // AreaOffset
                         AddressAttribute.None, // Address Attributes
